@@ -1,0 +1,14 @@
+namespace ELVELIA.BusinessServices.BusinessRuleServices
+{
+    /// <summary>
+    /// Permission kinds for user rights; Full comes first, so it has the default value zero.
+    /// </summary>
+    public enum PerType
+    {
+        Full,
+        Read,
+        Create,
+        Update,
+        Print
+    }
+}

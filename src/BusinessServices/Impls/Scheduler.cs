@@ -1,0 +1,17 @@
+#region Using directives
+
+using System.Windows.Forms;
+using ELVELIA.BusinessServices.BusinessRuleServices;
+using ELVELIA.Configurations;
+using ELVELIA.DataTranslationServices;
+using ELVELIA.DataTranslationServices.DT;
+using ELVELIA.DataTranslationServices.Impls;
+using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
+using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs.DiTracWEA;
+using System.Data.OleDb;
+
+#endregion
+
+namespace ELVELIA.BusinessServices.Impls
+{
+}

@@ -1,0 +1,12 @@
+namespace F1MessageParser
+{
+    /// <summary>
+    /// Adds nothing to F1MessageParser besides an empty public constructor.
+    /// </summary>
+    internal class ObjectExceptionParser : F1MessageParser
+    {
+        public ObjectExceptionParser()
+        {
+        }
+    }
+}

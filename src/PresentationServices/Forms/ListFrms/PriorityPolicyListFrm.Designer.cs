@@ -1,0 +1,40 @@
+namespace ELVELIA.PresentationServices.Forms.ListFrms
+{
+    partial class PriorityPolicyListFrm
+    {
+        private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.splitContainer_Main.Panel1.SuspendLayout();
+            this.splitContainer_Main.Panel2.SuspendLayout();
+            this.splitContainer_Main.SuspendLayout();
+            this.splitContainer_List.Panel2.SuspendLayout();
+            this.splitContainer_List.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // PriorityPolicyListFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.ClientSize = new System.Drawing.Size(859, 514);
+            this.Name = "PriorityPolicyListFrm";
+            this.Load += new System.EventHandler(this.PriorityPolicyListFrm_Load);
+            this.splitContainer_Main.Panel1.ResumeLayout(false);
+            this.splitContainer_Main.Panel2.ResumeLayout(false);
+            this.splitContainer_Main.Panel2.PerformLayout();
+            this.splitContainer_Main.ResumeLayout(false);
+            this.splitContainer_List.Panel2.ResumeLayout(false);
+            this.splitContainer_List.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace ELVELIA.PresentationServices
+{
+    public interface IView
+    {
+        /// <summary>
+        /// Returns true when the save succeeded.
+        /// </summary>
+        bool Save();
+        bool Add();
+    }
+}

@@ -1,0 +1,28 @@
+using FW = ELVELIA.Framework;
+using ELVELIA.PresentationServices.UIControls;
+using ELVELIA.PresentationServices.UIControls.ReportLayout;
+using ELVELIA.PresentationServices.ViewObjects;
+using ELVELIA.BusinessServices.UCController;
+using ELVELIA.DataTranslationServices.DataTranslationObjects;
+using ELVELIA.UTIL;
+using ELVELIA.DataMapper;
+using ELVELIA.PresentationServices;
+using ELVELIA.DataAccessServices.DataAccessObjects;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    /// <summary>
+    /// List screen for cut copies. It binds the cut copy manager, the CUTCopyModel row type and the
+    /// "CUTCopy.xml" search config.
+    /// </summary>
+    public class UICUTCopyListCtrl : UIListCtrl
+    {
+        public UICUTCopyListCtrl()
+            :base()
+        {
+            _uCCtrl = new UCManageCUTCopyCtrl(); ;
+            ObjType = typeof(CUTCopyModel);
+            _searchConfigFile = "CUTCopy.xml";
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using DataAccessServices;
+using ELVELIA.DataTranslationServices.DataTranslationObjects;
+using ELVELIA.BusinessServices.UCController;
+using DevExpress.XtraReports.UI;
+using ELVELIA.Report;
+
+using ELVELIA.BusinessServices.BusinessObjects;
+using ELVELIA.BusinessServices.BusinessRuleServices;
+using ELVELIA.Context;
+using ELVELIA.PresentationServices.ViewObjects;
+using ELVELIA.UTIL;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    /// <summary>
+    /// Detail screen for staff records. All behaviour comes from UIDetailCtrl.
+    /// </summary>
+    internal class UIEmployeeCtrl : UIDetailCtrl
+    {
+        public UIEmployeeCtrl()
+        {
+            _uCCtrl = new UCManageEmployeeCtrl();            
+        }       
+    }
+}

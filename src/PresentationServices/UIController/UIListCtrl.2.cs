@@ -1,0 +1,30 @@
+using ELVELIA.BusinessServices.UCController;
+using ELVELIA.SearchService.SearchBrick;
+using ELVELIA.UTIL;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    /// <summary>
+    /// Ties the contract type list screen to its handler, row model and search config file.
+    /// </summary>
+    public class UIContractTypeListCtrl : UIListCtrl
+    {
+        public UIContractTypeListCtrl(): base()
+        {
+            _uCCtrl = new UCManageContractTypeCtrl();
+            ObjType = typeof(ViewObjects.ContractTypeModel);
+            _searchConfigFile = "ContractType.xml";           
+        }
+    }
+
+    public class UIAppendixDetailListCtrl : UIListCtrl
+    {
+        public UIAppendixDetailListCtrl(): base()
+        {
+            _uCCtrl = new UCManageAppendixDetailCtrl();
+            // ObjType is set to the handler type here, not to a row model.
+            ObjType = typeof(UCManageAppendixDetailCtrl);
+            _searchConfigFile = "AppendixDetail.xml";
+        }
+    }
+}

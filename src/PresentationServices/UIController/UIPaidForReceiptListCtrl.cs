@@ -1,0 +1,26 @@
+using ELVELIA.BusinessServices.MessageManager;
+using ELVELIA.BusinessServices.Models;
+using ELVELIA.BusinessServices.MessageManager;
+using ELVELIA.DataAccessLibrary.Logger;
+using ELVELIA.PresentationServices.Dialogs;
+using ELVELIA.PresentationServices.ViewObjects;
+using ELVELIA.BusinessServices.UCController;
+using ELVELIA.DataAccessLibrary;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    /// <summary>
+    /// List screen for paid receipts, configured entirely in the constructor.
+    /// </summary>
+    public class UIPaidForReceiptListCtrl : UIListCtrl
+    {
+        public UIPaidForReceiptListCtrl()
+        {
+            _uCCtrl = new UCManagePaidForReceiptCtrl();
+            // Row type and Search settings file name must stay consistent with
+            // UCManagePaidForReceiptCtrl.
+            ObjType = typeof(PaidForReceiptModel);
+            _searchConfigFile = "PaidForReceipt.xml";
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using DevExpress.XtraEditors;
+using System.Windows.Forms;
+using ELVELIA.BusinessServices;
+using ELVELIA.BusinessServices.Models;
+using ELVELIA.BusinessServices.MessageManager;
+using ELVELIA.DataAccessLibrary.Logger;
+using ELVELIA.PresentationServices.Dialogs;
+using ELVELIA.PresentationServices.ViewObjects;
+using ELVELIA.BusinessServices.UCController;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    /// <summary>
+    /// Detail screen for price details; unlike list screens it sets only the business controller,
+    /// with no row type or search file.
+    /// </summary>
+    class UIPriceDetailCtrl : UIDetailCtrl
+    {
+        public UIPriceDetailCtrl()
+        {
+            _uCCtrl = new UCManagePriceDetailCtrl();
+        }
+    }
+}

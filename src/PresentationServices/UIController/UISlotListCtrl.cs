@@ -1,0 +1,20 @@
+using ELVELIA.BusinessObjectService.BusinessObjects;
+using ELVELIA.BusinessServices.UCController;
+using ELVELIA.PresentationServices.ViewObjects;
+using ELVELIA.PresentationServices.Forms;
+
+namespace ELVELIA.PresentationServices.UIController
+{
+    public class UISlotListCtrl : UIListCtrl
+    {
+        public UISlotListCtrl()
+            : base()
+        {
+            _uCCtrl = new UCManageSlotCtrl();
+
+            ObjType = typeof(SlotModel);
+            _searchConfigFile = "Slot.xml";
+
+        }
+    }
+}

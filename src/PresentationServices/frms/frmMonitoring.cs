@@ -1,0 +1,13 @@
+#region Using directives
+
+using System.Windows.Forms;
+using ELVELIA.BusinessServices;
+using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
+using ELVELIA.DataTranslationServices;
+using ELVELIA.DataTranslationServices.DT;
+using ELVELIA.Configurations;
+#endregion
+
+namespace ELVELIA.PresentationServices.frms
+{
+}
