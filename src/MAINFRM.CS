@@ -2,6 +2,7 @@ namespace ELVELIA {
     using System.Drawing;
     using System.Windows.Forms;
     using ELVELIA.PresentationServices.Forms.DetailFrms;
+    using ELVELIA.PresentationServices.frms;
 
     public partial class MainFrm : System.Windows.Forms.Form {
         //variable for tabbedForm Listframe

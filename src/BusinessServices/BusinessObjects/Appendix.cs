@@ -7,7 +7,6 @@ using ELVELIA.DataTranslationServices.DT;
 using ELVELIA.Security;
 using DataAccessServices;
 using BusinessObjects.BusinessRules;
-using BusinessServices.BusinessObjects;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 
 

@@ -9,7 +9,6 @@ using DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
 using ELVELIA.UTIL;
 using ELVELIA.Security;
-using ELVELIA.Log;
 using ELVELIA.Context;
 
 namespace ELVELIA.BusinessServices.BusinessRuleServices

@@ -5,9 +5,6 @@ using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.Configurations;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
-using ELVELIA.DataTranslationServices.Impls;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs.DiTracWEA;
 using System.Data.OleDb;
 
 #endregion

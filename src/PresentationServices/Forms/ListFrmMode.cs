@@ -3,12 +3,8 @@
 using System.Windows.Forms;
 using ELVELIA.BusinessServices;
 using ELVELIA.BusinessServices.BusinessRuleServices;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 using ELVELIA.DataTranslationServices;
-using ELVELIA.DataTranslationServices.Impls;
 using ELVELIA.DataTranslationServices.DT;
-using ELVELIA.PresentationServices.Controller;
-using ELVELIA.PresentationServices.Controller.Impls;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.Configurations;
 #endregion

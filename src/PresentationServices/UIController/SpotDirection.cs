@@ -7,11 +7,7 @@ using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.BusinessServices.Impls;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
-using ELVELIA.DataTranslationServices.Impls;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 using ELVELIA.Configurations;
-using ELVELIA.PresentationServices.Controller;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs.DiTracWEA;
 #endregion
 
 namespace ELVELIA.PresentationServices.UIController

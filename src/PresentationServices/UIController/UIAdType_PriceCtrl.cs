@@ -1,9 +1,6 @@
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.PresentationServices.ViewObjects;
-using ELVELIA.SearchService.SearchBrick;
 using ELVELIA.UTIL;
-using ELVELIA.CustomControl.BaseView;
-using ELVELIA.CustomControl;
 
 namespace ELVELIA.PresentationServices.UIController
 {

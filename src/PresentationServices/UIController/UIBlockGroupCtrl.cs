@@ -1,10 +1,4 @@
 using System.Windows.Forms;
-using ELVELIA.BusinessServices.MessageManager;
-using ELVELIA.BusinessServices.Models;
-using ELVELIA.BusinessServices.MessageManager;
-using ELVELIA.DataAccessLibrary.Logger;
-using ELVELIA.DataAccessLibrary;
-using ELVELIA.PresentationServices.Dialogs;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.PresentationServices;

@@ -2,13 +2,8 @@ using System.Windows.Forms;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.PresentationServices.Utility;
 
 
-using ELVELIA.DataTranslationServices.Common.CustomExceptions;
-using ELVELIA.Launcher;
-using ELVELIA.Launcher.LogServices;
-using ELVELIA.Launcher.LogServices.LogTranslationObjects;
 namespace ELVELIA.PresentationServices.UIController
 {
     /// <summary>

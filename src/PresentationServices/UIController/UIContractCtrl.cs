@@ -1,5 +1,4 @@
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.PresentationServices.UIModels;
 
 namespace ELVELIA.PresentationServices.UIController
 {

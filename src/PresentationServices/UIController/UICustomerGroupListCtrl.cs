@@ -1,12 +1,7 @@
 using System.Windows.Forms;
-using ELVELIA.PresentationServices.UIModels;
-using ELVELIA.PresentationServices.UIViews;
 using ELVELIA.BusinessServices;
-using ELVELIA.ExceptionHandlerLibrary;
-using ELVELIA.Common;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.DataAccessServices;
 
 namespace ELVELIA.PresentationServices.UIController
 {

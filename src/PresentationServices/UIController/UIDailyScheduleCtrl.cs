@@ -1,6 +1,5 @@
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.PresentationServices.ViewObjects;
-using ELVELIA.SearchService.SearchBrick;
 using ELVELIA.UTIL;
 
 namespace ELVELIA.PresentationServices.UIController

@@ -2,7 +2,6 @@ using DataAccessServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 using ELVELIA.BusinessServices.UCController;
 using DevExpress.XtraReports.UI;
-using ELVELIA.Report;
 
 using ELVELIA.BusinessServices.BusinessObjects;
 using ELVELIA.BusinessServices.BusinessRuleServices;

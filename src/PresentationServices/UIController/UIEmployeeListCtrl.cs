@@ -8,9 +8,6 @@ using ELVELIA.DataTranslationServices.DataTranslationObjects;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.DataTranslationServices.Common.CustomExceptions;
-using ELVELIA.Launcher;
-using ELVELIA.Launcher.LogServices;
 
 namespace ELVELIA.PresentationServices.UIController
 {

@@ -1,5 +1,4 @@
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.SearchService.SearchBrick;
 using ELVELIA.UTIL;
 
 namespace ELVELIA.PresentationServices.UIController

@@ -1,7 +1,5 @@
 using ELVELIA.DataMapper;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.DataAccessServices.UnitOfWork;
-using ELVELIA.DataAccessServices.BaseDataAccess;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;

@@ -1,10 +1,6 @@
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using ELVELIA.BusinessServices;
-using ELVELIA.BusinessServices.Models;
-using ELVELIA.BusinessServices.MessageManager;
-using ELVELIA.DataAccessLibrary.Logger;
-using ELVELIA.PresentationServices.Dialogs;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
 

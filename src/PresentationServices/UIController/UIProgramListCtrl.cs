@@ -1,11 +1,5 @@
-using ELVELIA.BusinessServices.MessageManager;
-using ELVELIA.BusinessServices.Models;
-using ELVELIA.BusinessServices.MessageManager;
-using ELVELIA.DataAccessLibrary.Logger;
-using ELVELIA.PresentationServices.Dialogs;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.DataAccessLibrary;
 
 namespace ELVELIA.PresentationServices.UIController
 {

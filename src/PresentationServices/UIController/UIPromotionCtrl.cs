@@ -6,7 +6,6 @@ using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.UTIL;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.PresentationServices.UIControls.ReportLayout;
 
 namespace ELVELIA.PresentationServices.UIController
 {

@@ -1,12 +1,8 @@
-using FW = ELVELIA.Framework;
-using ELVELIA.PresentationServices.UIControls;
-using ELVELIA.PresentationServices.UIControls.ReportLayout;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 using ELVELIA.UTIL;
 using ELVELIA.DataMapper;
-using ELVELIA.DataAccessServices.DataAccessObjects;
 
 namespace ELVELIA.PresentationServices.UIController
 {

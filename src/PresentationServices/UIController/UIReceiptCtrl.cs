@@ -1,17 +1,12 @@
 using System.Windows.Forms;
 
 using ELVELIA.PresentationServices.ViewObjects;
-using ELVELIA.PresentationServices.CommonData;
-using ELVELIA.PresentationServices.DataFormat;
 
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.BusinessServices.Common;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 
 using DataAccessServices;
-using ELVELIA.PresentationServices.Forms.SysManFrms;
-using ELVELIA.PresentationServices.Forms.SearchingFrms;
 using ELVELIA.PresentationServices.ReportController;
 
 namespace ELVELIA.PresentationServices.UIController

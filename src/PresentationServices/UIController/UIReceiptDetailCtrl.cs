@@ -1,13 +1,7 @@
 using System.Windows.Forms;
-using ELVELIA.Common;
 using ELVELIA.PresentationServices;
-using ELVELIA.PresentationServices.UIModels;
-using ELVELIA.PresentationServices.UIViews;
 using ELVELIA.BusinessServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.DataTranslationServices.DocumentObjects;
-using ELVELIA.ExceptionHandlerLibrary;
-using ELVELIA.ReportService;
 using ELVELIA.PresentationServices.ViewObjects;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ELVELIA.BusinessServices.UCController;

@@ -1,11 +1,6 @@
-using ELVELIA.PresentationServices.CommonData;
 using ELVELIA.PresentationServices.ViewObjects;
-using ELVELIA.PresentationServices.DataFormat;
-using ELVELIA.PresentationServices.CustomControls;
-using ELVELIA.PresentationServices.Forms.SysManFrms;
 
 using ELVELIA.BusinessServices.UCController;
-using ELVELIA.BusinessServices.Common;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 
 namespace ELVELIA.PresentationServices.UIController

@@ -1,4 +1,3 @@
-using ELVELIA.BusinessObjectService.BusinessObjects;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.PresentationServices.Forms;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 
-using FW = ELVELIA.Framework;
 using ELVELIA.DataMapper;
 using ELVELIA.UTIL;
 

@@ -134,6 +134,16 @@ namespace ELVELIA.PresentationServices.ViewObjects
             this.ID = id;
         }
 
+        // An appendix has no code of its own.
+        public override string GetCode()
+        {
+            return "";
+        }
+
+        public override void SetCode(string code)
+        {
+        }
+
         /// <summary>
         /// Reloads the detail lines for this appendix on every call and fills the same list the
         /// caller got last time, so earlier references see the new lines.

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.PresentationServices.UIModels;
 
 namespace ELVELIA.PresentationServices.ViewObjects
 {

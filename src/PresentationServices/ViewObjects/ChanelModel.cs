@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ELVELIA.BusinessServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.CustomControl;
 using ELVELIA.UTIL;
 
 namespace ELVELIA.PresentationServices.ViewObjects

@@ -1,5 +1,3 @@
-using ELVELIA.BusinessServices.Templates;
-using ELVELIA.DataAccessLibrary;
 
 namespace ELVELIA.PresentationServices.ViewObjects
 {

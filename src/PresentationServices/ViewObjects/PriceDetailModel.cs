@@ -108,5 +108,15 @@ namespace ELVELIA.PresentationServices.ViewObjects
         {
             ID = id;
         }
+
+        // A price line has no code of its own.
+        public override string GetCode()
+        {
+            return "";
+        }
+
+        public override void SetCode(string code)
+        {
+        }
     }
 }

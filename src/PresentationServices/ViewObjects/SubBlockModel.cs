@@ -293,6 +293,16 @@ namespace ELVELIA.PresentationServices.ViewObjects
             this.ID = id;
         }
 
+        public override string GetCode()
+        {
+            return this.Name;
+        }
+
+        public override void SetCode(string code)
+        {
+            this.Name = code;
+        }
+
         /// <summary>
         /// Loads cut time slots from storage on every call; nothing is cached.
         /// </summary>

@@ -2,7 +2,6 @@
 
 using System.Windows.Forms;
 using ELVELIA.BusinessServices;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
 

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using ELVELIA.BusinessServices.BusinessRuleServices;
-using ELVELIA.BusinessServices.DomainObjects;
-using ELVELIA.Common.Forms;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;

@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using ELVELIA.BusinessServices.BusinessRuleServices;
-using ELVELIA.BusinessServices.DomainObjects;
-using ELVELIA.Common.Forms;
 using ELVELIA.Configurations;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
 using ELVELIA.PresentationServices.Forms.ListFrms;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using ELVELIA.BusinessServices;
 using ELVELIA.BusinessServices.Impls;
 using ELVELIA.DataTranslationServices;
-using ELVELIA.DataTranslationServices.Impls;
 using ELVELIA.DataTranslationServices.DT;
 #endregion
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ELVELIA.Interface.PresentationServices;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.ViewObjects;

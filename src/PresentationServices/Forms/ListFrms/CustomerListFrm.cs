@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Menu;
 using ELVELIA.DataMapper;
-using ELVELIA.PresentationServices.Forms.XtraCtrls;
 using ELVELIA.PresentationServices.UIController;
 using DevExpress.XtraEditors;
 using ELVELIA.PresentationServices.ViewObjects;

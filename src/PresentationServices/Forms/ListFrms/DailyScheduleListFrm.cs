@@ -7,7 +7,6 @@ using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.Forms.Reports;
 using System.Data.SqlClient;
 using System.Data;
-using ELVELIA.PresentationServices.Forms.Reports._2.Ketoan;
 using ELVELIA.Security;
 using DevExpress.XtraEditors;
 using ELVELIA.DataMapper;

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using ELVELIA.Common;
-using ELVELIA.PresentationServices.Forms.Common;
-using ELVELIA.UIControllerService;
 using ELVELIA.PresentationServices.Forms.UserControls;
 
 namespace ELVELIA.PresentationServices.Forms.ListFrms

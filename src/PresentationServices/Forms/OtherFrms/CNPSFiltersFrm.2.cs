@@ -11,9 +11,7 @@ using ELVELIA.BusinessServices.BusinessObjects;
 using ELVELIA.Context;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
-using ELVELIA.DataTranslationServices.DataTransferObjects;
 using ELVELIA.UTIL;
-using DW.Excel;
 using WindowsFormsApplication1;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms

@@ -1,21 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ELVELIA.EntityServices;
-using ELVELIA.EntitySevices;
 using ELVELIA.BusinessServices;
-using ELVELIA.PresentationServices.Properties;
-using ELVELIA.PresentationServices.Controls;
-using ELVELIA.PresentationServices.Controls.Grid;
-using ELVELIA.PresentationServices.Utils.Environments;
-using ELVELIA.BusinessServices.Controllers.CNPSActivitys.ContractsPS;
-using ELVELIA.EntityServices.CNPSEntitys.CollectionReportPS.Entitys;
-using ELVELIA.PresentationServices.Forms.OtherFrms.CNPSRRPS;
 
 using System.IO;
 using Microsoft.Office.Interop.Excel;
 using DevExpress.XtraReports.UI;
-using ELVELIA.PresentationServices.Forms.ReportFrms.ContractReportFrms;
 using DevExpress.XtraGrid.Columns;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms

@@ -7,12 +7,7 @@ using System.IO;
 using Microsoft.Office.Interop.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using ELVELIA.BusinessObjects.Helper;
-using ELVELIA.BusinessObjects.Helper.Times;
-using ELVELIA.PresentationServices.Forms.LinkControls;
-using ELVELIA.PresentationServices.Forms.MainForms;
 using ELVELIA.PresentationServices.Forms.Reports;
-using ELVELIA.PresentationServices.Forms.Reports.NamTK;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms
 {

@@ -5,13 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 
 using ELVELIA;
-using ELVELIA.Config;
 using ELVELIA.UTIL;
 using ELVELIA.BusinessServices;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.BusinessServices.BusinessFilterServices;
-using ELVELIA.PresentationServices.Forms.Appointments;
-using ELVELIA.PresentationServices.Forms.Reports._1.Quangcao;
 using DataAccessServices;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

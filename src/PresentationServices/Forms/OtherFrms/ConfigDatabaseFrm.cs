@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using SqlServer;
 using System.Drawing;
 using System.Windows.Forms;
 using ELVELIA.Security;

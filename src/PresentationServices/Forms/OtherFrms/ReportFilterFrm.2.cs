@@ -5,12 +5,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DataAccessServices;
-using DataRenderServices;
 using DevExpress.XtraPivotGrid;
 using ELVELIA.BusinessServices;
-using ELVELIA.DataAccessServices;
 using ELVELIA.PresentationServices.Forms.UserControls;
-using ELVELIA.PresentationServices.Forms.Utils;
 using ELVELIA.Security;
 using System.Drawing.Printing;
 

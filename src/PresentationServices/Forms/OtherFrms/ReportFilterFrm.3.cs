@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ELVELIA.PresentationServices.ReportSupports;
 using ELVELIA.PresentationServices.ReportController;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms

@@ -3,16 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using ELVELIA.Controls;
-using ELVELIA.Status;
-using BusinessLogicServices;
 using DataAccessServices;
-using BusinessLogicServices.BO;
 using ELVELIA.Context;
-using ELVELIA.PresentationServices.Reports.Templates;
 using DevExpress.XtraReports.UI;
 using ELVELIA.Global;
-using ELVELIA.Controls.Export;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DataAccessServices;
-using FormControlComponents;
 using DevExpress.XtraEditors;
 using System.Data;
 using DataAccessServices;

@@ -5,7 +5,6 @@ using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.Configurations;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms
 {

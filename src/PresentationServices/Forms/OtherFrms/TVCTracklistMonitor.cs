@@ -5,10 +5,8 @@ using ELVELIA.BusinessServices;
 using ELVELIA.BusinessServices.Impls;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 using DevExpress.XtraReports.UI;
 using ELVELIA.PresentationServices.Forms.UserControls;
-using ELVELIA.PresentationServices.Controller.Impls.EventArgs;
 
 namespace ELVELIA.PresentationServices.Forms.OtherFrms
 {

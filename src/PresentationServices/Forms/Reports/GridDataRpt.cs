@@ -9,8 +9,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrintingLinks;
 using ELVELIA.Context;
 using ELVELIA.BusinessServices.BusinessRuleServices;
-using ELVELIA.Model.Object.Sales;
-using ELVELIA.PresentationServices.Util;
 using System.Data;
 using ELVELIA.PresentationServices.ReportController; 
 using ELVELIA.UTIL;
@@ -22,14 +20,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
-using ELVELIA.Model.Object.Report;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPivotGrid;
 using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
-using EventManage;
-using EventManage.KyHD;
 
 
 namespace ELVELIA.PresentationServices.Forms.Reports

@@ -2,11 +2,8 @@
 
 using System.Windows.Forms;
 using ELVELIA.BusinessServices;
-using ELVELIA.BusinessServices.Impls.WorkspaceEventArgs;
 using ELVELIA.DataTranslationServices;
 using ELVELIA.DataTranslationServices.DT;
-using ELVELIA.PresentationServices.Controller;
-using ELVELIA.PresentationServices.Controller.Impls;
 
 #endregion
 

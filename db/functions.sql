@@ -1,0 +1,1 @@
+-- Functions that the program's SQL calls as dbo.Name(...); they live in the database dbo.

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using ELVELIA.DataTranslationServices.DT;
+using ELVELIA.PresentationServices.ViewObjects;
+
+namespace ELVELIA.BusinessServices.UCController
+{
+    /// <summary>
+    /// Reads what a channel really aired: the TNS monitoring report (Excel) and the playout event
+    /// log, to be compared with the daily schedule (UCManageDailyScheduleCtrl.Compare /
+    /// CompareEventlog).
+    /// </summary>
+    public class UCEventLogCtrl
+    {
+        public UCEventLogCtrl()
+        {
+        }
+
+        /// <summary>
+        /// Lines of the TNS report file for the channel (TNSReportModel.TV = chanelCode).
+        /// TODO: the report is an Excel workbook (MappingFrm reads row cells 2 TV, 3 BrandName,
+        /// 5 Campaign, 6 AdCode, 7 Dur, 8 StartTime, 10 PIB); there is no Excel stand-in yet, so
+        /// nothing is read and the list is empty.
+        /// </summary>
+        public IList<TNSReportModel> GetReport(string chanelCode, string filePath)
+        {
+            return new List<TNSReportModel>();
+        }
+
+        /// <summary>
+        /// Entries of the playout event log of the channel, each checked against the booked spots
+        /// (FlagOk = 1 when a booked spot of that tape covers that time, see CheckInBooks).
+        /// TODO: the event log file format is not known here (no sample or reader in the project),
+        /// so no entry is read and the list is empty.
+        /// </summary>
+        public IList<EventlogModel> GetEventlog(string chanelCode, string filePath)
+        {
+            IList<EventlogModel> eventlogs = new List<EventlogModel>();
+            if (string.IsNullOrEmpty(filePath) || !File.Exists(filePath))
+                return eventlogs;
+            CheckInBooks(eventlogs, File.GetLastWriteTime(filePath).Date);
+            return eventlogs;
+        }
+
+        /// <summary>
+        /// Marks every entry aired on date whose tape was booked in the block that covers its time
+        /// (EventlogDT.FindInBooks): FlagOk 1, else 0. HTime/MTime/STime give the time when
+        /// BroadcastTime is empty.
+        /// </summary>
+        private static void CheckInBooks(IList<EventlogModel> eventlogs, DateTime date)
+        {
+            foreach (EventlogModel item in eventlogs)
+            {
+                string time = string.IsNullOrEmpty(item.BroadcastTime)
+                    ? string.Format("{0:00}:{1:00}:{2:00}", item.HTime, item.MTime, item.STime)
+                    : item.BroadcastTime;
+                string[][] table;
+                EventlogDT.FindInBooks(item.TapeCode, date.ToString(CultureInfo.CurrentCulture), time, out table);
+                item.FlagOk = (table != null && table.Length > 0) ? 1 : 0;
+                if (table != null && table.Length > 0)
+                {
+                    item.StartEndTime = table[0][(int)EventlogColumns.BroadcastTime];
+                    if (string.IsNullOrEmpty(item.TapeName))
+                        item.TapeName = table[0][(int)EventlogColumns.TapeName];
+                }
+            }
+        }
+    }
+}

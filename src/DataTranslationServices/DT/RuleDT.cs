@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using DataAccessServices;
+using ELVELIA.PresentationServices.Forms;
+
+namespace ELVELIA.DataTranslationServices.DT
+{
+    /// <summary>
+    /// Truy xuất bảng Rule. Mỗi dòng trả về là string[] theo thứ tự cột của RuleColumns; giá trị
+    /// ghi xuống (Insert/UpdateByID) cũng là string[] theo đúng thứ tự đó và được truyền dưới dạng
+    /// tham số @p0, @p1… (chỉ số tham số = chỉ số cột), không ghép vào câu SQL.
+    /// </summary>
+    public class RuleDT
+    {
+        private static DBAccess _dBProvider = DBAccess.CreateInstance();
+
+        private const string TABLE_NAME = "[Rule]";
+
+        /// <summary>
+        /// Kiểu dữ liệu của từng cột, theo thứ tự RuleColumns.
+        /// </summary>
+        private static readonly DTColumnType[] COLUMN_TYPES = { DTColumnType.Guid, DTColumnType.String, DTColumnType.String, DTColumnType.DateTime, DTColumnType.DateTime, DTColumnType.String, DTColumnType.String, DTColumnType.Guid };
+
+        public static bool GetRulesByCol(RuleColumns col, string value, out string[][] table)
+        {
+            string sql = " SELECT * FROM [Rule]";
+            if (col == RuleColumns.All)
+            {
+                return _dBProvider.DARetrieve(sql + " ORDER BY [Name]", out table);
+            }
+            sql += " WHERE " + global::DataTranslationServices.DTUtil.GetEnumName(typeof(RuleColumns), col) + " = @p0";
+            return _dBProvider.DARetrieve(sql, out table, DTParam.ToValue(value, COLUMN_TYPES[(int)col]));
+        }
+
+        /// <summary>
+        /// data: giá trị các cột theo thứ tự RuleColumns (không có All).
+        /// </summary>
+        public static bool Insert(string[] data)
+        {
+            object[] values = DTParam.ToValues(data, COLUMN_TYPES);
+            // OrgID: đơn vị của người dùng hiện tại khi bản ghi không mang đơn vị.
+            values[7] = DTParam.OrgIDOrCurrent(values[7]);
+            string sql = " INSERT INTO [Rule]([ID], [Name], [Conditional], [ValidFrom], [ValidTo], [Group], [Note], [OrgID])" +
+                         " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)";
+            return _dBProvider.DAQuery(sql, values);
+        }
+
+        /// <summary>
+        /// Cập nhật mọi cột trừ ID và OrgID; data có cùng thứ tự như Insert.
+        /// </summary>
+        public static bool UpdateByID(string iD, string[] data)
+        {
+            object[] values = DTParam.ToValues(data, COLUMN_TYPES);
+            values[0] = DTParam.ToValue(iD, DTColumnType.Guid);
+            string sql = " UPDATE [Rule] SET [Name] = @p1, [Conditional] = @p2, [ValidFrom] = @p3, [ValidTo] = @p4, [Group] = @p5, [Note] = @p6" +
+                         " WHERE [ID] = @p0";
+            return _dBProvider.DAQuery(sql, values);
+        }
+
+        public static bool DeleteByID(string iD)
+        {
+            return _dBProvider.DAQuery(" DELETE FROM [Rule] WHERE [ID] = @p0", DTParam.ToValue(iD, DTColumnType.Guid));
+        }
+
+        /// <summary>
+        /// Lọc theo các SearchFilter có giá trị; tên cột phải là một cột của RuleColumns và phép so
+        /// sánh phải nằm trong danh sách cho phép, nếu không bộ lọc bị bỏ qua.
+        /// </summary>
+        public static void Search(IList<SearchFilter> filters, out string[][] table)
+        {
+            object[] values;
+            string sql = " SELECT * FROM [Rule]" + DTParam.BuildWhere(filters, typeof(RuleColumns), COLUMN_TYPES, out values);
+            _dBProvider.DARetrieve(sql, out table, values);
+        }
+
+        /// <summary>
+        /// Tìm theo phần đầu của Name, ví dụ "AB" khớp mọi giá trị bắt đầu bằng AB.
+        /// </summary>
+        public static bool Search(string txt, out string[][] table)
+        {
+            txt = (txt ?? "") + "%";
+            return _dBProvider.DARetrieve(" SELECT * FROM [Rule] WHERE [Name] LIKE @p0", out table, txt);
+        }
+    }
+}

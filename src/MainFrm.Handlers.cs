@@ -1,0 +1,287 @@
+using System;
+using System.Windows.Forms;
+using ELVELIA.BusinessServices.BusinessObjects;
+using ELVELIA.Context;
+using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.OtherFrms;
+using ELVELIA.PresentationServices.frms;
+using ELVELIA.Security;
+
+namespace ELVELIA
+{
+    /// <summary>
+    /// The main window: menus, the navigation bar and the toolbar open the screens as tabbed
+    /// children. Nothing but the system menu works until a user has signed in.
+    /// </summary>
+    public partial class MainFrm
+    {
+        public MainFrm()
+        {
+            InitializeComponent();
+            ELVELIAContext.MainFrm = this;
+        }
+
+        #region Child windows
+        /// <summary>
+        /// Shows a screen as a tab of the main window; a list screen of the same kind that is
+        /// already open is brought to the front instead.
+        /// </summary>
+        public void AddChildFrm(Form frm)
+        {
+            foreach (Form child in MdiChildren)
+            {
+                if (frm is ListObjectsFrm && child.GetType() == frm.GetType())
+                {
+                    frm.Dispose();
+                    child.Activate();
+                    return;
+                }
+            }
+            frm.MdiParent = this;
+            frm.Show();
+            frm.Activate();
+        }
+
+        /// <summary>
+        /// Opens a list screen for the business object in the menu item's Tag, if the user may read it.
+        /// </summary>
+        private void ShowListFrm(ListObjectsFrm frm, object sender)
+        {
+            string businessObject = Convert.ToString(((ToolStripItem)sender).Tag);
+            if (!SecurityManager.GetPermission(businessObject).CanRead)
+            {
+                frm.Dispose();
+                DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            frm.BusinessObject = businessObject;
+            AddChildFrm(frm);
+        }
+        #endregion
+
+        #region Sign in and out
+        private void Login()
+        {
+            _loginFrm = new LoginFrm();
+            if (_loginFrm.ShowDialog(this) == DialogResult.OK)
+                SignIn(_loginFrm.UserName);
+        }
+
+        /// <summary>
+        /// After Authenticate has accepted the user: the licence check, then the menus open.
+        /// </summary>
+        private void SignIn(string userName)
+        {
+            ELVELIAContext.User = AppUser.GetUserByUserName(userName);
+            if (!SecurityManager.ValidateLicense())
+            {
+                Application.Exit();
+                return;
+            }
+            toolStripStatusLabel1.Text = "Người dùng: " + ELVELIAContext.GetCurrentUsername();
+            SetupMenus(true);
+        }
+
+        private void Logout()
+        {
+            foreach (Form child in MdiChildren)
+                child.Close();
+            SecurityManager.Logout(ELVELIAContext.GetCurrentUsername());
+            ELVELIAContext.User = null;
+            _listFrm = null;
+            toolStripStatusLabel1.Text = "Chưa đăng nhập";
+            SetupMenus(false);
+        }
+
+        /// <summary>
+        /// Until a user signs in only the system menu and the Login button work.
+        /// </summary>
+        private void SetupMenus(bool loggedIn)
+        {
+            navBarControlMenu.Enabled = loggedIn;
+            quảnTrijToolStripMenuItem.Enabled = loggedIn;
+            bảoMậtToolStripMenuItem1.Enabled = loggedIn;
+            đăngNhậpToolStripMenuItem.Enabled = !loggedIn;
+            toolStripButton_Login.Enabled = !loggedIn;
+            đăngXuấtToolStripMenuItem.Enabled = loggedIn;
+            toolStripButton_Logout.Enabled = loggedIn;
+            foreach (ToolStripItem item in new ToolStripItem[] { toolStripButton_Print, toolStripButton_Edit, toolStripButton_Add, toolStripButton_Delete, toolStripButton_Import, toolStripButton_Barcode })
+                item.Enabled = loggedIn;
+            mruEdit1.Enabled = loggedIn;
+        }
+
+        private void đăngNhậpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Login();
+        }
+
+        private void toolStripButton1_Click(object sender, EventArgs e)
+        {
+            Login();
+        }
+
+        private void đăngXuấtToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Logout();
+        }
+
+        private void toolStripButton3_Click(object sender, EventArgs e)
+        {
+            Logout();
+        }
+
+        private void toolStripStatusLabel1_Click(object sender, EventArgs e)
+        {
+            if (ELVELIAContext.User == null)
+                Login();
+        }
+        #endregion
+
+        #region System menu
+        private void cơSởDữLiệuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (var frm = new ConfigDatabaseFrm())
+                frm.ShowDialog(this);
+            ShowServer();
+        }
+
+        private void cấuHìnhToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ((ToolStripMenuItem)sender).ShowDropDown();
+        }
+
+        private void toolStripStatusLabel2_Click(object sender, EventArgs e)
+        {
+            cơSởDữLiệuToolStripMenuItem_Click(sender, e);
+        }
+
+        private void licenseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show("Mã máy: " + SecurityManager.GetSystemKey(), "Bản quyền", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void thoátToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void ShowServer()
+        {
+            try
+            {
+                var parts = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = DataAccessServices.DBAccess.ConnectionString };
+                toolStripStatusLabel2.Text = "Máy chủ: " + parts["Data Source"];
+            }
+            catch (Exception)
+            {
+                toolStripStatusLabel2.Text = "Máy chủ: chưa cấu hình";
+            }
+        }
+        #endregion
+
+        #region View menu
+        private void báoCáoQuảngCáoToolStripMenuItem_MouseHover(object sender, EventArgs e)
+        {
+            ((ToolStripMenuItem)sender).ShowDropDown();
+        }
+
+        private void hiểnThịToolStripMenuItem1_DropDownOpened(object sender, EventArgs e)
+        {
+            menuCôngCụToolStripMenuItem.Checked = toolStrip_EditTools.Visible;
+            menuChứcNăngToolStripMenuItem1.Checked = navBarControlMenu.Visible;
+        }
+
+        private void menuCôngCụToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            toolStrip_EditTools.Visible = !toolStrip_EditTools.Visible;
+        }
+
+        private void menuChứcNăngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            navBarControlMenu.Visible = !navBarControlMenu.Visible;
+        }
+        #endregion
+
+        #region Toolbar on the active list
+        private void toolStripButton_Add_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.AddRow();
+        }
+
+        private void toolStripButton_Edit_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.Edit();
+        }
+
+        private void toolStripButton_Delete_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.Delete();
+        }
+
+        private void toolStripButton2_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.Print();
+        }
+
+        private void toolStripButton_Import_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.Import();
+        }
+
+        private void chọnCộtToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (_listFrm != null) _listFrm.ShowColumnsCustomization();
+        }
+        #endregion
+
+        #region Form events
+        private void MainFrm_Load(object sender, EventArgs e)
+        {
+            if (Properties.Settings.Default.navSize.Width > 0)
+                navBarControlMenu.Width = Properties.Settings.Default.navSize.Width;
+            if (!_size.IsEmpty)
+            {
+                Size = _size;
+                Location = _point;
+            }
+            SetupMenus(false);
+            ShowServer();
+            Login();
+        }
+
+        private void MainFrm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Properties.Settings.Default.navSize = navBarControlMenu.Size;
+            Properties.Settings.Default.Save();
+        }
+
+        private void MainFrm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DataAccessServices.DBAccess.StopDB();
+        }
+
+        private void MainFrm_MdiChildActivate(object sender, EventArgs e)
+        {
+            _listFrm = ActiveMdiChild as ListObjectsFrm;
+        }
+
+        private void MainFrm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F5 && _listFrm != null)
+                _listFrm.RefreshList();
+        }
+
+        private void MainFrm_Move(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Normal)
+                _point = Location;
+        }
+
+        private void MainFrm_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Normal)
+                _size = Size;
+        }
+        #endregion
+    }
+}
