@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ELVELIA.BusinessServices.BusinessObjects;
 using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.ListFrms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.frms;
 using ELVELIA.Security;
@@ -231,6 +232,68 @@ namespace ELVELIA
         private void chọnCộtToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_listFrm != null) _listFrm.ShowColumnsCustomization();
+        }
+        #endregion
+
+        #region Catalogues
+        private void kênhPhátSóngToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ChanelListFrm2(), sender);
+        }
+
+        private void toolStripMenuItem18_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new DaySessionListFrm(), sender);
+        }
+
+        private void toolStripMenuItem19_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new BlockGroupListFrm(), sender);
+        }
+
+        private void toolStripMenuItem21_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ProgramListFrm(), sender);
+        }
+
+        private void toolStripMenuItem24_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new CustomerListFrm(), sender);
+        }
+
+        private void toolStripMenuItem26_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ProductListFrm(), sender);
+        }
+
+        private void toolStripMenuItem28_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ContractTypeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem50_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ContractTypeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem29_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new AdTypeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem31_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new EmployeeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem33_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new JobCodeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem52_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new JobCodeListFrm(), sender);
         }
         #endregion
 

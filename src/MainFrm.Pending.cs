@@ -100,32 +100,12 @@ namespace ELVELIA
         {
         }
 
-        private void kênhPhátSóngToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem18_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem19_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem20_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
 
         private void toolStripMenuItem7_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem21_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -150,17 +130,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem24_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem25_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem26_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -180,22 +150,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem28_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem29_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem30_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem31_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -206,11 +161,6 @@ namespace ELVELIA
         }
 
         private void toolStripMenuItem13_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem33_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -340,11 +290,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem50_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem51_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -356,11 +301,6 @@ namespace ELVELIA
         }
 
         private void toolStripMenuItem11_Click_2(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem52_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }

@@ -57,6 +57,7 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
                 item.Code = DBToVarConverter.ToString(BRUtil.Cell(row, (int)DaySessionColumns.Code));
                 item.Name = DBToVarConverter.ToString(BRUtil.Cell(row, (int)DaySessionColumns.Name));
                 item.StartTime = DBToVarConverter.ToDateTime(BRUtil.Cell(row, (int)DaySessionColumns.StartTime));
+                item.EndTime = DBToVarConverter.ToDateTime(BRUtil.Cell(row, (int)DaySessionColumns.EndTime));
                 item.Description = DBToVarConverter.ToString(BRUtil.Cell(row, (int)DaySessionColumns.Description));
                 list.Add(item);
             }
@@ -73,6 +74,7 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
                 Convert.ToString(obj.Code),
                 Convert.ToString(obj.Name),
                 Convert.ToString(obj.StartTime),
+                Convert.ToString(obj.EndTime),
                 Convert.ToString(obj.Description),
                 ""
             };

@@ -47,7 +47,7 @@ namespace ELVELIA.DataTranslationServices.DT
     public enum CustomerGroupColumns { ID, Code, Name, Status, Description, OrgID, All }
     public enum CutTimeSlotColumns { ID, SubBlockID, AirTime, ValidFrom, OrgID, All }
     public enum DailyScheduleColumns { ID, ChanelID, Date, Status, Description, OrgID, All }
-    public enum DaySessionColumns { ID, Code, Name, StartTime, Description, OrgID, All }
+    public enum DaySessionColumns { ID, Code, Name, StartTime, EndTime, Description, OrgID, All }
     /// <summary>
     /// Stored columns of ForecastGRP; the DTO's Program, Market, Target and User names are joined
     /// values, not columns, and have no member here.

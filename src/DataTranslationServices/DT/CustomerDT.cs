@@ -127,14 +127,14 @@ namespace ELVELIA.DataTranslationServices.DT
         {
             string strQuery = " INSERT " +
              " INTO [Customer](" +
-             string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}", ID, CODE, NAME, PRINTEDNAME, ADDRESS, KIND, STATUS, PHONE, FAX, TAXCODE, DESCRIPTION, CUSTOMERGROUPID, ERPCODE) +
+             string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}, {13}, {14}", ID, CODE, NAME, PRINTEDNAME, ADDRESS, KIND, STATUS, PHONE, FAX, TAXCODE, DESCRIPTION, CUSTOMERGROUPID, ERPCODE, Represent, Position) +
              ") " +
              "VALUES (" +
-             string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}", EcsField(ID, data[0]), EcsField(CODE, data[1]), EcsField(NAME, data[2]), EcsField(PRINTEDNAME, data[3]), EcsField(ADDRESS, data[4]), EcsField(KIND, data[5]), EcsField(STATUS, data[6]), EcsField(PHONE, data[7]), EcsField(FAX, data[8]), EcsField(TAXCODE, data[9]), EcsField(DESCRIPTION, data[10]), EcsField(CUSTOMERGROUPID, data[11]), EcsField(ERPCODE, data[12])) +
+             string.Format("{0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8}, {9}, {10}, {11}, {12}, {13}, {14}", EcsField(ID, data[0]), EcsField(CODE, data[1]), EcsField(NAME, data[2]), EcsField(PRINTEDNAME, data[3]), EcsField(ADDRESS, data[4]), EcsField(KIND, data[5]), EcsField(STATUS, data[6]), EcsField(PHONE, data[7]), EcsField(FAX, data[8]), EcsField(TAXCODE, data[9]), EcsField(DESCRIPTION, data[10]), EcsField(CUSTOMERGROUPID, data[11]), EcsField(ERPCODE, data[12]), EcsField(Represent, data[14]), EcsField(Position, data[15])) +
              ")";
 
             strQuery += string.Format(" update {0} set OrgID = {1} where ID = {2}",
-                TABLE_NAME, EcsField(ORGID, ELVELIAContext.User.EmployeeID.ToString()), EcsField(ID, data[0]));
+                TABLE_NAME, EcsField(ORGID, ELVELIAContext.User.OrgID.ToString()), EcsField(ID, data[0]));
 
             return _dBProvider.DAQuery(strQuery);
         }

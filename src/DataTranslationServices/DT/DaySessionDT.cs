@@ -19,7 +19,7 @@ namespace ELVELIA.DataTranslationServices.DT
         /// <summary>
         /// Kiểu dữ liệu của từng cột, theo thứ tự DaySessionColumns.
         /// </summary>
-        private static readonly DTColumnType[] COLUMN_TYPES = { DTColumnType.Guid, DTColumnType.String, DTColumnType.String, DTColumnType.DateTime, DTColumnType.String, DTColumnType.Guid };
+        private static readonly DTColumnType[] COLUMN_TYPES = { DTColumnType.Guid, DTColumnType.String, DTColumnType.String, DTColumnType.DateTime, DTColumnType.DateTime, DTColumnType.String, DTColumnType.Guid };
 
         public static bool GetDaySessionsByCol(DaySessionColumns col, string value, out string[][] table)
         {
@@ -39,9 +39,9 @@ namespace ELVELIA.DataTranslationServices.DT
         {
             object[] values = DTParam.ToValues(data, COLUMN_TYPES);
             // OrgID: đơn vị của người dùng hiện tại khi bản ghi không mang đơn vị.
-            values[5] = DTParam.OrgIDOrCurrent(values[5]);
-            string sql = " INSERT INTO [DaySession]([ID], [Code], [Name], [StartTime], [Description], [OrgID])" +
-                         " VALUES (@p0, @p1, @p2, @p3, @p4, @p5)";
+            values[6] = DTParam.OrgIDOrCurrent(values[6]);
+            string sql = " INSERT INTO [DaySession]([ID], [Code], [Name], [StartTime], [EndTime], [Description], [OrgID])" +
+                         " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)";
             return _dBProvider.DAQuery(sql, values);
         }
 
@@ -52,7 +52,7 @@ namespace ELVELIA.DataTranslationServices.DT
         {
             object[] values = DTParam.ToValues(data, COLUMN_TYPES);
             values[0] = DTParam.ToValue(iD, DTColumnType.Guid);
-            string sql = " UPDATE [DaySession] SET [Code] = @p1, [Name] = @p2, [StartTime] = @p3, [Description] = @p4" +
+            string sql = " UPDATE [DaySession] SET [Code] = @p1, [Name] = @p2, [StartTime] = @p3, [EndTime] = @p4, [Description] = @p5" +
                          " WHERE [ID] = @p0";
             return _dBProvider.DAQuery(sql, values);
         }

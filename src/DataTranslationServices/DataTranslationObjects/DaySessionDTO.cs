@@ -12,6 +12,7 @@ namespace ELVELIA.DataTranslationServices.DataTranslationObjects
         public string Code { get; set; }
         public string Name { get; set; }
         public DateTime StartTime { get; set; }
+        public DateTime EndTime { get; set; }
         public string Description { get; set; }
         #endregion
 

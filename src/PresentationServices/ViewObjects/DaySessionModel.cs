@@ -7,7 +7,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
 {
     /// <summary>
     /// Screen form of a day session (buổi trong ngày). DayTime is shown as "HH:mm - HH:mm", the
-    /// layout of the detail form's mask; only the start time is stored.
+    /// layout of the detail form's mask; both times are stored.
     /// </summary>
     public class DaySessionModel : ObjectModel
     {
@@ -41,7 +41,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
             model.ID = dto.ID;
             model.Code = dto.Code;
             model.Name = dto.Name;
-            model.DayTime = String.Format("{0:HH:mm} - {0:HH:mm}", dto.StartTime);
+            model.DayTime = String.Format("{0:HH:mm} - {1:HH:mm}", dto.StartTime, dto.EndTime);
             model.Description = dto.Description;
             return model;
         }
@@ -53,6 +53,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
             dto.Code = Util.StandardString(model.Code);
             dto.Name = model.Name;
             dto.StartTime = TimeText.Parse(model.DayTime, 0);
+            dto.EndTime = TimeText.Parse(model.DayTime, 8);
             dto.Description = model.Description;
             return dto;
         }
