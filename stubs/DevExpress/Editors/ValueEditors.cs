@@ -136,7 +136,8 @@ namespace DevExpress.XtraEditors
 
         public new decimal Value
         {
-            get { return base.Value; }
+            // Mono can miss the first edit after a Value set (no UserEdit), so the typed text is read here.
+            get { ValidateEditText(); return base.Value; }
             set
             {
                 decimal v = Math.Max(Minimum, Math.Min(Maximum, value));
@@ -144,6 +145,7 @@ namespace DevExpress.XtraEditors
                 decimal frac = v - decimal.Truncate(v);
                 if (frac != 0 && DecimalPlaces < Math.Min(scale, 4)) DecimalPlaces = Math.Min(scale, 4);
                 base.Value = v;
+                UpdateEditText(); // a text typed but never read must not stay on show
             }
         }
 

@@ -80,6 +80,9 @@ namespace DevExpress.XtraGrid
             {
                 base.DataSource = null;
             }
+            // A list that raises no ListChanged may have shrunk: its CurrencyManager must forget the old position.
+            CurrencyManager manager = list == null || BindingContext == null ? null : BindingContext[list] as CurrencyManager;
+            if (manager != null) manager.Refresh();
             base.DataSource = list;
         }
 

@@ -183,8 +183,11 @@ namespace DevExpress.XtraNavBar
                     c.Visible = show;
                     if (show)
                     {
-                        c.SetBounds(0, y, width, g.GroupClientHeight);
-                        y += g.GroupClientHeight;
+                        // Fonts here are taller than on Windows: the group grows so that no item of its content is cut off.
+                        int height = g.GroupClientHeight;
+                        foreach (Control inner in c.Controls) height = Math.Max(height, inner.GetPreferredSize(new Size(width, 0)).Height);
+                        c.SetBounds(0, y, width, height);
+                        y += height;
                     }
                 }
             }
