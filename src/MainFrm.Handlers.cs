@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ELVELIA.BusinessServices.BusinessObjects;
 using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.Forms.ListFrms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.frms;
@@ -44,11 +45,16 @@ namespace ELVELIA
         }
 
         /// <summary>
-        /// Opens a list screen for the business object in the menu item's Tag, if the user may read it.
+        /// Opens a list screen for the business object in the menu item's Tag (or the one named), if the
+        /// user may read it.
         /// </summary>
         private void ShowListFrm(ListObjectsFrm frm, object sender)
         {
-            string businessObject = Convert.ToString(((ToolStripItem)sender).Tag);
+            ShowListFrm(frm, Convert.ToString(((ToolStripItem)sender).Tag));
+        }
+
+        private void ShowListFrm(ListObjectsFrm frm, string businessObject)
+        {
             if (!SecurityManager.GetPermission(businessObject).CanRead)
             {
                 frm.Dispose();
@@ -178,6 +184,38 @@ namespace ELVELIA
                 toolStripStatusLabel2.Text = "Máy chủ: chưa cấu hình";
             }
         }
+
+        private void giớiThiệuELVELIAVersion202010ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show("ELVELIA - Quản lý quảng cáo truyền hình\r\n" + toolStripStatusLabel_Version.Text, "Giới thiệu", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+        #endregion
+
+        #region Quick lookup
+        /// <summary>
+        /// Enter in the code box opens the record of that code in the active list's detail window.
+        /// </summary>
+        private void mruEdit1_KeyDown(object sender, KeyEventArgs e)
+        {
+            string code = mruEdit1.Text.Trim();
+            if (e.KeyCode == Keys.Enter && _listFrm != null && code.Length > 0)
+                _listFrm.Edit(code);
+        }
+
+        private void mruEdit1_Enter(object sender, EventArgs e)
+        {
+            mruEdit1.SelectAll();
+        }
+
+        private void mruEdit1_Properties_Click(object sender, EventArgs e)
+        {
+            mruEdit1.SelectAll();
+        }
+
+        private void mruEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        {
+            // The button only drops down the codes looked up before.
+        }
         #endregion
 
         #region View menu
@@ -232,6 +270,51 @@ namespace ELVELIA
         private void chọnCộtToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (_listFrm != null) _listFrm.ShowColumnsCustomization();
+        }
+        #endregion
+
+        #region Administration
+        /// <summary>
+        /// The administration screens are the Administrator's; others get a Vietnamese refusal.
+        /// </summary>
+        private bool IsAdmin()
+        {
+            if (SecurityManager.IsAdminAuthorizated())
+                return true;
+            DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return false;
+        }
+
+        private void quảnLýNgườiDùngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new AppUserListFrm(), "AppUser");
+        }
+
+        private void quảnLýNhómNgườiDùngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new GroupListFrm(), "Group");
+        }
+
+        private void đơnVịToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AddChildFrm(new OrgListFrm());
+        }
+
+        private void phânQuyềnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (IsAdmin())
+                AddChildFrm(new ResourceListFrm());
+        }
+
+        private void auditToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (IsAdmin())
+                AddChildFrm(new AuditObjectListFrm());
+        }
+
+        private void đổiMậtKhẩuToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new AppUserFrm().ShowCurrentUser();
         }
         #endregion
 
@@ -294,6 +377,51 @@ namespace ELVELIA
         private void toolStripMenuItem52_Click(object sender, EventArgs e)
         {
             ShowListFrm(new JobCodeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem20_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new BlockListFrm(), sender);
+        }
+
+        private void toolStripMenuItem22_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new PriceListFrm(), sender);
+        }
+
+        private void toolStripMenuItem23_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new PriorityPolicyListFrm(), sender);
+        }
+
+        private void toolStripMenuItem25_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ProductCategoryListFrm(), sender);
+        }
+
+        private void toolStripMenuItem27_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new TapeListFrm2(), sender);
+        }
+
+        private void toolStripMenuItem44_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new TapeListFrm(), sender);
+        }
+
+        private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new TargetListFrm(), sender);
+        }
+
+        private void toolStripMenuItem3_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new MarketListFrm(), sender);
+        }
+
+        private void toolStripMenuItem30_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new PromotionListFrm(), sender);
         }
         #endregion
 

@@ -24,36 +24,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void đơnVịToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void quảnLýNhómNgườiDùngToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void quảnLýNgườiDùngToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void phânQuyềnToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void auditToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void đổiMậtKhẩuToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void themesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -69,11 +39,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void giớiThiệuELVELIAVersion202010ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void startpageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -84,33 +49,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void mruEdit1_Properties_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void mruEdit1_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
-        {
-        }
-
-        private void mruEdit1_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void mruEdit1_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
-
-        private void toolStripMenuItem20_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem7_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem22_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -120,37 +59,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem23_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem15_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem25_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem27_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem2_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem3_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem30_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -246,11 +155,6 @@ namespace ELVELIA
         }
 
         private void toolStripMenuItem14_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem44_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }

@@ -26,20 +26,20 @@ namespace ELVELIA.Tests
             ELVELIAContext.User = null;
         }
 
-        private static T Controller<T>(string name)
+        internal static T Controller<T>(string name)
         {
             Type type = typeof(UIListCtrl).Assembly.GetType("ELVELIA.PresentationServices.UIController." + name);
             return (T)Activator.CreateInstance(type, true);
         }
 
-        private static UIDetailCtrl Detail(string name, Guid id)
+        internal static UIDetailCtrl Detail(string name, Guid id)
         {
             UIDetailCtrl detail = Controller<UIDetailCtrl>(name);
             detail.ObjID = id;
             return detail;
         }
 
-        private static IList<ObjectModel> Find(UIListCtrl list, string field, string value)
+        internal static IList<ObjectModel> Find(UIListCtrl list, string field, string value)
         {
             list.Search(new List<SearchFilter> { new SearchFilter(field, " = ", value, " AND ") });
             return list.ObjModels.ToList();
@@ -49,7 +49,7 @@ namespace ELVELIA.Tests
         /// Adds a row filled by fill, finds it by key, edits it with edit, reads back what edited shows,
         /// and deletes it.
         /// </summary>
-        private static void Maintain<TModel>(string detailCtrl, string listCtrl, string key, Action<TModel, string> fill, Action<TModel> edit, Func<TModel, string> edited, string expected)
+        internal static void Maintain<TModel>(string detailCtrl, string listCtrl, string key, Action<TModel, string> fill, Action<TModel> edit, Func<TModel, string> edited, string expected)
             where TModel : ObjectModel
         {
             string value = TestDb.UniqueName("T");
@@ -148,6 +148,92 @@ namespace ELVELIA.Tests
             Maintain<JobCodeModel>("UIJobCodeCtrl", "UIJobCodeListCtrl", "Code",
                 (m, v) => { m.Code = v; m.Name = "Job " + v; },
                 m => m.Name = "Job đã sửa", m => m.Name, "Job đã sửa");
+        }
+
+        [Fact]
+        public void Blocks()
+        {
+            string session = TestDb.UniqueName("S"), group = TestDb.UniqueName("G"), chanel = TestDb.UniqueName("K");
+            TestDb.Db.DAQuery("INSERT INTO [Chanel] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", Guid.NewGuid().ToString(), chanel);
+            TestDb.Db.DAQuery("INSERT INTO [DaySession] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", Guid.NewGuid().ToString(), session);
+            TestDb.Db.DAQuery("INSERT INTO [BlockGroup] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", Guid.NewGuid().ToString(), group);
+            try
+            {
+                Maintain<BlockModel>("UIBlockCtrl", "UIBlockListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.Name = "Block " + v; m.ChanelCode = chanel; m.DaySessionCode = session; m.BlockGroupCode = group; m.ValidFrom = new DateTime(2026, 1, 1); m.ValidTo = new DateTime(2026, 12, 31); },
+                    m => m.MaxBookDuration = 180, m => m.MaxBookDuration.ToString(), "180");
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [Chanel] WHERE [Code] = @p0", chanel);
+                TestDb.Db.DAQuery("DELETE FROM [DaySession] WHERE [Code] = @p0", session);
+                TestDb.Db.DAQuery("DELETE FROM [BlockGroup] WHERE [Code] = @p0", group);
+            }
+        }
+
+        [Fact]
+        public void PriceLists()
+        {
+            Maintain<PriceModel>("UIPriceCtrl", "UIPriceListCtrl", "Code",
+                (m, v) => { m.Code = v; m.Name = "Bảng giá " + v; },
+                m => m.Description = "Giá năm 2026", m => m.Description, "Giá năm 2026");
+        }
+
+        [Fact]
+        public void PriorityPolicies()
+        {
+            Maintain<PriorityPolicyModel>("UIPriorityPolicyCtrl", "UIPriorityPolicyListCtrl", "Code",
+                (m, v) => { m.Code = v; m.Name = "Ưu tiên " + v; },
+                m => m.Name = "Vị trí đầu", m => m.Name, "Vị trí đầu");
+        }
+
+        [Fact]
+        public void ProductCategories()
+        {
+            Maintain<ProductCategoryModel>("UIProductCategoryCtrl", "UIProductCategoryListCtrl", "Code",
+                (m, v) => { m.Code = v; m.Name = "Ngành " + v; },
+                m => m.Name = "Thực phẩm", m => m.Name, "Thực phẩm");
+        }
+
+        [Fact]
+        public void Tapes()
+        {
+            Maintain<TapeModel>("UITapeCtrl", "UITapeListCtrl", "Code",
+                (m, v) => { m.Code = v; m.Name = "TVC " + v; m.Duration = 30; m.ValidFrom = new DateTime(2026, 1, 1); m.ValidTo = new DateTime(2026, 12, 31); },
+                m => m.Duration = 15, m => m.Duration.ToString(), "15");
+        }
+
+        [Fact]
+        public void Targets()
+        {
+            Maintain<TargetModel>("UITargetCtrl", "UITargetListCtrl", "Name",
+                (m, v) => { m.Name = v; },
+                m => m.Note = "Nữ 25-40", m => m.Note, "Nữ 25-40");
+        }
+
+        [Fact]
+        public void Markets()
+        {
+            Maintain<MarketModel>("UIMarketCtrl", "UIMarketListCtrl", "Name",
+                (m, v) => { m.Name = v; },
+                m => m.Note = "Hà Nội", m => m.Note, "Hà Nội");
+        }
+
+        [Fact]
+        public void Promotions()
+        {
+            Guid resource = TestDb.AddResource("Promotion");
+            try
+            {
+                Maintain<PromotionModel>("UIPromotionCtrl", "UIPromotionListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.Name = "Khuyến mãi " + v; m.ValidFrom = new DateTime(2031, 1, 1); m.ValidTo = new DateTime(2031, 1, 31); m.Discount = 10; },
+                    m => m.Content = "Tặng 5 spot", m => m.Content, "Tặng 5 spot");
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
+                TestDb.RemoveResource(resource);
+            }
         }
 
         [Fact]

@@ -34,6 +34,9 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
             AddRule(new ValidateRequired("Name", "Tên"));
             //R03: Kênh không được rỗng
             AddRule(new ValidateRequired("ChanelID", "Kênh"));
+            //BlockModel.FromDTO không đọc được block thiếu buổi hoặc nhóm block
+            AddRule(new ValidateRequired("DaySessionID", "Buổi trong ngày"));
+            AddRule(new ValidateRequired("BlockGroupID", "Nhóm block"));
             //R04: thời gian bắt đầu không sau thời gian kết thúc
             AddRule(new ValidateCompare("ValidFrom", "ValidTo", "Thời gian bắt đầu không được lớn hơn thời gian kết thúc", ValidationOperator.LessThanEqual, ValidationDataType.Date));
             AddRule(new ValidateRange("Discount", "Chiết khấu", 0, 100, ValidationOperator.LessThanEqual, ValidationDataType.Integer));

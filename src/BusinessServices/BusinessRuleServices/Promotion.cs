@@ -224,6 +224,7 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
             IList<PromotionDTO> promotionList = GetPromotionsByCol(PromotionColumns.BlockID, _obj.BlockID.ToString());
             foreach (PromotionDTO item in promotionList)
             {
+                if (item.ID == _obj.ID) continue;
                 if (DateTimeUtil.InRange(item.ValidFrom, item.ValidTo, _obj.ValidFrom, true))
                 {
                     ValidationErrors.Add(string.Format("Thời gian hiệu lực của khuyến mãi [{0}] ({1} - {2}) không được trùng với khuyến mãi khác khác [{3}] ({4} - {5})",

@@ -169,8 +169,8 @@ namespace ELVELIA.BusinessServices.UCController
         }
 
         /// <summary>
-        /// Bỏ thành viên khỏi đơn vị. memberID is the ID of the link row (the members listed by
-        /// OrgModel.GetUsers carry it) or the user's ID.
+        /// Bỏ thành viên khỏi đơn vị. memberID is the user's ID (the members listed by
+        /// OrgModel.GetUsers carry it) or the ID of the link row.
         /// </summary>
         protected override bool DeleteMemCore(Guid memberID, Guid ownerID)
         {
@@ -178,7 +178,8 @@ namespace ELVELIA.BusinessServices.UCController
             {
                 if (link.ID == memberID || link.AppUserID == memberID)
                 {
-                    if (Org_AppUser.DeleteByID(link.ID))
+                    // Org_AppUserDT.DeleteByID deletes by [AppUserID].
+                    if (Org_AppUser.DeleteByID(link.AppUserID))
                         return true;
                     ValidationErrors.Add(MSG_DELETE_FAILED);
                     return false;

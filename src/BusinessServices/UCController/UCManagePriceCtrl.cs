@@ -283,6 +283,16 @@ namespace ELVELIA.BusinessServices.UCController
             return PriorityPolicyDetail.GetPriorityPolicyDetailList();
         }
 
+        protected override bool HasParent
+        {
+            get { return true; }
+        }
+
+        protected override IList<ObjectDTO> GetListByParentID(Guid parentID)
+        {
+            return ToObjectDTOs(PriorityPolicyDetail.GetPriorityPolicyDetailsByPriorityPolicyID(parentID));
+        }
+
         protected override IList<ObjectDTO> SearchCore(IList<SearchFilter> filters)
         {
             return PriorityPolicyDetail.Search(filters);
@@ -501,6 +511,14 @@ namespace ELVELIA.BusinessServices.UCController
         protected override ObjectDTO GetByIDCore(Guid id)
         {
             return Market.GetMarketByID(id);
+        }
+
+        /// <summary>
+        /// Market không có mã: tìm theo tên.
+        /// </summary>
+        protected override ObjectDTO GetByCodeCore(string code)
+        {
+            return Market.GetMarketByName(code);
         }
 
         protected override IList<ObjectDTO> GetList()

@@ -48,9 +48,16 @@ namespace ELVELIA.BusinessServices.UCController
             return Promotion.Search(filters);
         }
 
+        /// <summary>
+        /// The section and programme links of a deleted promotion go with it.
+        /// </summary>
         protected override bool DeleteCore(Guid id, ref string msg)
         {
-            return Promotion.DeleteByID(id, ref msg);
+            if (!Promotion.DeleteByID(id, ref msg))
+                return false;
+            Promotion.SaveSections(id, new List<ContractSectionDTO>());
+            Promotion.SavePrograms(id, new List<ProgramModel>());
+            return true;
         }
         #endregion
 

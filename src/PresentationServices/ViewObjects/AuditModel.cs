@@ -22,7 +22,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
         [Description("ObjectID")]
         public Guid ObjectID { get; set; }
 
-        [Description("Thao tác")]
+        [Description("Mã thao tác")]
         public int Action { get; set; }
 
         [Description("ResourceID")]
@@ -34,6 +34,34 @@ namespace ELVELIA.PresentationServices.ViewObjects
         [Description("Mô tả")]
         public string Description { get; set; }
 
+        /// <summary>
+        /// Who made the change, for the list; filled by the audit list (not stored).
+        /// </summary>
+        [Description("Người dùng")]
+        public string UserName { get; set; }
+
+        /// <summary>
+        /// Action as text: SecurityManager.Audit writes 0 create, 1 update, 2 delete.
+        /// </summary>
+        [Description("Thao tác")]
+        public string ActionName
+        {
+            get
+            {
+                switch (Action)
+                {
+                    case 0:
+                        return "Thêm mới";
+                    case 1:
+                        return "Cập nhật";
+                    case 2:
+                        return "Xóa";
+                    default:
+                        return Convert.ToString(Action);
+                }
+            }
+        }
+
         public AuditModel()
         {
             ID = Guid.NewGuid();
@@ -44,6 +72,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
             ResourceID = Guid.Empty;
             UserID = Guid.Empty;
             Description = "";
+            UserName = "";
         }
 
         public static AuditModel FromDTO(AuditDTO dto)

@@ -35,8 +35,8 @@ namespace ELVELIA.PresentationServices.ViewObjects
 
         /// <summary>
         /// The member users of this unit, as AppUserModels read through the Org_AppUser links.
-        /// Each model's ID is the ID of its link row, not of the user: OrgFrm lists the members
-        /// by UserName and removes one with Org_AppUser.DeleteByID(ID), which deletes that link.
+        /// Each model keeps the user's own ID: OrgFrm lists the members by UserName and removes
+        /// one with Org_AppUser.DeleteByID(ID), whose DT deletes the links by [AppUserID].
         /// </summary>
         public IList<ObjectModel> GetUsers()
         {
@@ -49,18 +49,15 @@ namespace ELVELIA.PresentationServices.ViewObjects
             UCManageAppUserCtrl appUsers = new UCManageAppUserCtrl();
             for (int i = 0; i < table.Length; i++)
             {
-                Guid linkID, appUserID;
-                if (!Guid.TryParse(table[i][(int)Org_AppUserColumns.ID], out linkID)
-                    || !Guid.TryParse(table[i][(int)Org_AppUserColumns.AppUserID], out appUserID))
+                Guid appUserID;
+                if (!Guid.TryParse(table[i][(int)Org_AppUserColumns.AppUserID], out appUserID))
                 {
                     continue;
                 }
                 AppUserDTO user = appUsers.GetByID(appUserID) as AppUserDTO;
                 if (user != null)
                 {
-                    AppUserModel model = AppUserModel.FromDTO(user);
-                    model.ID = linkID;
-                    users.Add(model);
+                    users.Add(AppUserModel.FromDTO(user));
                 }
             }
             return users;

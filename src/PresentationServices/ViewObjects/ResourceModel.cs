@@ -6,7 +6,8 @@ namespace ELVELIA.PresentationServices.ViewObjects
 {
     /// <summary>
     /// Screen form of a business object (resource) that permissions are granted on. Type holds
-    /// the rights the object offers, one bit each: read 1, update 2, create 4, delete 8, print 16.
+    /// the rights the object offers, one bit each (PermissionType): create 1, read 2, update 4,
+    /// delete 8, print 16.
     /// </summary>
     public class ResourceModel : ObjectModel
     {

@@ -166,6 +166,11 @@ namespace ELVELIA.PresentationServices.ViewObjects
             dto.ValidFrom = model.ValidFrom;
             dto.ValidTo = model.ValidTo;
             dto.ProductID = model._productID;
+            ProductDTO product = Product.GetProductByCode(GetCodeFrom(model.ProductCode));
+            if (product != null)
+            {
+                dto.ProductID = product.ID;
+            }
             dto.ProductCode = model.ProductCode;
             dto.AddTypeID = model._adTypeID;
             AdTypeDTO adType = AdType.GetAdTypeByCode(GetCodeFrom(model.AdTypeCode));

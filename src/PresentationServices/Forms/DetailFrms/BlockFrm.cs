@@ -92,7 +92,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             listObjectsUserCtrl1.Display(this);
             // ParentID is set after Display so new sub-blocks created from the list attach to this
             // block's ID.
-            listObjectsUserCtrl1.DetailForm.ParentID = blockModel.ID;
+            listObjectsUserCtrl1.DetailForm.ParentID = ISNew ? Guid.Empty : blockModel.ID;
             // Đổ dữ liệu vào tab Block con
             ((SubBlockFrm)listObjectsUserCtrl1.DetailForm).Block = blockModel;
 
@@ -100,7 +100,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             _names = blockModel.GetBlockNames();
             listObjectsUserCtrl_BlockNames.DataSource = _names;
             listObjectsUserCtrl_BlockNames.Display(this);
-            listObjectsUserCtrl_BlockNames.DetailForm.ParentID = blockModel.ID;
+            listObjectsUserCtrl_BlockNames.DetailForm.ParentID = ISNew ? Guid.Empty : blockModel.ID;
         }
 
         protected override void FormToData()

@@ -544,11 +544,21 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             {
                 return;
             }
-            // The buttons follow the right edge from now on; their places come from the designer.
-            foreach (Button button in new Button[] { button_Add, button_Save, button_Search, button_Close })
+            // The buttons follow the right edge from now on; their places come from the designer,
+            // moved left together when a designer placed them past the panel's right edge.
+            Button[] buttons = { button_Add, button_Save, button_Search, button_Close };
+            int right = 0;
+            foreach (Button button in new Button[] { button_Add, button_Save, button_Close })
+            {
+                if (button.Parent == panel1)
+                    right = Math.Max(right, button.Right);
+            }
+            int shift = Math.Min(0, panel1.ClientSize.Width - 12 - right);
+            foreach (Button button in buttons)
             {
                 if (button.Parent == panel1)
                 {
+                    button.Left += shift;
                     button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                 }
             }

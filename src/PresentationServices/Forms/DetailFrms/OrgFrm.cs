@@ -297,7 +297,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             // Non-administrators lose whatever permission the base set and get one with only the
             // first flag on, which keeps the form view-only.
             if (!SecurityManager.IsAdmin())
-                _permission = new Permission(true, false, false, false, false);
+                _permission = new Permission(false, true, false, false, false);
         }
     }
 }

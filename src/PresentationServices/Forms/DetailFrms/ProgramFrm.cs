@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ELVELIA.PresentationServices.Forms.ListFrms;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 
@@ -13,13 +14,6 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
     /// </summary>
     public partial class ProgramFrm : DetailFrm
     {
-        /// <summary>
-        /// The block picker's list form. BlockListFrm still stands in the project's Remove list
-        /// (it needs BlockFrm), so it is looked up by name; once it compiles this can become
-        /// `new BlockListFrm()`.
-        /// </summary>
-        private const string BlockListFrmType = "ELVELIA.PresentationServices.Forms.ListFrms.BlockListFrm";
-
         public ProgramFrm()
         {
             InitializeComponent();
@@ -27,10 +21,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             _uIDetailCtrl = new UIProgramCtrl();
             _objIdentify = "Name";
 
-            buttonEditUserCtrl_Block.ListFrm = CreateListFrm(BlockListFrmType);
-            // Without its list form the picker would fail on browse, edit and on leaving typed
-            // text, so it only shows the stored block.
-            buttonEditUserCtrl_Block.Enabled = buttonEditUserCtrl_Block.ListFrm != null;
+            buttonEditUserCtrl_Block.ListFrm = new BlockListFrm();
 
             // Only direct children of the form are hooked; the buttons inside panel1 raise no
             // change or focus events here.
@@ -118,15 +109,6 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
         private DevExpress.XtraEditors.CheckEdit[] WeekDays()
         {
             return new DevExpress.XtraEditors.CheckEdit[] { checkEdit_Mo, checkEdit_Tu, checkEdit_We, checkEdit_Th, checkEdit_Fr, checkEdit_Sa, checkEdit_Su };
-        }
-
-        /// <summary>
-        /// Makes the list form of this name, or null while the program does not contain it.
-        /// </summary>
-        private static ListObjectsFrm CreateListFrm(string typeName)
-        {
-            Type type = typeof(ListObjectsFrm).Assembly.GetType(typeName);
-            return type == null ? null : (ListObjectsFrm)Activator.CreateInstance(type);
         }
     }
 }

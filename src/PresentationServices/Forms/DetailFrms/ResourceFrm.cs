@@ -30,11 +30,11 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             textEdit_Code.Text = res.Code;
             textEdit_Name.Text = res.Name;
             memoEdit_Description.Text = res.Description;
-            // Each right is one bit of Type: read 1, update 2, create 4, delete 8, print 16. For
-            // example, Type 21 = 16+4+1 ticks print, create and read.
-            checkBox_Create.Checked = (4 & res.Type) == 4;
-            checkBox_Read.Checked = (1 & res.Type) == 1;
-            checkBox_Update.Checked = (2 & res.Type) == 2;
+            // Each right is one bit of Type: create 1, read 2, update 4, delete 8, print 16. For
+            // example, Type 19 = 16+2+1 ticks print, read and create.
+            checkBox_Create.Checked = (1 & res.Type) == 1;
+            checkBox_Read.Checked = (2 & res.Type) == 2;
+            checkBox_Update.Checked = (4 & res.Type) == 4;
             checkBox_Delete.Checked = (8 & res.Type) == 8;
             checkBox_Print.Checked = (16 & res.Type) == 16;            
         }
@@ -50,18 +50,18 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             res.Name = textEdit_Name.Text;
             res.Description = memoEdit_Description.Text;
             // Adding works as bitwise OR only because each flag is added at most once to a zero
-            // start. With read and delete ticked, Type is 1+8 = 9.
+            // start. With read and delete ticked, Type is 2+8 = 10.
             if (checkBox_Create.Checked)
-            {
-                res.Type += 4;
-            }
-            if (checkBox_Read.Checked)
             {
                 res.Type += 1;
             }
-            if (checkBox_Update.Checked)
+            if (checkBox_Read.Checked)
             {
                 res.Type += 2;
+            }
+            if (checkBox_Update.Checked)
+            {
+                res.Type += 4;
             }
             if (checkBox_Delete.Checked)
             {

@@ -23,7 +23,7 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
             // Non-administrators replace the base permission with view-only rights, so this must
             // run after the base setup.
             if (!SecurityManager.IsAdmin())
-                _permission = new Permission(true,false,false,false,false);
+                _permission = new Permission(false,true,false,false,false);
         }
         protected override void BindData()
         {
