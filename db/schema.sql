@@ -155,7 +155,8 @@ CREATE TABLE IF NOT EXISTS Block (
   IsGolden TINYINT(1) NULL,
   StartTime DATETIME NULL,
   EndTime DATETIME NULL,
-  OrgID UUID NULL
+  OrgID UUID NULL,
+  PrintedName NVARCHAR(255) NULL
 );
 CREATE TABLE IF NOT EXISTS BlockNames (
   ID UUID NOT NULL PRIMARY KEY,
@@ -633,3 +634,103 @@ CREATE TABLE IF NOT EXISTS Audit (
   UserID UUID NULL,
   Description NVARCHAR(4000) NULL
 );
+CREATE TABLE IF NOT EXISTS BangKeChungTu (
+  ID UUID NOT NULL PRIMARY KEY,
+  SoChungTuGhiSo NVARCHAR(50) NULL,
+  MaDoiTuong NVARCHAR(50) NULL,
+  TenDoiTuong NVARCHAR(255) NULL,
+  DienGiai NVARCHAR(1000) NULL,
+  TKCo NVARCHAR(50) NULL,
+  TKNo NVARCHAR(50) NULL,
+  Tien DECIMAL(18,2) NULL,
+  TienNTe DECIMAL(18,2) NULL,
+  MaDoiTuongBuTru NVARCHAR(50) NULL,
+  TenDoiTuongBuTru NVARCHAR(255) NULL,
+  MaHopDong NVARCHAR(50) NULL,
+  TenHopDong NVARCHAR(255) NULL,
+  ThueSuat DECIMAL(18,2) NULL,
+  MaCTu NVARCHAR(50) NULL,
+  NgayCTu DATETIME NULL,
+  SoCTu NVARCHAR(50) NULL,
+  SoSeriVAT NVARCHAR(50) NULL,
+  NgayCTuVAT DATETIME NULL,
+  MaThue NVARCHAR(50) NULL,
+  MaSoThue NVARCHAR(50) NULL,
+  NgayKy DATETIME NULL,
+  NgayKtHD DATETIME NULL,
+  SoCtuVAT NVARCHAR(50) NULL
+);
+-- Revenue of each booked spot (status 0, 1, 4), net of the section's discount, priority discount
+-- and bonus discount; spot amounts are kept in thousands of VND, so × 1000. Read by the debt
+-- reports (Theo dõi công nợ, Quyết toán công nợ, Báo cáo công nợ, Trình nợ khó đòi).
+CREATE OR REPLACE VIEW vwRevenue AS
+SELECT c.ID AS C_ID,
+  cus.PrintedName AS `Khách hàng`, cus.Name AS `Tên khách hàng`, cus.Code AS `Mã khách hàng`,
+  c.Code AS `Hợp đồng`, ct.Name AS `Loại hợp đồng`, cs.Code AS `Điều khoản`,
+  sp.BookDate AS `Ngày`, YEAR(sp.BookDate) AS `Năm`,
+  (COALESCE(sp.Amount, 0) * (100 - COALESCE(cs.Discount, 0)) / 100
+    + COALESCE(sp.PriorityAmount, 0) * (100 - COALESCE(cs.PriorityDiscount, 0)) / 100)
+    * (100 - COALESCE(cs.BonusDiscount, 0)) / 100 * 1000 AS `Tổng cộng`
+FROM Spot sp
+  INNER JOIN BookScheduler bs ON sp.BookScheudlerID = bs.ID
+  INNER JOIN ContractSection cs ON bs.ContractSectionID = cs.ID
+  INNER JOIN Contract c ON cs.ContractID = c.ID
+  INNER JOIN Customer cus ON c.CustomerID = cus.ID
+  LEFT JOIN ContractType ct ON c.ContractTypeID = ct.ID
+WHERE sp.Status IN (0, 1, 4);
+-- The report views. A contract section with its contract, customer (and group) and contract type.
+CREATE OR REPLACE VIEW vwContract AS
+SELECT c.ID AS C_ID, c.Code AS C_Code, c.Name AS C_Name, c.CType AS C_CType, c.SignDate AS C_SignDate,
+  c.ValidFrom AS C_ValidFrom, c.ValidTo AS C_ValidTo, c.Status AS C_Status, c.SignSource AS C_SignSource,
+  c.Content AS C_Content, c.BlockID AS C_BlockID,
+  cs.ID AS CS_ID, cs.Code AS CS_Code, cs.Name AS CS_Name, c.SignDate AS CS_SignDate, cs.Description AS CS_Description,
+  cs.Value AS CS_Value, cs.Discount AS CS_Discount, cs.PriorityDiscount AS CS_PriorityDiscount,
+  cs.BonusDiscount AS CS_BonusDiscount, cs.BookPolicy AS CS_BookPolicy, cs.CType AS CS_CType, cs.CPRP AS CS_CPRP,
+  cs.RequestRating AS CS_RequestRating, cs.MaxGRP AS CS_MaxGRP, cs.ValidFrom AS CS_ValidFrom, cs.ValidTo AS CS_ValidTo,
+  cs.Status AS CS_Status,
+  cus.ID AS Cus_ID, cus.Code AS Cus_Code, cus.Name AS Cus_Name, cus.PrintedName AS Cus_PrintedName, cus.Address AS Cus_Address,
+  cg.Code AS CG_Code, ct.Code AS CT_Code, ct.Name AS CT_Name
+FROM ContractSection cs
+  INNER JOIN Contract c ON cs.ContractID = c.ID
+  LEFT JOIN Customer cus ON c.CustomerID = cus.ID
+  LEFT JOIN CustomerGroup cg ON cus.CustomerGroupID = cg.ID
+  LEFT JOIN ContractType ct ON ct.ID = COALESCE(cs.ContractTypeID, c.ContractTypeID);
+-- A booked spot with its booking and slot; gross amounts are the spot's prices, P_ the discounts of
+-- a benefit (Promotion) of the section valid on the day.
+CREATE OR REPLACE VIEW vwBooking AS
+SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, sp.Ord AS SP_Ord, sp.Note AS SP_Note,
+  sp.Amount AS SP_Amount, sp.PriorityAmount AS SP_PriorityAmount,
+  COALESCE(sp.Amount, 0) AS SP_GrossAmount, COALESCE(sp.PriorityAmount, 0) AS SP_GrossPriorityAmount,
+  sp.Status AS SP_Status, sp.IsBroadcast AS SP_IsBroadcast, sp.GPRP AS SP_GPRP, sp.Priority AS SP_Priority,
+  CASE WHEN sp.Priority > 0 OR sp.Position <> 'A' THEN 1 END AS SP_IsPriority,
+  sp.ScheduleTime AS SP_ScheduleTime, sp.Policty AS SP_Policty, sp.Policty AS SP_Policy, sp.Pending AS SP_Pending,
+  CASE WHEN COALESCE(sp.Amount, 0) = 0 THEN 1 ELSE 0 END AS SpotFree,
+  CASE WHEN COALESCE(sp.PriorityAmount, 0) = 0 THEN 1 ELSE 0 END AS PriorityFree, CAST(NULL AS SIGNED) AS IsRepaird,
+  bs.ID AS BS_ID, bs.Code AS BS_Code, bs.ContractSectionID AS BS_ContractSectionID, bs.TapeID AS BS_TapeID,
+  bs.ChanelID AS BS_ChanelID, bs.Note AS BS_Note, bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
+  bs.GRPID AS GRPID,
+  sl.SubBlockID AS S_SubBlockID, sl.WeekDay AS S_WeekDay, sl.ID AS S_ID, sp.BroadcastTime AS SP_BroadcastTime,
+  (SELECT MAX(pm.Discount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_Discount,
+  (SELECT MAX(pm.PriorityDiscount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_PriorityDiscount
+FROM Spot sp
+  INNER JOIN BookScheduler bs ON sp.BookScheudlerID = bs.ID
+  LEFT JOIN Slot sl ON sp.SlotID = sl.ID;
+-- A tape with its product and ad type; STD_Spot30Ratio counts it in 30-second spots.
+CREATE OR REPLACE VIEW vwTape AS
+SELECT t.ID AS T_ID, t.Code AS T_Code, t.Name AS T_Name, t.Duration AS T_Duration, t.Campaign AS T_Campaign,
+  t.Description AS T_Description, t.AddTypeID AS T_AddTypeID, t.Status AS T_Status,
+  p.ID AS P_ID, p.Code AS P_Code, p.Name AS P_Name, p.ProductCategoryID AS P_ProductCategoryID,
+  at.Name AS AT_Name, at.Style AS AT_Style, t.Duration / 30.0 AS STD_Spot30Ratio
+FROM Tape t
+  LEFT JOIN Product p ON t.ProductID = p.ID
+  LEFT JOIN AdType at ON t.AddTypeID = at.ID;
+-- A sub-block (CUT) with its block and the block's programme names over time.
+CREATE OR REPLACE VIEW vwBlock AS
+SELECT b.ID AS B_ID, b.Code AS B_Code, b.Name AS B_Name, b.PrintedName AS B_PrintedName, b.StartTime AS B_StartTime,
+  b.EndTime AS B_EndTime, b.DaySessionID AS B_DaySessionID, b.ChanelID AS B_ChanelID, b.Status AS B_Status,
+  sb.ID AS SB_ID, sb.Name AS SB_Name, sb.PrintedName AS SB_PrintedName, sb.`Order` AS SB_Order, sb.StartTime AS SB_StartTime,
+  bn.ID AS BN_ID, bn.Name AS BN_Name, bn.StartDate AS BN_StartDate, bn.EndDate AS BN_EndDate, bn.StartTime AS BN_StartTime, bn.EndTime AS BN_EndTime,
+  DATE_FORMAT(sb.StartTime, '%H:%i') AS BN_BroadcastTime
+FROM SubBlock sb
+  INNER JOIN Block b ON sb.BlockID = b.ID
+  INNER JOIN BlockNames bn ON bn.BlockID = b.ID;

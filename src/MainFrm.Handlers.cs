@@ -425,6 +425,86 @@ namespace ELVELIA
         }
         #endregion
 
+        #region Contracts and bookings
+        private void toolStripMenuItem32_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ContractListFrm(), sender);
+        }
+
+        private void toolStripMenuItem51_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new ContractListFrm(), sender);
+        }
+
+        private void toolStripMenuItem15_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new SectionPriceListFrm(), sender);
+        }
+
+        private void tínhGiáTheoĐiềuKiệnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new RuleListFrm(), "Rule");
+        }
+
+        private void toolStripMenuItem4_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new ForecastGRPListFrm(), sender);
+        }
+
+        private void toolStripMenuItem42_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new QuotaListFrm(), sender);
+        }
+
+        private void toolStripMenuItem5_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new ByMinutesListFrm(), sender);
+        }
+
+        private void toolStripMenuItem7_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new CUTCopyListFrm(), sender);
+        }
+        #endregion
+
+        #region Accounting and playlists
+        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new ReceiptListFrm(), sender);
+        }
+
+        private void toolStripMenuItem55_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new PaidForReceiptListFrm(), "PaidForReceipt");
+        }
+
+        private void toolStripMenuItem11_Click_2(object sender, EventArgs e)
+        {
+            ShowListFrm(new BangKeCTuListFrm(), "BangKeChungTu");
+        }
+
+        private void toolStripMenuItem8_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new PlaylistListFrm(), sender);
+        }
+
+        private void toolStripMenuItem9_Click_1(object sender, EventArgs e)
+        {
+            PlaylistListFrm frm = new PlaylistListFrm();
+            ShowListFrm(frm, sender);
+            if (!frm.IsDisposed)
+                frm.Import();
+        }
+
+        private void toolStripMenuItem56_Click(object sender, EventArgs e)
+        {
+            if (SecurityManager.GetPermission(Convert.ToString(((ToolStripItem)sender).Tag)).CanRead)
+                AddChildFrm(new EventLogFrm());
+            else
+                DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+        #endregion
+
         #region Form events
         private void MainFrm_Load(object sender, EventArgs e)
         {

@@ -49,26 +49,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem7_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void tínhGiáTheoĐiềuKiệnToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem15_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem32_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem13_Click_1(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -144,11 +124,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem42_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem43_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -160,11 +135,6 @@ namespace ELVELIA
         }
 
         private void toolStripMenuItem48_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem4_Click_1(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -184,27 +154,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem5_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem49_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem51_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem1_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem11_Click_2(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -214,27 +164,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem8_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem9_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem54_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem55_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem56_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }

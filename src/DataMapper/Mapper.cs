@@ -523,6 +523,10 @@ namespace ELVELIA.DataMapper
             {
                 return new ProductModel(); 
             }
+            if (dtoType == typeof(PlaylistDTO))
+            {
+                return new PlaylistModel();
+            }
             if (dtoType == typeof(TapeDTO))
             {
                 return new TapeModel();

@@ -20,21 +20,26 @@ namespace SqlServer
             public bool Is(string word) { return Kind == Kind.Word && string.Equals(Text, word, StringComparison.OrdinalIgnoreCase); }
         }
 
-        private static readonly string[] StatementStarts = { "INSERT", "UPDATE", "DELETE", "DECLARE" };
+        private static readonly string[] StatementStarts = { "INSERT", "UPDATE", "DELETE", "DECLARE", "DROP" };
         private static readonly Regex InvariantDate = new Regex(@"^'(\d{2})/(\d{2})/(\d{4}) (\d{2}):(\d{2}):(\d{2})'$");
 
         /// <summary>
         /// [name] → `name`; GETDATE() → NOW(); ISNULL(a, b) → IFNULL(a, b); SELECT TOP n … → … LIMIT n;
+        /// CONVERT(type, x[, style]) → CAST / DATE_FORMAT; DATEPART / DATEDIFF(unit, …) → MariaDB's
+        /// functions; SET DATEFIRST dropped; #temp tables → TEMPORARY tables; (n)varchar(max) → LONGTEXT;
+        /// a second top-level SELECT or a DROP starts the next statement; a + b + … where an operand is a string
+        /// literal or a CONVERT to a character type → CONCAT(a, b, …);
         /// 'MM/dd/yyyy HH:mm:ss' → 'yyyy-MM-dd HH:mm:ss'; dbo.Table → Table (dbo.Function( stays, the
         /// functions live in the database dbo); statements of one batch that follow each other
         /// without ';' get one.
         /// </summary>
         public static string Rewrite(string sql)
         {
-            List<Token> tokens = Tokenize(sql);
+            List<Token> tokens = Concat(Tokenize(sql));
             var output = new StringBuilder();
             int depth = 0;
             bool statementHasWords = false;
+            bool statementHasSelect = false;
             string pendingLimit = null;
             int pendingDepth = -1;
             for (int i = 0; i < tokens.Count; i++)
@@ -50,18 +55,35 @@ namespace SqlServer
                     }
                     depth--;
                 }
+                if (t.Kind == Kind.Symbol && t.Text == ";" && !statementHasWords) continue;
                 if (t.Kind == Kind.Symbol && t.Text == ";")
                 {
                     if (pendingLimit != null) { output.Append(" LIMIT ").Append(pendingLimit); pendingLimit = null; }
                     statementHasWords = false;
+                    statementHasSelect = false;
                     output.Append(';');
                     continue;
+                }
+                // A second SELECT at the top level of one statement starts the next statement
+                // (INSERT … SELECT keeps its one SELECT; UNION … SELECT continues the statement).
+                if (t.Is("SELECT") && depth == 0)
+                {
+                    Token before = PreviousWord(tokens, i);
+                    bool continues = before != null && (before.Is("UNION") || before.Is("ALL") || before.Is("EXCEPT") || before.Is("INTERSECT"));
+                    if (statementHasSelect && !continues)
+                    {
+                        if (pendingLimit != null) { output.Append(" LIMIT ").Append(pendingLimit); pendingLimit = null; }
+                        output.Append(';');
+                        statementHasWords = false;
+                    }
+                    statementHasSelect = true;
                 }
                 if (t.Kind == Kind.Word && depth == 0 && statementHasWords && Array.Exists(StatementStarts, s => t.Is(s))
                     && !(t.Is("UPDATE") && PreviousWord(tokens, i) != null && PreviousWord(tokens, i).Is("FOR")))
                 {
                     if (pendingLimit != null) { output.Append(" LIMIT ").Append(pendingLimit); pendingLimit = null; }
                     output.Append(';');
+                    statementHasSelect = false;
                 }
                 if (t.Kind != Kind.Space) statementHasWords = true;
 
@@ -74,7 +96,30 @@ namespace SqlServer
                         output.Append(RewriteDate(t.Text));
                         break;
                     case Kind.Word:
-                        if (t.Is("GETDATE") && NextSymbol(tokens, i) == "(")
+                        string converted;
+                        int skip;
+                        if (t.Is("CONVERT") && NextSymbol(tokens, i) == "(" && (converted = Convert(tokens, ref i)) != null)
+                            output.Append(converted);
+                        else if (t.Is("DATEDIFF") && NextSymbol(tokens, i) == "(" && (converted = DateDiff(tokens, ref i)) != null)
+                            output.Append(converted);
+                        else if (t.Is("DATEPART") && NextSymbol(tokens, i) == "(" && (converted = DatePart(tokens, ref i)) != null)
+                            output.Append(converted);
+                        else if (t.Is("SET") && (skip = NextNonSpace(tokens, i)) > i && tokens[skip].Is("DATEFIRST"))
+                        {
+                            i = NextNonSpace(tokens, skip); // SET DATEFIRST n: weeks are counted by WEEK(), which starts on Sunday
+                            statementHasWords = false;
+                        }
+                        else if (t.Text.StartsWith("#"))
+                            output.Append("tmp_").Append(t.Text.Substring(1));
+                        else if (t.Is("TABLE") && (skip = NextNonSpace(tokens, i)) > i && tokens[skip].Text.StartsWith("#"))
+                            output.Append("TEMPORARY TABLE");
+                        else if ((t.Is("VARCHAR") || t.Is("NVARCHAR")) && NextSymbol(tokens, i) == "("
+                                 && tokens[NextNonSpace(tokens, NextNonSpace(tokens, i))].Is("MAX"))
+                        {
+                            output.Append("LONGTEXT");
+                            i = NextNonSpace(tokens, NextNonSpace(tokens, NextNonSpace(tokens, i)));
+                        }
+                        else if (t.Is("GETDATE") && NextSymbol(tokens, i) == "(")
                             output.Append("NOW");
                         else if (t.Is("ISNULL") && NextSymbol(tokens, i) == "(")
                             output.Append("IFNULL");
@@ -98,6 +143,245 @@ namespace SqlServer
             }
             if (pendingLimit != null) output.Append(" LIMIT ").Append(pendingLimit);
             return output.ToString();
+        }
+
+        private static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string>
+        {
+            { "101", "%m/%d/%Y" }, { "103", "%d/%m/%Y" }, { "104", "%d.%m.%Y" }, { "105", "%d-%m-%Y" },
+            { "108", "%H:%i:%s" }, { "111", "%Y/%m/%d" }, { "112", "%Y%m%d" }, { "14", "%H:%i:%s:%f" },
+            { "114", "%H:%i:%s:%f" }, { "120", "%Y-%m-%d %H:%i:%s" }, { "121", "%Y-%m-%d %H:%i:%s.%f" }, { "23", "%Y-%m-%d" }
+        };
+
+        /// <summary>
+        /// T-SQL CONVERT(type, x[, style]) at tokens[i] (the word CONVERT): to a character type with
+        /// a date style → DATE_FORMAT (cut to the type's length), otherwise → CAST(x AS type). i is
+        /// moved to the closing parenthesis. Null (left as it is) when the first argument is no
+        /// type name, e.g. MariaDB's own CONVERT(x, type).
+        /// </summary>
+        private static string Convert(List<Token> tokens, ref int i)
+        {
+            int open = NextNonSpace(tokens, i);
+            List<List<Token>> args = Arguments(tokens, open, out int close);
+            if (args == null || args.Count < 2) return null;
+            string type = string.Concat(args[0].ConvertAll(a => a.Kind == Kind.Space ? "" : a.Text)).ToLowerInvariant();
+            Match m = Regex.Match(type, @"^(n?varchar|n?char|datetime2?|smalldatetime|date|time|int|bigint|smallint|tinyint|bit|decimal|numeric|float|real|money)(\((\w+)(,\d+)?\))?$");
+            if (!m.Success) return null;
+            string expr = Rewrite(string.Concat(args[1].ConvertAll(a => a.Text)));
+            string kind = m.Groups[1].Value;
+            string length = m.Groups[3].Value;
+            i = close;
+            if (kind.EndsWith("char"))
+            {
+                string style = args.Count > 2 ? string.Concat(args[2].ConvertAll(a => a.Text)).Trim() : null;
+                string format;
+                if (style != null && DateStyles.TryGetValue(style, out format))
+                {
+                    string formatted = string.Format("DATE_FORMAT({0}, '{1}')", expr, format);
+                    return length == "" || length == "max" ? formatted : string.Format("LEFT({0}, {1})", formatted, length);
+                }
+                return length == "" || length == "max" ? string.Format("CAST({0} AS CHAR)", expr) : string.Format("CAST({0} AS CHAR({1}))", expr, length);
+            }
+            switch (kind)
+            {
+                case "date": return string.Format("CAST({0} AS DATE)", expr);
+                case "time": return string.Format("CAST({0} AS TIME)", expr);
+                case "decimal":
+                case "numeric":
+                case "money": return string.Format("CAST({0} AS DECIMAL{1})", expr, m.Groups[2].Value == "" ? "(19,4)" : m.Groups[2].Value);
+                case "float":
+                case "real": return string.Format("CAST({0} AS DOUBLE)", expr);
+                case "int":
+                case "bigint":
+                case "smallint":
+                case "tinyint":
+                case "bit": return string.Format("CAST({0} AS SIGNED)", expr);
+                default: return string.Format("CAST({0} AS DATETIME)", expr);
+            }
+        }
+
+        private static readonly Dictionary<string, string> DateParts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "yy", "YEAR" }, { "yyyy", "YEAR" }, { "year", "YEAR" }, { "qq", "QUARTER" }, { "q", "QUARTER" }, { "quarter", "QUARTER" },
+            { "mm", "MONTH" }, { "m", "MONTH" }, { "month", "MONTH" }, { "dd", "DAY" }, { "d", "DAY" }, { "day", "DAY" },
+            { "wk", "WEEK" }, { "ww", "WEEK" }, { "week", "WEEK" }, { "dw", "DAYOFWEEK" }, { "weekday", "DAYOFWEEK" },
+            { "dy", "DAYOFYEAR" }, { "dayofyear", "DAYOFYEAR" }, { "hh", "HOUR" }, { "hour", "HOUR" }, { "mi", "MINUTE" }, { "n", "MINUTE" },
+            { "minute", "MINUTE" }, { "ss", "SECOND" }, { "s", "SECOND" }, { "second", "SECOND" }
+        };
+
+        /// <summary>DATEPART(unit, x) → YEAR(x), MONTH(x), WEEK(x) (weeks from Sunday, as SET DATEFIRST 7) …</summary>
+        private static string DatePart(List<Token> tokens, ref int i)
+        {
+            int open = NextNonSpace(tokens, i);
+            List<List<Token>> args = Arguments(tokens, open, out int close);
+            if (args == null || args.Count != 2) return null;
+            string unit = string.Concat(args[0].ConvertAll(a => a.Kind == Kind.Space ? "" : a.Text));
+            string function;
+            if (!DateParts.TryGetValue(unit, out function)) return null;
+            i = close;
+            return string.Format("{0}({1})", function, Rewrite(string.Concat(args[1].ConvertAll(a => a.Text))));
+        }
+
+        /// <summary>
+        /// DATEDIFF(unit, a, b) counts the unit boundaries crossed from a to b: days → DATEDIFF(b, a),
+        /// months and years from the calendar parts, smaller units → TIMESTAMPDIFF.
+        /// </summary>
+        private static string DateDiff(List<Token> tokens, ref int i)
+        {
+            int open = NextNonSpace(tokens, i);
+            List<List<Token>> args = Arguments(tokens, open, out int close);
+            if (args == null || args.Count != 3) return null;
+            string unit = string.Concat(args[0].ConvertAll(a => a.Kind == Kind.Space ? "" : a.Text));
+            string function;
+            if (!DateParts.TryGetValue(unit, out function)) return null;
+            string a1 = Rewrite(string.Concat(args[1].ConvertAll(a => a.Text)));
+            string b1 = Rewrite(string.Concat(args[2].ConvertAll(a => a.Text)));
+            i = close;
+            switch (function)
+            {
+                case "DAY": return string.Format("DATEDIFF({1}, {0})", a1, b1);
+                case "YEAR": return string.Format("(YEAR({1}) - YEAR({0}))", a1, b1);
+                case "MONTH": return string.Format("((YEAR({1}) - YEAR({0})) * 12 + MONTH({1}) - MONTH({0}))", a1, b1);
+                case "QUARTER": return string.Format("((YEAR({1}) - YEAR({0})) * 4 + QUARTER({1}) - QUARTER({0}))", a1, b1);
+                case "WEEK": return string.Format("FLOOR((DATEDIFF({1}, {0}) + DAYOFWEEK({0}) - 1) / 7)", a1, b1);
+                case "HOUR":
+                case "MINUTE":
+                case "SECOND": return string.Format("TIMESTAMPDIFF({2}, {0}, {1})", a1, b1, function);
+                default: return null;
+            }
+        }
+
+        /// <summary>The top-level arguments of the parenthesis at tokens[open]; close is its partner.</summary>
+        private static List<List<Token>> Arguments(List<Token> tokens, int open, out int close)
+        {
+            close = -1;
+            if (open >= tokens.Count || tokens[open].Kind != Kind.Symbol || tokens[open].Text != "(") return null;
+            var args = new List<List<Token>> { new List<Token>() };
+            int depth = 0;
+            for (int j = open; j < tokens.Count; j++)
+            {
+                Token t = tokens[j];
+                if (t.Kind == Kind.Symbol && t.Text == "(") { depth++; if (depth == 1) continue; }
+                if (t.Kind == Kind.Symbol && t.Text == ")") { depth--; if (depth == 0) { close = j; return args; } }
+                if (depth == 1 && t.Kind == Kind.Symbol && t.Text == ",") { args.Add(new List<Token>()); continue; }
+                args[args.Count - 1].Add(t);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// SQL Server joins strings with +. A chain of operands joined by + in which one operand is
+        /// a string literal or a CONVERT to a character type becomes CONCAT(a, b, …); numeric sums
+        /// stay as they are. An operand is a literal, a (dotted) name with an optional argument
+        /// list, or a parenthesised group; groups are searched too.
+        /// </summary>
+        private static List<Token> Concat(List<Token> tokens)
+        {
+            var output = new List<Token>();
+            int i = 0;
+            while (i < tokens.Count)
+            {
+                int end = Operand(tokens, i);
+                if (end < 0)
+                {
+                    output.Add(tokens[i]);
+                    i++;
+                    continue;
+                }
+                var operands = new List<List<Token>> { tokens.GetRange(i, end - i) };
+                int next = end;
+                while (true)
+                {
+                    int plus = SkipSpace(tokens, next);
+                    if (plus >= tokens.Count || tokens[plus].Kind != Kind.Symbol || tokens[plus].Text != "+") break;
+                    int start = SkipSpace(tokens, plus + 1);
+                    int stop = start < tokens.Count ? Operand(tokens, start) : -1;
+                    if (stop < 0) break;
+                    operands.Add(tokens.GetRange(start, stop - start));
+                    next = stop;
+                }
+                bool stringy = operands.Count > 1 && operands.Exists(IsStringOperand);
+                if (stringy) { output.Add(new Token(Kind.Word, "CONCAT")); output.Add(new Token(Kind.Symbol, "(")); }
+                for (int k = 0; k < operands.Count; k++)
+                {
+                    if (k > 0) output.Add(new Token(Kind.Symbol, stringy ? ", " : " + "));
+                    output.AddRange(ConcatInside(operands[k]));
+                }
+                if (stringy) output.Add(new Token(Kind.Symbol, ")"));
+                i = next;
+            }
+            return output;
+        }
+
+        /// <summary>An operand with its parenthesised parts searched for chains too.</summary>
+        private static List<Token> ConcatInside(List<Token> operand)
+        {
+            int open = operand.FindIndex(t => t.Kind == Kind.Symbol && t.Text == "(");
+            if (open < 0) return operand;
+            var result = new List<Token>(operand.GetRange(0, open + 1));
+            result.AddRange(Concat(operand.GetRange(open + 1, operand.Count - open - 2)));
+            result.Add(operand[operand.Count - 1]);
+            return result;
+        }
+
+        private static bool IsStringOperand(List<Token> operand)
+        {
+            if (operand.Count == 1 && operand[0].Kind == Kind.String) return true;
+            if (operand.Count > 2 && operand[0].Is("CONVERT"))
+            {
+                int j = SkipSpace(operand, 1);
+                j = SkipSpace(operand, j + 1);
+                return j < operand.Count && Regex.IsMatch(operand[j].Text, "^n?(var)?char$", RegexOptions.IgnoreCase);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// The end (exclusive) of the operand starting at tokens[i], or -1 when none starts there.
+        /// </summary>
+        private static int Operand(List<Token> tokens, int i)
+        {
+            Token t = tokens[i];
+            if (t.Kind == Kind.String || t.Kind == Kind.Number) return i + 1;
+            if (t.Kind == Kind.Symbol && t.Text == "(") return Partner(tokens, i);
+            if (t.Kind != Kind.Word && t.Kind != Kind.Quoted) return -1;
+            if (t.Kind == Kind.Word && Array.Exists(Keywords, k => t.Is(k))) return -1;
+            int j = i + 1;
+            while (j + 1 < tokens.Count && tokens[j].Kind == Kind.Symbol && tokens[j].Text == "."
+                   && (tokens[j + 1].Kind == Kind.Word || tokens[j + 1].Kind == Kind.Quoted))
+                j += 2;
+            int k2 = SkipSpace(tokens, j);
+            if (k2 < tokens.Count && tokens[k2].Kind == Kind.Symbol && tokens[k2].Text == "(" && tokens[j - 1].Kind == Kind.Word)
+            {
+                int close = Partner(tokens, k2);
+                return close < 0 ? -1 : close;
+            }
+            return j;
+        }
+
+        private static readonly string[] Keywords =
+        {
+            "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "AS", "ON", "JOIN", "INNER", "LEFT", "RIGHT", "OUTER", "GROUP", "ORDER", "BY",
+            "HAVING", "CASE", "WHEN", "THEN", "ELSE", "END", "IN", "IS", "NULL", "LIKE", "BETWEEN", "EXISTS", "DISTINCT", "TOP", "UNION",
+            "ALL", "INSERT", "INTO", "VALUES", "UPDATE", "SET", "DELETE", "DECLARE", "CREATE", "TABLE", "DROP", "WITH"
+        };
+
+        /// <summary>One past the parenthesis closing the one at tokens[open], or -1.</summary>
+        private static int Partner(List<Token> tokens, int open)
+        {
+            int depth = 0;
+            for (int j = open; j < tokens.Count; j++)
+            {
+                if (tokens[j].Kind != Kind.Symbol) continue;
+                if (tokens[j].Text == "(") depth++;
+                if (tokens[j].Text == ")" && --depth == 0) return j + 1;
+            }
+            return -1;
+        }
+
+        private static int SkipSpace(List<Token> tokens, int i)
+        {
+            while (i < tokens.Count && tokens[i].Kind == Kind.Space) i++;
+            return i;
         }
 
         private static string RewriteDate(string literal)

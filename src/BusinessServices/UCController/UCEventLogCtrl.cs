@@ -45,6 +45,18 @@ namespace ELVELIA.BusinessServices.UCController
         }
 
         /// <summary>
+        /// The booked spots (status 0, 1, 4) aired from..to, both days included, in broadcast order
+        /// (EventlogDT.GetBooks): each row in EventlogColumns order (date, airtime, tape code,
+        /// product, tape name, duration).
+        /// </summary>
+        public string[][] GetBooks(DateTime from, DateTime to)
+        {
+            string[][] table;
+            EventlogDT.GetBooks(from.Date.ToString(CultureInfo.CurrentCulture), to.Date.ToString(CultureInfo.CurrentCulture), out table);
+            return table ?? new string[0][];
+        }
+
+        /// <summary>
         /// Marks every entry aired on date whose tape was booked in the block that covers its time
         /// (EventlogDT.FindInBooks): FlagOk 1, else 0. HTime/MTime/STime give the time when
         /// BroadcastTime is empty.

@@ -394,6 +394,17 @@ namespace ELVELIA.BusinessServices.UCController
         {
             return CUTSplit.DeleteByID(id, ref msg);
         }
+
+        // ParentID: the sub-block whose splits are listed.
+        protected override IList<ObjectDTO> GetListByParentID(Guid parentID)
+        {
+            return BRUtil.ToObjectDTOs(CUTSplit.GetCUTSplitsBySubBlockID(parentID));
+        }
+
+        protected override bool HasParent
+        {
+            get { return true; }
+        }
     }
 
     /// <summary>

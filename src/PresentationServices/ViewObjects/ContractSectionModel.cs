@@ -91,6 +91,16 @@ namespace ELVELIA.PresentationServices.ViewObjects
         [Description("Số spot ưu tiên tối đa")]
         public int MaxPrioritySpot { get; set; }
 
+        /// <summary>
+        /// The priority booking limit under the name ContractSectionListFrm hides (its column must
+        /// exist); the same value as MaxPrioritySpot, not stored separately.
+        /// </summary>
+        [Description("Số spot ưu tiên tối đa")]
+        public int MaxBookPriority
+        {
+            get { return MaxPrioritySpot; }
+        }
+
         [Description("Mô tả")]
         public string Description { get; set; }
 
@@ -201,21 +211,31 @@ namespace ELVELIA.PresentationServices.ViewObjects
         #region Children
 
         /// <summary>
-        /// No business lookup of GRP commitments by section exists yet (gaps.md §2 names none),
-        /// so the list is empty.
+        /// The GRP commitments of this section, read on every call.
         /// </summary>
         public IList<GRPModel> GetGRPS()
         {
-            return new List<GRPModel>();
+            IList<GRPModel> grps = new List<GRPModel>();
+            IList<GRPDTO> dtos = GRP.GetGRPsByContractSectionID(ID);
+            for (int i = 0; dtos != null && i < dtos.Count; i++)
+            {
+                grps.Add(GRPModel.FromDTO(dtos[i]));
+            }
+            return grps;
         }
 
         /// <summary>
-        /// No business lookup of payment terms by section exists yet (gaps.md §2 names none), so
-        /// the list is empty.
+        /// The payment terms of this section, read on every call.
         /// </summary>
         public IList<PaymentTermModel> GetPaymentTerms()
         {
-            return new List<PaymentTermModel>();
+            IList<PaymentTermModel> terms = new List<PaymentTermModel>();
+            IList<PaymentTermDTO> dtos = PaymentTerm.GetPaymentTermsBySectionID(ID);
+            for (int i = 0; dtos != null && i < dtos.Count; i++)
+            {
+                terms.Add(PaymentTermModel.FromDTO(dtos[i]));
+            }
+            return terms;
         }
 
         /// <summary>

@@ -72,6 +72,27 @@ namespace ELVELIA.PresentationServices.ViewObjects
             model.User = dto.User;
             model.GRP = dto.GRP;
             model.Note = dto.Note;
+            // The stored row carries only the IDs; the names are read when the record has none.
+            if (string.IsNullOrEmpty(model.Program) && dto.ProgramID != Guid.Empty)
+            {
+                ProgramDTO program = BusinessServices.BusinessRuleServices.Program.GetProgramByID(dto.ProgramID);
+                model.Program = program == null ? "" : program.Name;
+            }
+            if (string.IsNullOrEmpty(model.Market) && dto.MarketID != Guid.Empty)
+            {
+                MarketDTO market = BusinessServices.BusinessRuleServices.Market.GetMarketByID(dto.MarketID);
+                model.Market = market == null ? "" : market.Name;
+            }
+            if (string.IsNullOrEmpty(model.Target) && dto.TargetID != Guid.Empty)
+            {
+                TargetDTO target = BusinessServices.BusinessRuleServices.Target.GetTargetByID(dto.TargetID);
+                model.Target = target == null ? "" : target.Name;
+            }
+            if (string.IsNullOrEmpty(model.User) && dto.UserID != Guid.Empty)
+            {
+                AppUserDTO user = BusinessServices.BusinessObjects.AppUser.GetUserByID(dto.UserID);
+                model.User = user == null ? "" : user.UserName;
+            }
             return model;
         }
 

@@ -310,7 +310,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     {
                         // Looks up each contract by its "HD" code to get the type name. Any
                         // failure in the lookup falls back to the "LoaiHD" value from the query.
-                        ContractDTO cont = Contract.GetContractByCode(dr["HD"] == null ? "" : (string)dr["HD"]);
+                        ContractDTO cont = ELVELIA.BusinessServices.BusinessRuleServices.Contract.GetContractByCode(dr["HD"] == null ? "" : (string)dr["HD"]);
                         dr["ContractTypeName"] = ContractType.GetContractTypeByID(cont.ContractTypeID).Name;
                     }
                     catch

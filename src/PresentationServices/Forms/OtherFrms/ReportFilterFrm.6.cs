@@ -15,7 +15,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms {
 		/// </summary>
 		public enum GRPReportStyle{
 			                          Forecast,
-                                      Progress
+                                      Progress,
+                                      Estimate
 		}
 		private enum ChooseType{Customer,Block}
 
