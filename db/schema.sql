@@ -707,7 +707,7 @@ SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, s
   CASE WHEN COALESCE(sp.Amount, 0) = 0 THEN 1 ELSE 0 END AS SpotFree,
   CASE WHEN COALESCE(sp.PriorityAmount, 0) = 0 THEN 1 ELSE 0 END AS PriorityFree, CAST(NULL AS SIGNED) AS IsRepaird,
   bs.ID AS BS_ID, bs.Code AS BS_Code, bs.ContractSectionID AS BS_ContractSectionID, bs.TapeID AS BS_TapeID,
-  bs.ChanelID AS BS_ChanelID, bs.Note AS BS_Note, bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
+  bs.ChanelID AS BS_ChanelID, bs.Note AS BS_Note, bs.Name AS Name, bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
   bs.GRPID AS GRPID,
   sl.SubBlockID AS S_SubBlockID, sl.WeekDay AS S_WeekDay, sl.ID AS S_ID, sp.BroadcastTime AS SP_BroadcastTime,
   (SELECT MAX(pm.Discount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_Discount,
@@ -718,7 +718,7 @@ FROM Spot sp
 -- A tape with its product and ad type; STD_Spot30Ratio counts it in 30-second spots.
 CREATE OR REPLACE VIEW vwTape AS
 SELECT t.ID AS T_ID, t.Code AS T_Code, t.Name AS T_Name, t.Duration AS T_Duration, t.Campaign AS T_Campaign,
-  t.Description AS T_Description, t.AddTypeID AS T_AddTypeID, t.Status AS T_Status,
+  t.Description AS T_Description, t.Description AS Description, t.AddTypeID AS T_AddTypeID, t.Status AS T_Status,
   p.ID AS P_ID, p.Code AS P_Code, p.Name AS P_Name, p.ProductCategoryID AS P_ProductCategoryID,
   at.Name AS AT_Name, at.Style AS AT_Style, t.Duration / 30.0 AS STD_Spot30Ratio
 FROM Tape t

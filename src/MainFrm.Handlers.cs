@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ELVELIA.BusinessServices.BusinessObjects;
 using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.BookingFrms;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.Forms.ListFrms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
@@ -465,6 +466,66 @@ namespace ELVELIA
         {
             ShowListFrm(new CUTCopyListFrm(), sender);
         }
+
+        private void toolStripMenuItem34_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new BookSchedulerListFrm(), sender);
+        }
+
+        private void toolStripMenuItem35_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new BookSchedulerQuangBaListFrm(), sender);
+        }
+
+        private void toolStripMenuItem36_Click(object sender, EventArgs e)
+        {
+            BookSchedulerListFrm list = new BookSchedulerListFrm();
+            list.BusinessObject = "BookScheduler";
+            if (list.Browse(ListFrmMode.SingleBrowse).Count > 0)
+                new DetailBookingFrm().Display(list.SelectedID);
+        }
+
+        private void toolStripMenuItem48_Click(object sender, EventArgs e)
+        {
+            AddChildFrm(new UpdateSpotsPriceFrm());
+        }
+
+        private void toolStripMenuItem49_Click(object sender, EventArgs e)
+        {
+            AddChildFrm(new UpdateSpotsPriceFrm());
+        }
+
+        private void toolStripMenuItem13_Click_1(object sender, EventArgs e)
+        {
+            ShowListFrm(new ContractSectionListFrm(), "ContractSection");
+        }
+
+        private void toolStripMenuItem45_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new GRPListFrm(), sender);
+        }
+
+        private void toolStripMenuItem53_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new GRPListFrm(), sender);
+        }
+
+        private void toolStripMenuItem43_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new AppendixListFrm { Text = "Danh sách phụ lục quảng cáo" }, sender);
+        }
+
+        private void toolStripButton_Barcode_Click(object sender, EventArgs e)
+        {
+            BookSchedulerQuangBaListFrm list = ActiveMdiChild as BookSchedulerQuangBaListFrm;
+            if (list == null)
+            {
+                list = new BookSchedulerQuangBaListFrm();
+                ShowListFrm(list, "BookSchedulerQuangBa");
+            }
+            if (!list.IsDisposed)
+                list.ShowBarcodeFrm();
+        }
         #endregion
 
         #region Accounting and playlists
@@ -502,6 +563,222 @@ namespace ELVELIA
                 AddChildFrm(new EventLogFrm());
             else
                 DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+        #endregion
+
+        #region Daily schedules
+        private void toolStripMenuItem37_Click(object sender, EventArgs e)
+        {
+            ShowListFrm(new DailyScheduleListFrm(), sender);
+        }
+
+        private void toolStripMenuItem10_Click_1(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 0 }.Display(DailySchedulerOrderFrm.MODE_ORDER);
+        }
+
+        private void bảngChữToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 2 }.Display(DailySchedulerOrderFrm.MODE_ORDER);
+        }
+
+        private void popupToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 3 }.Display(DailySchedulerOrderFrm.MODE_ORDER);
+        }
+
+        private void trailerToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 7 }.Display(DailySchedulerOrderFrm.MODE_ORDER);
+        }
+
+        private void keyLogoToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 1 }.Display(DailySchedulerOrderFrm.MODE_ORDER);
+        }
+
+        private void toolStripMenuItem38_Click(object sender, EventArgs e)
+        {
+            ((ToolStripMenuItem)sender).ShowDropDown();
+        }
+
+        private void toolStripMenuItem16_Click_1(object sender, EventArgs e)
+        {
+            new DailySchedulerOrderFrm { AdType = 0 }.Display(DailySchedulerOrderFrm.MODE_TNS);
+        }
+
+        private void toolStripMenuItem46_Click(object sender, EventArgs e)
+        {
+            new MappingFrm().ShowDialog(this);
+        }
+
+        private void toolStripMenuItem14_Click_1(object sender, EventArgs e)
+        {
+            new CompareTapeFrm().ShowDialog(this);
+        }
+        #endregion
+
+        #region Reports
+        private void báoCáoKếToánToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!SecurityManager.GetPermission(Convert.ToString(((ToolStripItem)sender).Tag)).CanRead)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            ReportFilterFrm frm = new ReportFilterFrm();
+            frm.MdiParent = this;
+            frm.DisplayFinaceReports();
+        }
+
+        private void báoBiểuLướiToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ReportFilterFrm frm = new ReportFilterFrm();
+            frm.MdiParent = this;
+            frm.DisplayAdvertisingReports();
+        }
+
+        private void báoCáoThốngKêToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (SecurityManager.GetPermission(Convert.ToString(((ToolStripItem)sender).Tag)).CanRead)
+                AddChildFrm(new AdminReportFrm());
+            else
+                DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        private void chứngNhậnPhátSóngToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayCNPS();
+        }
+
+        private void toolStripMenuItem_CNPSTGT_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayCNPS(WindowsFormsApplication1.rptDetailPlanBooking_synoza.LOAICNPS_TGT);
+        }
+
+        private void lịchPhátSóngThángToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_ALL);
+        }
+
+        private void lịchPhátSóngThángToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_ALL);
+        }
+
+        private void tVCToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_TVC);
+        }
+
+        private void keyLogoToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_Key);
+        }
+
+        private void bảngChữToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_BangChu);
+        }
+
+        private void popupToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_Popup);
+        }
+
+        private void gạtToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_Gat);
+        }
+
+        private void tựGiớiThiệuToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_TGT);
+        }
+
+        private void thôngTinCôngCộngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_TTCC);
+        }
+
+        private void trailerToolStripMenuItem3_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayLichPhatSongThang(CNPSFiltersFrm.THANG_Trailer);
+        }
+
+        private void phiếuHủyLịchPhátSóngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhieuHuyLichPhat();
+        }
+
+        private void phiếuBổSungLịchPhátSóngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhieuBoSung();
+        }
+
+        private void bảngThốngKêLịchXóaToolStripMenuItem4_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayBangThongKeLichXoa();
+        }
+
+        private void bảngThốngKêLịchXóaToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayBangThongKeLichXoa();
+        }
+
+        private void phiếuĐăngKýQuảngCáoToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhieuDangKyQC();
+        }
+
+        private void bảngTổngHợpĐốiChiếuThờiLượngToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayDoiChieuThoiLuong();
+        }
+
+        private void bảngTổngKếtTVCToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayBangTongKetTVC();
+        }
+
+        private void bảngBànGiaoQuảngCáoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayBangBanGiaoMauQuangCao();
+        }
+
+        private void phiếuNghiệmThuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhieuNghiemThu();
+        }
+
+        private void thờiLượngQCKiêmNhậnNợToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayThoiLuongKiemNhanNo();
+        }
+
+        private void doanhThuQuảngCáoTheoKênhToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayDoanhThuTheoKenh();
+        }
+
+        private void doanhThuQuảngCáoTheoChươngTrìnhToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayDoanhThuTheoChuongTrinh();
+        }
+
+        private void biênBảnTổngHợpDanhThuToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().bienbantonghopdanhthu();
+        }
+
+        private void phụLụcHDToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhuLucHD();
+        }
+
+        private void toolStripMenuItem12_Click_1(object sender, EventArgs e)
+        {
+            new CNPSFiltersFrm().DisplayPhuLucHD(true);
         }
         #endregion
 

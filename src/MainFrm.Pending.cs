@@ -44,71 +44,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripButton_Barcode_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem13_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem34_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem35_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem36_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem37_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem10_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem16_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem38_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngChữToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void popupToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void trailerToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void keyLogoToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem40_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -124,42 +59,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void toolStripMenuItem43_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem14_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem48_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem45_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem46_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void toolStripMenuItem47_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem49_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem53_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -179,26 +79,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void phiếuĐăngKýQuảngCáoToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngThốngKêLịchXóaToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void phiếuHủyLịchPhátSóngToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void lịchPhátSóngThángToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void bảngTổngKếtQuảngCáoĐàiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
@@ -214,27 +94,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void phiếuBổSungLịchPhátSóngToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void báoCáoThốngKêToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void bảngKêChiTiếtĐàiToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngThốngKêLịchXóaToolStripMenuItem4_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngTổngHợpĐốiChiếuThờiLượngToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -249,67 +109,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void chứngNhậnPhátSóngToolStripMenuItem4_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem_CNPSTGT_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void lịchPhátSóngThángToolStripMenuItem4_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void tVCToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void keyLogoToolStripMenuItem3_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngChữToolStripMenuItem3_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void popupToolStripMenuItem3_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void gạtToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void tựGiớiThiệuToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void thôngTinCôngCộngToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void trailerToolStripMenuItem3_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void thôngTinHợpĐồngĐàiToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngTổngKếtTVCToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -324,52 +124,7 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void báoBiểuLướiToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void biênBảnTổngHợpDanhThuToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngBànGiaoQuảngCáoToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void doanhThuQuảngCáoTheoChươngTrìnhToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void doanhThuQuảngCáoTheoKênhToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void danhSáchDuyệtTGTToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void phiếuNghiệmThuToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void phụLụcHDToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void toolStripMenuItem12_Click_1(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void thờiLượngQCKiêmNhậnNợToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
@@ -379,9 +134,5 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void báoCáoKếToánToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
     }
 }

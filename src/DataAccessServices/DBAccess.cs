@@ -46,15 +46,29 @@ namespace DataAccessServices
         /// </summary>
         public static void StopDB()
         {
+            _nestedTrans = 0;
             RollbackTrans();
             _connectionString = null;
         }
 
+        // Transactions begun while one is open (a business save calling another, e.g. a booking
+        // creating its daily schedules) join it: only the outermost commit or rollback ends it,
+        // and an inner rollback makes the outer commit roll back.
+        private static int _nestedTrans;
+        private static bool _rollbackOnly;
+
         public static void BeginTrans()
         {
+            if (_transaction != null)
+            {
+                _nestedTrans++;
+                return;
+            }
             _transConnection = new SqlConnection(ConnectionString);
             _transConnection.Open();
             _transaction = _transConnection.BeginTransaction();
+            _nestedTrans = 0;
+            _rollbackOnly = false;
         }
 
         public static void CommitTrans()
@@ -71,9 +85,16 @@ namespace DataAccessServices
         {
             if (_transaction == null)
                 return;
+            if (_nestedTrans > 0)
+            {
+                _nestedTrans--;
+                if (!commit)
+                    _rollbackOnly = true;
+                return;
+            }
             try
             {
-                if (commit) _transaction.Commit();
+                if (commit && !_rollbackOnly) _transaction.Commit();
                 else _transaction.Rollback();
             }
             finally

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using ELVELIA.BusinessServices.BusinessRuleServices;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace ELVELIA.BusinessServices.UCController
 {
@@ -24,9 +26,9 @@ namespace ELVELIA.BusinessServices.UCController
         }
 
         /// <summary>
-        /// Tapes listed in the Excel file; messages go to message.
-        /// TODO: there is no Excel stand-in (stubs/) to read .xls/.xlsx with, so no tape is read:
-        /// the list is empty and message says so.
+        /// Tapes listed in the Excel file (through the Excel stand-in): first sheet, a header row,
+        /// then from row 2 column A code, B name, C duration in seconds, up to the first row with
+        /// no code. Messages go to message.
         /// </summary>
         public IList<TapeDTO> ImportExcel(string filePath, ref StringBuilder message)
         {
@@ -38,7 +40,40 @@ namespace ELVELIA.BusinessServices.UCController
                 message.AppendLine("Không tìm thấy file: " + filePath);
                 return tapes;
             }
-            message.AppendLine("Chưa đọc được file Excel trên máy này: " + filePath);
+            Excel.Application excelApp = new Excel.Application();
+            try
+            {
+                Excel.Workbook workBook = excelApp.Workbooks.Open(filePath, 0, true);
+                Excel.Worksheet workSheet = (Excel.Worksheet)workBook.Worksheets[1];
+                for (int row = 2; ; row++)
+                {
+                    object code = ((Excel.Range)workSheet.Cells[row, 1]).Value2;
+                    if (code == null || Convert.ToString(code).Trim().Length == 0)
+                        break;
+                    TapeDTO tape = new TapeDTO();
+                    tape.Code = Convert.ToString(code, CultureInfo.InvariantCulture).Trim();
+                    tape.Name = Convert.ToString(((Excel.Range)workSheet.Cells[row, 2]).Value2, CultureInfo.InvariantCulture);
+                    object duration = ((Excel.Range)workSheet.Cells[row, 3]).Value2;
+                    double seconds;
+                    if (duration is double)
+                        tape.Duration = (int)(double)duration;
+                    else if (double.TryParse(Convert.ToString(duration), NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
+                        tape.Duration = (int)seconds;
+                    else
+                        message.AppendLine(string.Format("Dòng {0}: thời lượng không hợp lệ", row));
+                    tapes.Add(tape);
+                }
+                workBook.Close(false);
+                message.AppendLine(string.Format("Đã đọc {0} băng hình từ file {1}", tapes.Count, filePath));
+            }
+            catch (Exception e)
+            {
+                message.AppendLine("Không đọc được file " + filePath + ": " + e.Message);
+            }
+            finally
+            {
+                excelApp.Quit();
+            }
             return tapes;
         }
 

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using ELVELIA.DataTranslationServices.DT;
 using ELVELIA.PresentationServices.ViewObjects;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace ELVELIA.BusinessServices.UCController
 {
@@ -19,14 +20,48 @@ namespace ELVELIA.BusinessServices.UCController
         }
 
         /// <summary>
-        /// Lines of the TNS report file for the channel (TNSReportModel.TV = chanelCode).
-        /// TODO: the report is an Excel workbook (MappingFrm reads row cells 2 TV, 3 BrandName,
-        /// 5 Campaign, 6 AdCode, 7 Dur, 8 StartTime, 10 PIB); there is no Excel stand-in yet, so
-        /// nothing is read and the list is empty.
+        /// Lines of the TNS report file for the channel (TNSReportModel.TV = chanelCode), read through
+        /// the Excel stand-in as MappingFrm reads it: first sheet, from row 2 up to the first empty
+        /// cell in column E; columns C TV, D BrandName, F Campaign, G AdCode, H Dur, I StartTime, K PIB.
         /// </summary>
         public IList<TNSReportModel> GetReport(string chanelCode, string filePath)
         {
-            return new List<TNSReportModel>();
+            IList<TNSReportModel> report = new List<TNSReportModel>();
+            if (string.IsNullOrEmpty(filePath) || !File.Exists(filePath))
+                return report;
+            Excel.Application excelApp = new Excel.Application();
+            try
+            {
+                Excel.Workbook workBook = excelApp.Workbooks.Open(filePath, 0, true);
+                Excel.Worksheet workSheet = (Excel.Worksheet)workBook.Worksheets[1];
+                for (int row = 2; ((Excel.Range)workSheet.Cells[row, 5]).Value2 != null; row++)
+                {
+                    TNSReportModel item = new TNSReportModel();
+                    item.TV = Cell(workSheet, row, 3);
+                    if (!string.IsNullOrEmpty(chanelCode) && !string.Equals(item.TV, chanelCode, StringComparison.OrdinalIgnoreCase))
+                        continue;
+                    item.BrandName = Cell(workSheet, row, 4);
+                    item.Campaign = Cell(workSheet, row, 6);
+                    item.AdCode = Cell(workSheet, row, 7);
+                    double dur;
+                    if (double.TryParse(Cell(workSheet, row, 8), NumberStyles.Float, CultureInfo.InvariantCulture, out dur))
+                        item.Dur = (int)dur;
+                    item.StartTime = Cell(workSheet, row, 9);
+                    item.PIB = Cell(workSheet, row, 11);
+                    report.Add(item);
+                }
+                workBook.Close(false);
+            }
+            finally
+            {
+                excelApp.Quit();
+            }
+            return report;
+        }
+
+        private static string Cell(Excel.Worksheet sheet, int row, int column)
+        {
+            return Convert.ToString(((Excel.Range)sheet.Cells[row, column]).Value2, CultureInfo.InvariantCulture) ?? "";
         }
 
         /// <summary>

@@ -123,6 +123,7 @@ namespace ELVELIA.DataTranslationServices.DT
 								(b.S_WeekDay = 0 and pg.Su = 1)) and b.SP_BookDate between pg.StartTime and pg.EndTime
                 inner join Spot sp on sp.ID = b.SP_ID
                     left join CUTSplit on CUTSplit.ID = sp.CUTSplitID
+                    left join CutTimeSlot ct on sp.AirTime = ct.ID
 
                 where bl.B_Status = 2 and b.SP_Status in (0, 1, 4) and ch.Code = {0} and b.SP_BookDate = {1} and t.AT_Style = {2}
                 --where bl.B_Status = 2 and ch.Code = {0} and b.SP_BookDate = {1} and t.AT_Style = {2}

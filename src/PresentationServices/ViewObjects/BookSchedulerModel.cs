@@ -219,6 +219,11 @@ namespace ELVELIA.PresentationServices.ViewObjects
             dto.TapeDuration = model.TapeDuration;
             dto.ProductCode = model.ProductCode;
             dto.JobCodeID = model._jobCodeID;
+            JobCodeDTO jobCode = string.IsNullOrEmpty(model.JobCodeCode) ? null : JobCode.GetJobCodeByCode(GetCodeFrom(model.JobCodeCode));
+            if (jobCode != null)
+            {
+                dto.JobCodeID = jobCode.ID;
+            }
             dto.JobCodeCode = model.JobCodeCode;
             dto.RegisterDate = model.RegisterDate;
             dto.ValidFrom = model.ValidFrom;

@@ -1,0 +1,15 @@
+using System;
+using DevExpress.XtraReports.UI;
+
+namespace ELVELIA.PresentationServices.Forms.Reports
+{
+    /// <summary>
+    /// Lịch phát sóng ngày: a printed report over the rows its caller hands it as DataSource (plain report over the
+    /// XtraReports stand-in; no band layout).
+    /// </summary>
+    public class rptLichphatngay : XtraReport
+    {
+        public string TieuDe = "Lịch phát sóng ngày";
+        public DateTime Date;
+    }
+}
