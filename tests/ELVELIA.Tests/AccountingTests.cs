@@ -6,7 +6,8 @@ using Xunit;
 namespace ELVELIA.Tests
 {
     /// <summary>
-    /// Contracts, pricing rules, GRP forecasts, quotas, playlists and sale by the minute, through the screens' own controllers.
+    /// Contracts and their sections, invoices, pricing rules, GRP forecasts, quotas, daily schedules,
+    /// playlists and sale by the minute, through the screens' own controllers.
     /// </summary>
     [Collection("Database")]
     public class AccountingTests : IDisposable
@@ -46,6 +47,100 @@ namespace ELVELIA.Tests
             finally
             {
                 RemoveCustomer(customer);
+            }
+        }
+
+        private static Guid AddContract(string code)
+        {
+            Guid id = Guid.NewGuid();
+            TestDb.Db.DAQuery("INSERT INTO [Contract] ([ID], [Code], [Name], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, 1)",
+                id.ToString(), code, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+            return id;
+        }
+
+        private static void RemoveContract(Guid id)
+        {
+            TestDb.Db.DAQuery("DELETE FROM [Contract] WHERE [ID] = @p0", id.ToString());
+        }
+
+        [Fact]
+        public void ContractSections()
+        {
+            Guid contract = AddContract(TestDb.UniqueName("HD"));
+            try
+            {
+                CatalogueTests.Maintain<ContractSectionModel>("UIContractSectionCtrl", "UIContractSectionListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.Name = "Điều khoản " + v; m.ContractID = contract; m.ValidFrom = new DateTime(2026, 1, 1); m.ValidTo = new DateTime(2026, 6, 30); m.Value = 100000000; },
+                    m => m.MaxBookSpot = 40, m => m.MaxBookSpot.ToString(), "40");
+            }
+            finally
+            {
+                RemoveContract(contract);
+            }
+        }
+
+        [Fact]
+        public void Invoices()
+        {
+            string code = TestDb.UniqueName("HD");
+            Guid contract = AddContract(code);
+            try
+            {
+                CatalogueTests.Maintain<ReceiptModel>("UIReceiptCtrl", "UIReceiptListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.ContractCode = code; m.ContractID = contract; m.Date = new DateTime(2026, 2, 1); m.Amount = 5000000; },
+                    m => m.Amount = 7500000, m => m.Amount.ToString("0"), "7500000");
+            }
+            finally
+            {
+                RemoveContract(contract);
+            }
+        }
+
+        [Fact]
+        public void DailySchedules()
+        {
+            string chanel = TestDb.UniqueName("K");
+            TestDb.Db.DAQuery("INSERT INTO [Chanel] ([ID], [Code], [Name], [Status]) VALUES (@p0, @p1, @p1, 1)", Guid.NewGuid().ToString(), chanel);
+            try
+            {
+                CatalogueTests.Maintain<DailyScheduleModel>("UIDailyScheduleCtrl", "UIDailyScheduleListCtrl", "Description",
+                    (m, v) => { m.Description = v; m.ChanelCode = chanel; m.Date = new DateTime(2031, 3, 2); },
+                    m => m.Date = new DateTime(2031, 3, 3), m => m.Date.ToString("yyyy-MM-dd"), "2031-03-03");
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [Chanel] WHERE [Code] = @p0", chanel);
+            }
+        }
+
+        [Fact]
+        public void Bookings_OpenTheDaysTheyCover()
+        {
+            string chanel = TestDb.UniqueName("K"), contract = TestDb.UniqueName("HD"), section = TestDb.UniqueName("DK"), tape = TestDb.UniqueName("B");
+            Guid contractID = AddContract(contract), chanelID = Guid.NewGuid();
+            Guid resource = TestDb.AddResource("BookScheduler");
+            TestDb.Db.DAQuery("INSERT INTO [Chanel] ([ID], [Code], [Name], [Status]) VALUES (@p0, @p1, @p1, 1)", chanelID.ToString(), chanel);
+            TestDb.Db.DAQuery("INSERT INTO [ContractSection] ([ID], [Code], [Name], [ContractID], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 1)",
+                Guid.NewGuid().ToString(), section, contractID.ToString(), new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+            TestDb.Db.DAQuery("INSERT INTO [Tape] ([ID], [Code], [Name], [Duration], [Status]) VALUES (@p0, @p1, @p1, 30, 1)", Guid.NewGuid().ToString(), tape);
+            try
+            {
+                CatalogueTests.Maintain<BookSchedulerModel>("UIBookSchedulerCtrl", "UIBookSchedulerListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.Name = "Lịch " + v; m.ChanelCode = chanel; m.ContractCode = contract; m.ContractSectionCode = section; m.TapeCode = tape; m.RegisterDate = new DateTime(2026, 3, 1); m.ValidFrom = new DateTime(2026, 3, 1); m.ValidToDate = new DateTime(2026, 3, 10); },
+                    m => m.Note = "Phát buổi tối", m => m.Note, "Phát buổi tối");
+                string[][] days;
+                TestDb.Db.DARetrieve("SELECT [ID] FROM [DailySchedule] WHERE [ChanelID] = @p0", out days, chanelID.ToString());
+                Assert.Equal(10, days.Length);
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [DailySchedule] WHERE [ChanelID] = @p0", chanelID.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Chanel] WHERE [ID] = @p0", chanelID.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [ContractSection] WHERE [Code] = @p0", section);
+                TestDb.Db.DAQuery("DELETE FROM [Tape] WHERE [Code] = @p0", tape);
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
+                TestDb.RemoveResource(resource);
+                RemoveContract(contractID);
             }
         }
 

@@ -134,6 +134,25 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
 
         #region Instance methods
         /// <summary>
+        /// Một kênh chỉ có một lịch phát sóng mỗi ngày: BookScheduler lưu lịch cho mọi ngày mỗi lần
+        /// lưu lịch book, nên ngày đã có được bỏ qua.
+        /// </summary>
+        public override bool Validate()
+        {
+            if (!base.Validate())
+                return false;
+            foreach (DailyScheduleDTO item in GetDailySchedulesByChanelID(_obj.ChanelID))
+            {
+                if (item.ID != _obj.ID && item.Date.Date == _obj.Date.Date)
+                {
+                    ValidationErrors.Add("Lịch phát sóng của kênh trong ngày này đã có");
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Bản ghi chưa có ID được cấp ID mới trước khi lưu.
         /// </summary>
         public bool Save()
