@@ -66,16 +66,41 @@ namespace ELVELIA.BusinessServices.UCController
 
         /// <summary>
         /// Entries of the playout event log of the channel, each checked against the booked spots
-        /// (FlagOk = 1 when a booked spot of that tape covers that time, see CheckInBooks).
-        /// TODO: the event log file format is not known here (no sample or reader in the project),
-        /// so no entry is read and the list is empty.
+        /// (FlagOk = 1 when a booked spot of that tape covers that time, see CheckInBooks). The log is
+        /// read through the Excel stand-in in the columns of EventlogColumns: first sheet, a header
+        /// row, then A date, B broadcast time, C tape code, D product, E tape name, F duration, up to
+        /// the first row without a tape code. The day checked is the first row's date.
         /// </summary>
         public IList<EventlogModel> GetEventlog(string chanelCode, string filePath)
         {
             IList<EventlogModel> eventlogs = new List<EventlogModel>();
             if (string.IsNullOrEmpty(filePath) || !File.Exists(filePath))
                 return eventlogs;
-            CheckInBooks(eventlogs, File.GetLastWriteTime(filePath).Date);
+            DateTime date = File.GetLastWriteTime(filePath).Date;
+            Excel.Application excelApp = new Excel.Application();
+            try
+            {
+                Excel.Workbook workBook = excelApp.Workbooks.Open(filePath, 0, true);
+                Excel.Worksheet workSheet = (Excel.Worksheet)workBook.Worksheets[1];
+                DateTime first;
+                if (DateTime.TryParse(Cell(workSheet, 2, 1), out first))
+                    date = first.Date;
+                for (int row = 2; Cell(workSheet, row, 3).Length > 0; row++)
+                {
+                    EventlogModel item = new EventlogModel();
+                    item.BroadcastTime = Cell(workSheet, row, 2);
+                    item.TapeCode = Cell(workSheet, row, 3);
+                    item.TapeName = Cell(workSheet, row, 5);
+                    item.Dur = Cell(workSheet, row, 6);
+                    eventlogs.Add(item);
+                }
+                workBook.Close(false);
+            }
+            finally
+            {
+                excelApp.Quit();
+            }
+            CheckInBooks(eventlogs, date);
             return eventlogs;
         }
 
