@@ -631,6 +631,71 @@ namespace ELVELIA
             frm.DisplayFinaceReports();
         }
 
+        /// <summary>
+        /// Opens the report filter on one report (its option's name), in the group that lists it:
+        /// the accounting reports, under their item's permission, or the advertising ones.
+        /// </summary>
+        private void ShowReport(string option, bool finance)
+        {
+            if (finance && !SecurityManager.GetPermission(Convert.ToString(báoCáoKếToánToolStripMenuItem.Tag)).CanRead)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Bạn không có quyền truy cập chức năng này", "Phân quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            ReportFilterFrm frm = new ReportFilterFrm();
+            frm.MdiParent = this;
+            if (finance)
+                frm.DisplayFinaceReports();
+            else
+                frm.DisplayAdvertisingReports();
+            ((RadioButton)frm.Controls.Find(option, true)[0]).Checked = true;
+        }
+
+        private void bảngKêChiTiếtĐàiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangKeChiTietQCTH", false);
+        }
+
+        private void bảngKêChiTiếtĐàiToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangKeChiTietQCTH", false);
+        }
+
+        private void thôngTinHợpĐồngĐàiToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangKeHD", false);
+        }
+
+        private void thôngTinHợpĐồngĐàiToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangKeHD", false);
+        }
+
+        private void bảngTổngKếtQuảngCáoĐàiToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangTongKetQuangCaoVaViTriUT", false);
+        }
+
+        private void bảngTổngKếtQuảngCáoToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangTongKetQuangCaoVaViTriUT", false);
+        }
+
+        private void phụLụcGRpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton1", true);
+        }
+
+        private void báoCáoGRPTheoTuầnToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton2", true);
+        }
+
+        private void bảngKêGRPToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport("radioButton_BangKeGRP", true);
+        }
+
         private void báoBiểuLướiToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             ReportFilterFrm frm = new ReportFilterFrm();

@@ -69,57 +69,12 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void thôngTinHợpĐồngĐàiToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngKêChiTiếtĐàiToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngTổngKếtQuảngCáoĐàiToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngKêGRPToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void kT01TổngKếtQuảngCáoCóHóaĐơnToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
 
-        private void bảngKêChiTiếtĐàiToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void bảngTổngHợpQuảngCáoHàngThángToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void bảngTổngKếtQuảngCáoToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void thôngTinHợpĐồngĐàiToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void phụLụcGRpToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
-        private void báoCáoGRPTheoTuầnToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);
         }
