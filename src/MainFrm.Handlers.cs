@@ -186,6 +186,11 @@ namespace ELVELIA
             }
         }
 
+        private void hướngDẫnSửDụngChươngTrìnhToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UTIL.Util.CallHelpProvider("", "");
+        }
+
         private void giớiThiệuELVELIAVersion202010ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.XtraMessageBox.Show("ELVELIA - Quản lý quảng cáo truyền hình\r\n" + toolStripStatusLabel_Version.Text, "Giới thiệu", MessageBoxButtons.OK, MessageBoxIcon.Information);

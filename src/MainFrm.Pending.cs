@@ -34,11 +34,6 @@ namespace ELVELIA
             NotAvailable(sender);
         }
 
-        private void hướngDẫnSửDụngChươngTrìnhToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            NotAvailable(sender);
-        }
-
         private void startpageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NotAvailable(sender);

@@ -8,6 +8,6 @@ namespace ELVELIA.Global
     public static class Global
     {
         public static string RefPath = Application.StartupPath;
-        public static string HelpFiles = RefPath + "\\Help.chm";
+        public static string HelpFiles = RefPath;
     }
 }
