@@ -46,6 +46,15 @@ namespace ELVELIA
         }
 
         /// <summary>
+        /// The list shown for frm: frm itself, or the open list of its kind that AddChildFrm brought
+        /// forward instead (null when the user may not read it).
+        /// </summary>
+        private T ShownList<T>(T frm) where T : ListObjectsFrm
+        {
+            return frm.IsDisposed ? Array.Find(MdiChildren, child => child.GetType() == typeof(T)) as T : frm;
+        }
+
+        /// <summary>
         /// Opens a list screen for the business object in the menu item's Tag (or the one named), if the
         /// user may read it.
         /// </summary>
@@ -527,8 +536,9 @@ namespace ELVELIA
             {
                 list = new BookSchedulerQuangBaListFrm();
                 ShowListFrm(list, "BookSchedulerQuangBa");
+                list = ShownList(list);
             }
-            if (!list.IsDisposed)
+            if (list != null)
                 list.ShowBarcodeFrm();
         }
         #endregion
@@ -558,7 +568,8 @@ namespace ELVELIA
         {
             PlaylistListFrm frm = new PlaylistListFrm();
             ShowListFrm(frm, sender);
-            if (!frm.IsDisposed)
+            frm = ShownList(frm);
+            if (frm != null)
                 frm.Import();
         }
 
