@@ -77,7 +77,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                             group by cus.Name,cs.Code, cus.Code, cus.PrintedName, t.Code, t.Name, t.Duration, pr.Code, pr.Name--, MONTH(bs.ValidFrom), YEAR(bs.ValidFrom)
                         ",
                             GetCustomersPara(ChooseType.Customer, "cus.Code"),
-                            Paramenterized("c.Code", "=", Contract),
+                            Paramenterized("ct.Code", "=", Contract),
                             Paramenterized("cs.Code", "=", ContractSection),
                             Paramenterized("bs.Code", "=", BookSchedule),
                             Paramenterized("t.Code", "=", Tape),
