@@ -46,8 +46,8 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
         /// <summary>
         /// Ghi dữ liệu và nhật ký trong cùng một giao dịch. Ghi lỗi (false hoặc ngoại lệ) thì
         /// hủy giao dịch. Nhật ký không chặn việc ghi: SecurityManager.Audit trả false khi tài
-        /// nguyên chưa được khai báo trong bảng Resource (cơ sở dữ liệu mới chỉ có tài khoản
-        /// Administrator), khi đó bản ghi vẫn được lưu nhưng không có dòng nhật ký.
+        /// nguyên chưa được khai báo trong bảng Resource (db/seed.sql khai báo các tài nguyên của
+        /// chương trình), khi đó bản ghi vẫn được lưu nhưng không có dòng nhật ký.
         /// </summary>
         public static bool Write(Func<bool> write, ObjectCommand command, string resource, Guid id, string description)
         {
