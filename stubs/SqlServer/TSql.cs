@@ -26,7 +26,8 @@ namespace SqlServer
         /// <summary>
         /// [name] → `name`; GETDATE() → NOW(); ISNULL(a, b) → IFNULL(a, b); SELECT TOP n … → … LIMIT n;
         /// CONVERT(type, x[, style]) → CAST / DATE_FORMAT; DATEPART / DATEDIFF(unit, …) → MariaDB's
-        /// functions; SET DATEFIRST dropped; #temp tables → TEMPORARY tables; (n)varchar(max) → LONGTEXT;
+        /// functions; LEN(x) → CHAR_LENGTH(RTRIM(x)); CHARINDEX(a, b[, s]) → LOCATE(a, b[, s]);
+        /// dbo.ExplodeDates(from, to) → a derived table of the days (column thedate); SET DATEFIRST dropped; #temp tables → TEMPORARY tables; (n)varchar(max) → LONGTEXT;
         /// a second top-level SELECT or a DROP starts the next statement; a + b + … where an operand is a string
         /// literal or a CONVERT to a character type → CONCAT(a, b, …);
         /// 'MM/dd/yyyy HH:mm:ss' → 'yyyy-MM-dd HH:mm:ss'; dbo.Table → Table (dbo.Function( stays, the
@@ -104,9 +105,14 @@ namespace SqlServer
                             output.Append(converted);
                         else if (t.Is("DATEPART") && NextSymbol(tokens, i) == "(" && (converted = DatePart(tokens, ref i)) != null)
                             output.Append(converted);
+                        else if ((t.Is("LEN") || t.Is("CHARINDEX")) && NextSymbol(tokens, i) == "(" && (converted = Function(tokens, ref i)) != null)
+                            output.Append(converted);
+                        else if (t.Is("dbo") && NextSymbol(tokens, i) == "." && tokens[NextNonSpace(tokens, NextNonSpace(tokens, i))].Is("ExplodeDates")
+                                 && (converted = ExplodeDates(tokens, ref i)) != null)
+                            output.Append(converted);
                         else if (t.Is("SET") && (skip = NextNonSpace(tokens, i)) > i && tokens[skip].Is("DATEFIRST"))
                         {
-                            i = NextNonSpace(tokens, skip); // SET DATEFIRST n: weeks are counted by WEEK(), which starts on Sunday
+                            i = NextNonSpace(tokens, skip); // SET DATEFIRST n: weeks are counted from Sunday (DATEFIRST 7)
                             statementHasWords = false;
                         }
                         else if (t.Text.StartsWith("#"))
@@ -208,7 +214,10 @@ namespace SqlServer
             { "minute", "MINUTE" }, { "ss", "SECOND" }, { "s", "SECOND" }, { "second", "SECOND" }
         };
 
-        /// <summary>DATEPART(unit, x) → YEAR(x), MONTH(x), WEEK(x) (weeks from Sunday, as SET DATEFIRST 7) …</summary>
+        /// <summary>
+        /// DATEPART(unit, x) → YEAR(x), MONTH(x) …; the week as SQL Server counts it with DATEFIRST 7:
+        /// weeks start on Sunday and week 1 is the one holding 1 January.
+        /// </summary>
         private static string DatePart(List<Token> tokens, ref int i)
         {
             int open = NextNonSpace(tokens, i);
@@ -218,7 +227,43 @@ namespace SqlServer
             string function;
             if (!DateParts.TryGetValue(unit, out function)) return null;
             i = close;
-            return string.Format("{0}({1})", function, Rewrite(string.Concat(args[1].ConvertAll(a => a.Text))));
+            string x = Rewrite(string.Concat(args[1].ConvertAll(a => a.Text)));
+            if (function == "WEEK")
+                return string.Format("(FLOOR((DAYOFYEAR({0}) + DAYOFWEEK(MAKEDATE(YEAR({0}), 1)) - 2) / 7) + 1)", x);
+            return string.Format("{0}({1})", function, x);
+        }
+
+        /// <summary>
+        /// LEN(x) → CHAR_LENGTH(RTRIM(x)) (SQL Server does not count trailing spaces);
+        /// CHARINDEX(needle, haystack[, start]) → LOCATE(needle, haystack[, start]): 1-based, 0 when
+        /// absent, a start below 1 counts as 1.
+        /// </summary>
+        private static string Function(List<Token> tokens, ref int i)
+        {
+            bool len = tokens[i].Is("LEN");
+            List<List<Token>> args = Arguments(tokens, NextNonSpace(tokens, i), out int close);
+            if (args == null || (len ? args.Count != 1 : args.Count < 2 || args.Count > 3)) return null;
+            List<string> parts = args.ConvertAll(a => Rewrite(string.Concat(a.ConvertAll(b => b.Text))));
+            i = close;
+            if (len) return string.Format("CHAR_LENGTH(RTRIM({0}))", parts[0]);
+            if (parts.Count == 3) return string.Format("LOCATE({0}, {1}, GREATEST({2}, 1))", parts[0], parts[1], parts[2]);
+            return string.Format("LOCATE({0}, {1})", parts[0], parts[1]);
+        }
+
+        /// <summary>
+        /// dbo.ExplodeDates(from, to), SQL Server's table of the days from … to (column thedate), at
+        /// tokens[i] (the word dbo) → a derived table built by a recursive CTE.
+        /// </summary>
+        private static string ExplodeDates(List<Token> tokens, ref int i)
+        {
+            int name = NextNonSpace(tokens, NextNonSpace(tokens, i));
+            List<List<Token>> args = Arguments(tokens, NextNonSpace(tokens, name), out int close);
+            if (args == null || args.Count != 2) return null;
+            i = close;
+            return string.Format("(WITH RECURSIVE ExplodeDates_ (thedate) AS (SELECT CAST(CAST({0} AS DATE) AS DATETIME)"
+                + " UNION ALL SELECT thedate + INTERVAL 1 DAY FROM ExplodeDates_ WHERE thedate < CAST({1} AS DATE))"
+                + " SELECT thedate FROM ExplodeDates_) ExplodeDates",
+                Rewrite(string.Concat(args[0].ConvertAll(a => a.Text))), Rewrite(string.Concat(args[1].ConvertAll(a => a.Text))));
         }
 
         /// <summary>
