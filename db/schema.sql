@@ -660,6 +660,14 @@ CREATE TABLE IF NOT EXISTS BangKeChungTu (
   NgayKtHD DATETIME NULL,
   SoCtuVAT NVARCHAR(50) NULL
 );
+-- The broadcast certificate (CNPS) number of a tape under a contract section in a month, read by
+-- "Phiếu đăng ký quảng cáo".
+CREATE TABLE IF NOT EXISTS CNPSNO (
+  TapeCode NVARCHAR(50) NULL,
+  Section NVARCHAR(50) NULL,
+  Time DATETIME NULL,
+  CNPS NVARCHAR(50) NULL
+);
 -- Revenue of each booked spot (status 0, 1, 4), net of the section's discount, priority discount
 -- and bonus discount; spot amounts are kept in thousands of VND, so × 1000. Read by the debt
 -- reports (Theo dõi công nợ, Quyết toán công nợ, Báo cáo công nợ, Trình nợ khó đòi).
@@ -696,7 +704,8 @@ FROM ContractSection cs
   LEFT JOIN CustomerGroup cg ON cus.CustomerGroupID = cg.ID
   LEFT JOIN ContractType ct ON ct.ID = COALESCE(cs.ContractTypeID, c.ContractTypeID);
 -- A booked spot with its booking and slot; gross amounts are the spot's prices, P_ the discounts of
--- a benefit (Promotion) of the section valid on the day.
+-- a benefit (Promotion) of the section valid on the day; Name is the programme the spot airs in (the
+-- Program of the slot's block that airs on the slot's weekday, 0 = Sunday, and holds the day).
 CREATE OR REPLACE VIEW vwBooking AS
 SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, sp.Ord AS SP_Ord, sp.Note AS SP_Note,
   sp.Amount AS SP_Amount, sp.PriorityAmount AS SP_PriorityAmount,
@@ -707,7 +716,13 @@ SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, s
   CASE WHEN COALESCE(sp.Amount, 0) = 0 THEN 1 ELSE 0 END AS SpotFree,
   CASE WHEN COALESCE(sp.PriorityAmount, 0) = 0 THEN 1 ELSE 0 END AS PriorityFree, CAST(NULL AS SIGNED) AS IsRepaird,
   bs.ID AS BS_ID, bs.Code AS BS_Code, bs.ContractSectionID AS BS_ContractSectionID, bs.TapeID AS BS_TapeID,
-  bs.ChanelID AS BS_ChanelID, bs.Note AS BS_Note, bs.Name AS Name, bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
+  bs.ChanelID AS BS_ChanelID, bs.Note AS BS_Note,
+  (SELECT MAX(pg.Name) FROM SubBlock sb INNER JOIN Program pg ON pg.BlockID = sb.BlockID
+    WHERE sb.ID = sl.SubBlockID AND sp.BookDate BETWEEN pg.StartTime AND pg.EndTime
+      AND ((sl.WeekDay = 1 AND pg.Mo = 1) OR (sl.WeekDay = 2 AND pg.Tu = 1) OR (sl.WeekDay = 3 AND pg.We = 1)
+        OR (sl.WeekDay = 4 AND pg.Th = 1) OR (sl.WeekDay = 5 AND pg.Fr = 1) OR (sl.WeekDay = 6 AND pg.Sa = 1)
+        OR (sl.WeekDay = 0 AND pg.Su = 1))) AS Name,
+  bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
   bs.GRPID AS GRPID,
   sl.SubBlockID AS S_SubBlockID, sl.WeekDay AS S_WeekDay, sl.ID AS S_ID, sp.BroadcastTime AS SP_BroadcastTime,
   (SELECT MAX(pm.Discount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_Discount,
@@ -734,3 +749,25 @@ SELECT b.ID AS B_ID, b.Code AS B_Code, b.Name AS B_Name, b.PrintedName AS B_Prin
 FROM SubBlock sb
   INNER JOIN Block b ON sb.BlockID = b.ID
   INNER JOIN BlockNames bn ON bn.BlockID = b.ID;
+-- The GRP forecasts ("Dự báo GRP") day by day: a forecast of a programme holds, on each day of its
+-- period on which the programme airs, for every CUT of the programme's block, its target, market
+-- and the block's channel.
+CREATE OR REPLACE VIEW vwForecastGRP AS
+WITH RECURSIVE days (ID, thedate) AS (
+  SELECT ID, CAST(CAST(FromDate AS DATE) AS DATETIME) FROM ForecastGRP WHERE FromDate <= ToDate
+  UNION ALL
+  SELECT d.ID, d.thedate + INTERVAL 1 DAY FROM days d INNER JOIN ForecastGRP f ON f.ID = d.ID
+  WHERE d.thedate + INTERVAL 1 DAY <= f.ToDate
+)
+SELECT sb.Name AS CUT, d.thedate AS `Ngày`, tg.Name AS target, mk.Name AS market, cn.Code AS `Kênh`, f.GRP AS GPRP
+FROM days d
+  INNER JOIN ForecastGRP f ON f.ID = d.ID
+  INNER JOIN Program pg ON pg.ID = f.ProgramID AND d.thedate BETWEEN pg.StartTime AND pg.EndTime
+    AND ((DAYOFWEEK(d.thedate) = 2 AND pg.Mo = 1) OR (DAYOFWEEK(d.thedate) = 3 AND pg.Tu = 1) OR (DAYOFWEEK(d.thedate) = 4 AND pg.We = 1)
+      OR (DAYOFWEEK(d.thedate) = 5 AND pg.Th = 1) OR (DAYOFWEEK(d.thedate) = 6 AND pg.Fr = 1) OR (DAYOFWEEK(d.thedate) = 7 AND pg.Sa = 1)
+      OR (DAYOFWEEK(d.thedate) = 1 AND pg.Su = 1))
+  INNER JOIN Block b ON b.ID = pg.BlockID
+  INNER JOIN SubBlock sb ON sb.BlockID = b.ID
+  LEFT JOIN Chanel cn ON cn.ID = b.ChanelID
+  LEFT JOIN Target tg ON tg.ID = f.TargetID
+  LEFT JOIN Market mk ON mk.ID = f.MarketID;
