@@ -5,7 +5,7 @@ namespace ELVELIA
 {
     /// <summary>
     /// Menu handlers whose screens are not in the build yet: each says so to the user. Each moves to
-    /// MainFrm.cs, with its real body, when its screen joins the build.
+    /// MainFrm.Handlers.cs, with its real body, when its screen joins the build.
     /// </summary>
     public partial class MainFrm
     {
