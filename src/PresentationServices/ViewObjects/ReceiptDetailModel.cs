@@ -35,8 +35,8 @@ namespace ELVELIA.PresentationServices.ViewObjects
         }
 
         /// <summary>
-        /// No business lookup of a payment term by ID exists, so TermCode starts empty; the
-        /// detail form keeps TermID when the user does not pick another term.
+        /// TermCode is the term's text as the term picker shows it; the detail form keeps TermID
+        /// when the user does not pick another term.
         /// </summary>
         public static ReceiptDetailModel FromDTO(ReceiptDetailDTO dto)
         {
@@ -44,6 +44,9 @@ namespace ELVELIA.PresentationServices.ViewObjects
             model.ID = dto.ID;
             model.ReceiptID = dto.ReceiptID;
             model.TermID = dto.TermID;
+            PaymentTermDTO term = ELVELIA.BusinessServices.BusinessRuleServices.PaymentTerm.GetPaymentTermByID(dto.TermID);
+            if (term != null)
+                model.TermCode = PaymentTermModel.FromDTO(term).ToString();
             model.Amount = dto.Amount;
             return model;
         }

@@ -63,7 +63,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             receipt.Code = textEdit_Code.Text;
             receipt.SubCode = textEdit_SubCode.Text;
             receipt.ContractCode = comboBox_Contract.Text;
-            receipt.Date = dateEdit_Date.DateTime;
+            receipt.Date = dateEdit_Date.DateTime.Date;
             receipt.Amount = spinEdit_Amount.Value;
             receipt.ForBook = spinEdit_ForBook.Value;
             receipt.ForPriority = spinEdit_ForPriority.Value;

@@ -118,10 +118,13 @@ namespace ELVELIA.PresentationServices.Forms.UserControls
             {
                 ListFrm.LoadDetailFrm();
                 ListFrm.DetailFrm.ParentID = ParentID;
-                // Empty text opens a blank edit. Otherwise the record is edited by its code, and
-                // the text is replaced only if the result still yields a code.
+                // Empty text opens a blank edit. Otherwise the record is edited by its code. The
+                // text is replaced only if the result yields a code.
                 if (string.IsNullOrEmpty(EditButtonText))
-                    ListFrm.Edit("");
+                {
+                    string result = ListFrm.Edit("");
+                    if (!string.IsNullOrEmpty(ObjectModel.GetCodeFrom(result))) buttonEdit1.Text = result;
+                }
                 else
                 {
                     string result = ListFrm.Edit(ObjectModel.GetCodeFrom(EditButtonText));
