@@ -236,6 +236,117 @@ namespace ELVELIA.Tests
             }
         }
 
+        private static Guid AddBlock(string code, params string[] cuts)
+        {
+            Guid id = Guid.NewGuid();
+            TestDb.Db.DAQuery("INSERT INTO [Block] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", id.ToString(), code);
+            for (int i = 0; i < cuts.Length; i++)
+                TestDb.Db.DAQuery("INSERT INTO [SubBlock] ([ID], [Name], [BlockID], [Order]) VALUES (@p0, @p1, @p2, @p3)", Guid.NewGuid().ToString(), cuts[i], id.ToString(), i + 1);
+            return id;
+        }
+
+        private static void RemoveBlock(Guid id)
+        {
+            TestDb.Db.DAQuery("DELETE FROM [SubBlock] WHERE [BlockID] = @p0", id.ToString());
+            TestDb.Db.DAQuery("DELETE FROM [Block] WHERE [ID] = @p0", id.ToString());
+        }
+
+        [Fact]
+        public void CUTCopies_NameTheCUTOfTheirBlock()
+        {
+            string block = TestDb.UniqueName("B");
+            Guid blockID = AddBlock(block, "CUT 1", "CUT 2");
+            try
+            {
+                Maintain<CUTCopyModel>("UICUTCopyCtrl", "UICUTCopyListCtrl", "DisplayName",
+                    (m, v) => { m.DisplayName = v; m.BlockCode = ObjectModel.ToCode(block, block); m.SubBlockName = "CUT 2"; },
+                    m => m.SubBlockName = "CUT 1", m => m.BlockCode + " " + m.SubBlockName, ObjectModel.ToCode(block, block) + " CUT 1");
+            }
+            finally
+            {
+                RemoveBlock(blockID);
+            }
+        }
+
+        [Fact]
+        public void NegotiatedPrice_PricesTheSpotsOfItsBlock()
+        {
+            string price = TestDb.UniqueName("G"), block = TestDb.UniqueName("B"), other = TestDb.UniqueName("B");
+            Guid adType = Guid.NewGuid(), tape = Guid.NewGuid(), priceID = Guid.NewGuid(), adTypePrice = Guid.NewGuid(), section = Guid.NewGuid();
+            Guid blockID = AddBlock(block, "CUT 1"), otherID = AddBlock(other, "CUT 1");
+            TestDb.Db.DAQuery("INSERT INTO [AdType] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", adType.ToString(), TestDb.UniqueName("AT"));
+            TestDb.Db.DAQuery("INSERT INTO [Tape] ([ID], [Code], [Name], [Duration], [AddTypeID]) VALUES (@p0, @p1, @p1, 20, @p2)", tape.ToString(), TestDb.UniqueName("T"), adType.ToString());
+            TestDb.Db.DAQuery("INSERT INTO [Price] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", priceID.ToString(), price);
+            TestDb.Db.DAQuery("INSERT INTO [AdType_Price] ([ID], [AdTypeID], [PriceID]) VALUES (@p0, @p1, @p2)", adTypePrice.ToString(), adType.ToString(), priceID.ToString());
+            // 30 s for 15 000, charged in proportion (type 1): a 20 s tape costs 10 000.
+            TestDb.Db.DAQuery("INSERT INTO [PriceDetail] ([ID], [Unit], [PriceType], [MinDur], [MaxDur], [Amount], [AdType_PriceID]) VALUES (@p0, 0, 1, 1, 30, 15000, @p1)", Guid.NewGuid().ToString(), adTypePrice.ToString());
+            try
+            {
+                UIDetailCtrl detail = Detail("UISectionPriceCtrl", Guid.Empty);
+                var model = (SectionPriceModel)detail.ObjModel;
+                model.SectionID = section;
+                model.BlockCode = ObjectModel.ToCode(block, block);
+                model.PriceCode = ObjectModel.ToCode(price, price);
+                Assert.True(detail.Save(), detail.ErrorsMsg);
+                UIListCtrl list = Controller<UIListCtrl>("UISectionPriceListCtrl");
+                list.ParentID = section;
+                list.RefreshObjectModels();
+                Assert.Equal(ObjectModel.ToCode(price, price), ((SectionPriceModel)Assert.Single(list.ObjModels)).PriceCode);
+
+                // Recalculating a spot's price: the section's price for the spot's block replaces
+                // the price list's 999; another block keeps it.
+                var recalculate = typeof(ELVELIA.PresentationServices.Forms.OtherFrms.UpdateSpotsPriceFrm).GetMethod("CalSectionPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+                var book = new ELVELIA.DataTranslationServices.DataTranslationObjects.BookSchedulerDTO { TapeID = tape };
+                foreach (Guid b in new[] { blockID, otherID })
+                {
+                    string[][] cut;
+                    TestDb.Db.DARetrieve("SELECT [ID] FROM [SubBlock] WHERE [BlockID] = @p0", out cut, b.ToString());
+                    var slot = new ELVELIA.DataTranslationServices.DataTranslationObjects.SlotDTO { SubBlockID = new Guid(cut[0][0]) };
+                    object[] args = { 'A', 999m, 0m, slot, new DateTime(2026, 5, 4), section, book };
+                    recalculate.Invoke(null, args);
+                    Assert.Equal(b == blockID ? 10000m : 999m, (decimal)args[1]);
+                }
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [SectionPrice] WHERE [SectionID] = @p0", section.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [PriceDetail] WHERE [AdType_PriceID] = @p0", adTypePrice.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [AdType_Price] WHERE [ID] = @p0", adTypePrice.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Price] WHERE [ID] = @p0", priceID.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Tape] WHERE [ID] = @p0", tape.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [AdType] WHERE [ID] = @p0", adType.ToString());
+                RemoveBlock(blockID);
+                RemoveBlock(otherID);
+            }
+        }
+
+        [Fact]
+        public void CustomerGroups_HoldTheirCustomers()
+        {
+            var groups = new List<string>();
+            UIListCtrl list = Controller<UIListCtrl>("UICustomerGroupListCtrl");
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    UIDetailCtrl detail = Detail("UICustomerGroupCtrl", Guid.Empty);
+                    var group = (CustomerGroupModel)detail.ObjModel;
+                    group.Code = TestDb.UniqueName("NK").ToUpperInvariant();
+                    group.Name = "Nhóm " + group.Code;
+                    Assert.True(detail.Save(), detail.ErrorsMsg);
+                    groups.Add(group.Code);
+                }
+                Maintain<CustomerModel>("UICustomerCtrl", "UICustomerListCtrl", "Code",
+                    (m, v) => { m.Code = v; m.Name = "Công ty " + v; m.CustomerGroupCode = ObjectModel.ToCode(groups[0], "Nhóm " + groups[0]); },
+                    m => m.CustomerGroupCode = ObjectModel.ToCode(groups[1], ""), m => m.CustomerGroupCode, ObjectModel.ToCode(groups[1], "Nhóm " + groups[1]));
+            }
+            finally
+            {
+                foreach (string code in groups)
+                    Assert.True(list.Delete(Assert.Single(Find(list, "Code", code)).GetID()), string.Join(" ", list.ValidationErrors));
+            }
+        }
+
         [Fact]
         public void Rules_RefuseEmptyDuplicateTooLongAndOutOfRange()
         {
