@@ -1,5 +1,8 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 using ELVELIA.Context;
+using ELVELIA.Encryption;
 using ELVELIA.Security;
 using Xunit;
 
@@ -64,6 +67,52 @@ namespace ELVELIA.Tests
                 TestDb.Remove(user);
                 TestDb.RemoveResource(resource);
             }
+        }
+
+        [Fact]
+        public void Licence_HoldsUntilItsExpiryDateAndThenRefusesTheSignIn()
+        {
+            string name = TestDb.UniqueName("lic");
+            DateTime today = ELVELIAContext.GetToday();
+            Guid user = TestDb.AddUser(name, "secret", today.AddDays(-1), today.AddDays(1));
+            var expiry = typeof(SecurityManager).Assembly.GetType("ELVELIA.Security.ValidateLicense").GetField("expiredDate");
+            object shipped = expiry.GetValue(null);
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            // A refusal is told in a message box, which the user closes.
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms)
+                    if (box.Text == "Thời gian sử dụng đã hết") { shown = box.Text; box.Close(); return; }
+            };
+            timer.Start();
+            try
+            {
+                TestDb.SignInAs(name);
+                // The licence that ships runs until 1 December 2030 by the server's clock.
+                Assert.True(SecurityManager.ValidateLicense());
+                Assert.Null(shown);
+
+                expiry.SetValue(null, today);
+                Assert.False(SecurityManager.ValidateLicense());
+                Assert.NotNull(shown);
+            }
+            finally
+            {
+                timer.Dispose();
+                expiry.SetValue(null, shipped);
+                ELVELIAContext.User = null;
+                TestDb.Remove(user);
+            }
+        }
+
+        [Fact]
+        public void SystemKey_IsTheMachineNameAndBoardEncrypted()
+        {
+            string board = File.Exists("/sys/class/dmi/id/board_name") ? File.ReadAllText("/sys/class/dmi/id/board_name").Trim() : "";
+            string key = SecurityManager.GetSystemKey();
+            Assert.Equal(Crypto.ActionEncrypt(SystemInformation.ComputerName + board), key);
+            Assert.Equal(key, SecurityManager.GetSystemKey());
         }
     }
 }
