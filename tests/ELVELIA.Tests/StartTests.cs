@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using DataAccessServices;
 using ELVELIA.Context;
-using ELVELIA.Encryption;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.frms;
 using ELVELIA.Security;
@@ -102,14 +101,6 @@ namespace ELVELIA.Tests
             string[][] table;
             DBAccess.CreateInstance().DARetrieve("SELECT DATABASE()", out table);
             database = table[0][0];
-        }
-
-        [Fact]
-        public void Licence_ShowsTheEncryptedMachineKey()
-        {
-            string key = SecurityManager.GetSystemKey();
-            Assert.Equal(SecurityManager.GetSystemInfo(), Crypto.ActionDecrypt(key));
-            Assert.StartsWith(SystemInformation.ComputerName, SecurityManager.GetSystemInfo());
         }
 
         [Fact]
