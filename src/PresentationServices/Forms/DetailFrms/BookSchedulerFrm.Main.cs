@@ -131,6 +131,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             // The whole last day belongs to the booking.
             book.ValidToDate = DateTimeUtil.GetEndTimeToDate(dateEdit_To.DateTime);
             book.GPRP = Convert.ToInt32(spinEdit_GRP.Value);
+            book.SpotCount = _uICtrl.SpotsCount;
             book.Adjusted = checkEdit_Adjusted.Checked;
             book.Note = memoEdit_Description.Text;
             book.ModifiedTime = DateTime.Now;
@@ -740,7 +741,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             dto.JobCodeID = last.JobCodeID;
             dto.RegisterDate = registerDate;
             dto.ValidFrom = registerDate.Date;
-            dto.ValidToDate = DateTimeUtil.GetEndTimeToDate(DateTimeUtil.GetLastDateOfMonth(registerDate));
+            dto.ValidToDate = DateTimeUtil.GetLastDateOfMonth(registerDate);
             dto.Code = string.Format("{0}-{1:yyMMddHHmmss}", code, DateTime.Now);
             dto.Name = tape.Name ?? code;
             dto.Status = 1;
