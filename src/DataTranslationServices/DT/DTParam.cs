@@ -103,14 +103,17 @@ namespace ELVELIA.DataTranslationServices.DT
 
         /// <summary>
         /// Mệnh đề WHERE (có khoảng trắng đầu) từ các bộ lọc có giá trị, nối bằng AND, hoặc "" khi
-        /// không có bộ lọc nào dùng được. Tên bộ lọc phải là một thành viên của columnsEnum (không
-        /// phải All) và phép so sánh phải nằm trong danh sách cho phép; bộ lọc khác bị bỏ qua. Với
-        /// LIKE, giá trị được truyền nguyên dạng chuỗi.
+        /// không có bộ lọc nào dùng được. Các bộ lọc có liên từ (Contract) " or " là các lựa chọn
+        /// của nhau: chúng được nối bằng OR trong một cặp ngoặc, nối với phần còn lại bằng AND. Tên
+        /// bộ lọc phải là một thành viên của columnsEnum (không phải All) và phép so sánh phải nằm
+        /// trong danh sách cho phép; bộ lọc khác bị bỏ qua. Với LIKE, giá trị được truyền nguyên
+        /// dạng chuỗi.
         /// </summary>
         public static string BuildWhere(IList<SearchFilter> filters, Type columnsEnum, DTColumnType[] types, out object[] values)
         {
             List<object> list = new List<object>();
             List<string> conditions = new List<string>();
+            List<string> alternatives = new List<string>();
             if (filters != null)
             {
                 foreach (SearchFilter filter in filters)
@@ -133,11 +136,14 @@ namespace ELVELIA.DataTranslationServices.DT
                     {
                         continue;
                     }
-                    conditions.Add(string.Format("[{0}] {1} @p{2}", Enum.GetName(columnsEnum, index), op, list.Count));
+                    bool or = filter.Contract != null && filter.Contract.Trim().ToUpperInvariant() == "OR";
+                    (or ? alternatives : conditions).Add(string.Format("[{0}] {1} @p{2}", Enum.GetName(columnsEnum, index), op, list.Count));
                     list.Add(value);
                 }
             }
             values = list.ToArray();
+            if (alternatives.Count > 0)
+                conditions.Add("(" + string.Join(" OR ", alternatives.ToArray()) + ")");
             if (conditions.Count == 0)
                 return "";
             return " WHERE " + string.Join(" AND ", conditions.ToArray());
