@@ -29,7 +29,7 @@ namespace ELVELIA.Tests
         private readonly string _cut = TestDb.UniqueName("CUT");
         private readonly Guid _chanel = Guid.NewGuid(), _block = Guid.NewGuid(), _subBlock = Guid.NewGuid(), _price = Guid.NewGuid(), _priceDetail = Guid.NewGuid();
         private readonly Guid _contract = Guid.NewGuid(), _section = Guid.NewGuid();
-        private readonly List<Guid> _adTypes = new List<Guid>(), _tapes = new List<Guid>(), _resources = new List<Guid>();
+        private readonly List<Guid> _adTypes = new List<Guid>(), _tapes = new List<Guid>(), _resources = new List<Guid>(), _audited = new List<Guid>();
 
         /// <summary>
         /// A channel with one CUT that has a slot every week day priced 1,000,000 for a 30 s tape,
@@ -59,6 +59,12 @@ namespace ELVELIA.Tests
         {
             const string books = "SELECT [ID] FROM [BookScheduler] WHERE [ChanelID] = @p0";
             Sql("DELETE FROM [Audit] WHERE [ObjectID] IN (" + books + ") OR [ObjectID] IN (SELECT [ID] FROM [Spot] WHERE [BookScheudlerID] IN (" + books + "))", _chanel);
+            foreach (Guid id in _audited)
+                Sql("DELETE FROM [Audit] WHERE [ObjectID] = @p0", id);
+            Sql("DELETE FROM [GRP] WHERE [ContractSectionID] = @p0", _section);
+            Sql("DELETE FROM [AppendixDetail] WHERE [AppendixID] IN (SELECT [ID] FROM [Appendix] WHERE [ContractID] = @p0)", _contract);
+            Sql("DELETE FROM [Appendix] WHERE [ContractID] = @p0", _contract);
+            Sql("DELETE FROM [CUTSplit] WHERE [SubBlockID] = @p0", _subBlock);
             Sql("DELETE FROM [Spot] WHERE [BookScheudlerID] IN (" + books + ")", _chanel);
             Sql("DELETE FROM [BookScheduler] WHERE [ChanelID] = @p0", _chanel);
             Sql("DELETE FROM [DailySchedule] WHERE [ChanelID] = @p0", _chanel);
@@ -168,10 +174,12 @@ namespace ELVELIA.Tests
             Assert.True(BookSpot(grid, Keys.D1, _cut, March.AddDays(2)));
             Assert.True(BookSpot(grid, Keys.A, _cut, March.AddDays(2)));
             Assert.True(BookSpot(grid, Keys.D1, _cut, March.AddDays(3)));
-            Assert.True(BookSpot(grid, Keys.Delete, _cut, March.AddDays(3)));
-
             string shown;
             Guid first;
+            grid.BookedSpots(_cut, March.AddDays(3), out shown, out first);
+            _audited.Add(first);
+            Assert.True(BookSpot(grid, Keys.Delete, _cut, March.AddDays(3)));
+
             grid.BookedSpots(_cut, March.AddDays(2), out shown, out first);
             int max;
             Assert.Equal("2", shown);
@@ -295,20 +303,23 @@ namespace ELVELIA.Tests
             Assert.Contains("Tháng không nằm trong khoảng thời gian hiệu lực của điều khoản", detail.ErrorsMsg);
             appendix.Month = March.AddDays(14);
             Assert.True(detail.Save(), detail.ErrorsMsg);
+            _audited.Add(appendix.ID);
 
             UIDetailCtrl line = CatalogueTests.Detail("UIAppendixDetailCtrl", Guid.Empty);
             ((AppendixDetailModel)line.ObjModel).AppendixID = appendix.ID;
             ((AppendixDetailModel)line.ObjModel).TapeCode = tape.Code;
             Assert.True(line.Save(), line.ErrorsMsg);
+            _audited.Add(line.ObjModel.GetID());
 
             UIListCtrl list = CatalogueTests.Controller<UIListCtrl>("UIAppendixListCtrl");
             var found = (AppendixModel)Assert.Single(CatalogueTests.Find(list, "ContractID", _contract.ToString()));
             Assert.Equal("03/2031", found.sMonth);
             Assert.Equal(tape.Code, Assert.Single(found.GetAppendixDetails()).TapeCode);
 
-            Sql("DELETE FROM [AppendixDetail] WHERE [AppendixID] = @p0", appendix.ID);
+            Assert.False(list.Delete(appendix.ID));
+            Assert.True(CatalogueTests.Controller<UIListCtrl>("UIAppendixDetailListCtrl").Delete(line.ObjModel.GetID()));
             Assert.True(list.Delete(appendix.ID), string.Join(" ", list.ValidationErrors));
-            Sql("DELETE FROM [Audit] WHERE [ObjectID] = @p0", appendix.ID);
+            Assert.Empty(CatalogueTests.Find(list, "ContractID", _contract.ToString()));
         }
 
         private Tuple<string, string> ContractCodes()
@@ -317,11 +328,23 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void CUTSplits_OfTheFocusedCUT()
+        public void CUTSplits_AreAddedToTheFocusedCUT()
         {
-            CatalogueTests.Maintain<CUTSplitModel>("UICUTSplitCtrl", "UICUTSplitListCtrl", "Name",
-                (m, v) => { m.Name = v; m.SubBlockID = _subBlock; m.Order = 1; m.Duration = 15; },
-                m => m.Duration = 20, m => m.Duration.ToString("0") + "|" + m.SubBlockID, "20|" + _subBlock);
+            string name = TestDb.UniqueName("LC");
+            using (var frm = new CUTSplitFrm { ParentID = _subBlock })
+            {
+                frm.Display(Guid.Empty);
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "textEdit_Name").Text = name;
+                Field<DevExpress.XtraEditors.SpinEdit>(frm, "spinEdit_Duration").Value = 15;
+                bool saved = false;
+                Assert.Empty(Answering(() => saved = (bool)Call(frm, "SaveData")));
+                Assert.True(saved);
+            }
+            UIListCtrl list = CatalogueTests.Controller<UIListCtrl>("UICUTSplitListCtrl");
+            var split = (CUTSplitModel)Assert.Single(CatalogueTests.Find(list, "SubBlockID", _subBlock.ToString()));
+            _audited.Add(split.ID);
+            Assert.Equal(name + " 15", split.Name + " " + split.Duration.ToString("0"));
+            Assert.True(list.Delete(split.ID), string.Join(" ", list.ValidationErrors));
         }
 
         [Fact]
@@ -341,6 +364,7 @@ namespace ELVELIA.Tests
             plan.RequestGRP = 120;
             plan.CPRP = 2500000;
             Assert.True(detail.Save(), detail.ErrorsMsg);
+            _audited.Add(plan.ID);
 
             BookSchedulerDTO book = Book(tape, TestDb.UniqueName("LB"), March, March.AddDays(9));
             book.GRPID = plan.ID;
