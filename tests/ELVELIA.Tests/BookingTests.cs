@@ -135,19 +135,24 @@ namespace ELVELIA.Tests
         }
 
         /// <summary>
-        /// Runs act, closing the message boxes it shows; returns their captions.
+        /// Runs act; each dialog it shows is handed once to answer (the program's own windows) or
+        /// closed (message boxes, or all when answer is null). Returns the dialogs' captions.
         /// </summary>
-        private static List<string> Answering(Action act)
+        private static List<string> Answering(Action act, Action<Form> answer = null)
         {
             var captions = new List<string>();
+            var seen = new HashSet<Form>();
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToArray())
                     {
                         captions.Add(f.Text);
-                        f.Close();
+                        if (answer != null && f.GetType().Assembly != typeof(Form).Assembly)
+                            answer(f);
+                        else
+                            f.Close();
                     }
                 };
                 timer.Start();
@@ -163,10 +168,19 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void BookingGrid_BooksPricesAndDeletesSpotsInTheCUTs()
+        public void BookingGrid_OpenedFromThePromotionalList_BooksPricesAndDeletesSpots()
         {
-            BookSchedulerDTO book = Book(Tape(AdType(0)), TestDb.UniqueName("LB"), March.AddDays(1), March.AddDays(9));
-            var grid = new UIBookingCtrl(book.ID);
+            BookSchedulerDTO book = Book(Tape(AdType(1)), TestDb.UniqueName("QB"), March.AddDays(1), March.AddDays(9));
+            UIBookingCtrl grid;
+            using (var main = new MainFrm())
+            using (var list = new BookSchedulerQuangBaListFrm { SearchCode = book.Code })
+            {
+                Call(list, "BindData");
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1").FocusedRowHandle = 0;
+                Assert.Empty(Answering(() => Call(list, "bookLịchToolStripMenuItem_Click", list, EventArgs.Empty)));
+                grid = Field<UIBookingCtrl>(Assert.Single(main.MdiChildren.OfType<ELVELIA.PresentationServices.Forms.BookingFrms.DetailBookingFrm>()), "_uICtrl");
+            }
+            Assert.Equal(book.ID, grid.BookSchedulerObj.ID);
             int row = grid.Booking.Select(b => b.SubBlockName).ToList().IndexOf(_cut);
             Assert.True(grid.CanThisBeBooked(row, 4 + 1));
             Assert.False(grid.CanThisBeBooked(row, 4 + 9));
@@ -246,19 +260,26 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void UpdateSpots_SetsTheStatusOfTheSpotsInTheRange()
+        public void PromotionalList_UpdatesTheSpotsOfTheFocusedBookingInTheRange()
         {
-            BookSchedulerDTO book = Book(Tape(AdType(1)), TestDb.UniqueName("LB"), March, March.AddDays(9));
+            BookSchedulerDTO book = Book(Tape(AdType(1)), TestDb.UniqueName("QB"), March, March.AddDays(2));
             var grid = new UIBookingCtrl(book.ID);
             BookSpot(grid, Keys.D1, _cut, March.AddDays(1));
-            BookSpot(grid, Keys.D1, _cut, March.AddDays(5));
-            using (var frm = new UpdateSpotsFrm { FromDate = March, ToDate = March.AddDays(2), BookID = book.ID })
+            BookSpot(grid, Keys.D1, _cut, March.AddDays(2));
+            using (var list = new BookSchedulerQuangBaListFrm { SearchCode = book.Code })
             {
-                Call(frm, "OnLoad", EventArgs.Empty);
-                Field<CheckBox>(frm, "checkBox_Status").Checked = true;
-                Field<ComboBox>(frm, "comboBox_Status").SelectedIndex = 2;
-                Assert.Single(Answering(() => Call(frm, "button_OK_Click", frm, EventArgs.Empty)));
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Call(list, "BindData");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                Assert.Equal(1, view.RowCount);
+                view.FocusedRowHandle = 0;
+                var shown = Answering(() => Call(list, "toolStripMenuItem2_Click", list, EventArgs.Empty), frm => frm.BeginInvoke((Action)delegate
+                {
+                    Field<DateTimePicker>(frm, "dateTimePicker_To").Value = March.AddDays(1);
+                    Field<CheckBox>(frm, "checkBox_Status").Checked = true;
+                    Field<ComboBox>(frm, "comboBox_Status").SelectedIndex = 2;
+                    Call(frm, "button_OK_Click", frm, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "Cập nhật spot của lịch book", "Thông báo" }, shown);
             }
             var spots = Spot.GetSpotsOfBookSch(book.ID).OrderBy(s => s.BookDate).Select(s => s.Status);
             Assert.Equal(new short[] { 2, 0 }, spots);
