@@ -205,9 +205,9 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void BookingHeaderSave_KeepsTheSpotCountOfItsSpots()
+        public void BookingHeaderSave_KeepsTheSpotCountOfItsSpotsAndEndsOnTheContractsLastDay()
         {
-            BookSchedulerDTO book = Book(Tape(AdType(0)), TestDb.UniqueName("LB"), March.AddDays(1), March.AddDays(19));
+            BookSchedulerDTO book = Book(Tape(AdType(0)), TestDb.UniqueName("LB"), March.AddDays(1), MonthEnd);
             using (var frm = new BookSchedulerFrm())
             {
                 Call(frm, "PopulateContent", book.ID);
@@ -222,6 +222,7 @@ namespace ELVELIA.Tests
             BookSchedulerDTO stored = BookScheduler.GetBookSchByID(book.ID);
             Assert.Equal("Phát buổi tối", stored.Note);
             Assert.Equal(2, stored.SpotCount);
+            Assert.Equal(MonthEnd, stored.ValidToDate);
         }
 
         [Fact]

@@ -128,8 +128,8 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             book.JobCodeCode = buttonEditUserCtrl_JobCodeCode.EditButtonText;
             book.RegisterDate = dateEdit_RegisterDate.DateTime;
             book.ValidFrom = dateEdit_From.DateTime.Date;
-            // The whole last day belongs to the booking.
-            book.ValidToDate = DateTimeUtil.GetEndTimeToDate(dateEdit_To.DateTime);
+            // The booking ends on its last day, as contracts and sections are stored.
+            book.ValidToDate = dateEdit_To.DateTime.Date;
             book.GPRP = Convert.ToInt32(spinEdit_GRP.Value);
             book.SpotCount = _uICtrl.SpotsCount;
             book.Adjusted = checkEdit_Adjusted.Checked;
