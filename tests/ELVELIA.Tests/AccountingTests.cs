@@ -119,7 +119,6 @@ namespace ELVELIA.Tests
         {
             string chanel = TestDb.UniqueName("K"), contract = TestDb.UniqueName("HD"), section = TestDb.UniqueName("DK"), tape = TestDb.UniqueName("B");
             Guid contractID = AddContract(contract), chanelID = Guid.NewGuid();
-            Guid resource = TestDb.AddResource("BookScheduler");
             TestDb.Db.DAQuery("INSERT INTO [Chanel] ([ID], [Code], [Name], [Status]) VALUES (@p0, @p1, @p1, 1)", chanelID.ToString(), chanel);
             TestDb.Db.DAQuery("INSERT INTO [ContractSection] ([ID], [Code], [Name], [ContractID], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 1)",
                 Guid.NewGuid().ToString(), section, contractID.ToString(), new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
@@ -135,12 +134,11 @@ namespace ELVELIA.Tests
             }
             finally
             {
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] IN (SELECT [ID] FROM [DailySchedule] WHERE [ChanelID] = @p0)", chanelID.ToString());
                 TestDb.Db.DAQuery("DELETE FROM [DailySchedule] WHERE [ChanelID] = @p0", chanelID.ToString());
                 TestDb.Db.DAQuery("DELETE FROM [Chanel] WHERE [ID] = @p0", chanelID.ToString());
                 TestDb.Db.DAQuery("DELETE FROM [ContractSection] WHERE [Code] = @p0", section);
                 TestDb.Db.DAQuery("DELETE FROM [Tape] WHERE [Code] = @p0", tape);
-                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
-                TestDb.RemoveResource(resource);
                 RemoveContract(contractID);
             }
         }

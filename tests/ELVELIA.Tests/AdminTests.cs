@@ -177,7 +177,7 @@ namespace ELVELIA.Tests
         public void Audit_ListsWhatWasChanged()
         {
             string code = TestDb.UniqueName("Chanel");
-            Guid resource = TestDb.AddResource("Chanel");
+            Guid id = Guid.Empty;
             try
             {
                 UIDetailCtrl detail = CatalogueTests.Detail("UIChanelCtrl", Guid.Empty);
@@ -187,7 +187,7 @@ namespace ELVELIA.Tests
                 chanel.Status = ChanelModel.GetStatusDictionary()[1];
                 Assert.True(detail.Save(), detail.ErrorsMsg);
                 UIListCtrl list = CatalogueTests.Controller<UIListCtrl>("UIChanelListCtrl");
-                Guid id = Assert.Single(CatalogueTests.Find(list, "Code", code)).GetID();
+                id = Assert.Single(CatalogueTests.Find(list, "Code", code)).GetID();
                 Assert.True(list.Delete(id));
 
                 UIListCtrl audit = CatalogueTests.Controller<UIListCtrl>("UIAuditListCtrl");
@@ -198,8 +198,7 @@ namespace ELVELIA.Tests
             }
             finally
             {
-                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
-                TestDb.RemoveResource(resource);
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] = @p0", id.ToString());
             }
         }
     }

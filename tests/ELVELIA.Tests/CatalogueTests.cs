@@ -68,6 +68,7 @@ namespace ELVELIA.Tests
 
             Assert.True(list.Delete(id), string.Join(" ", list.ValidationErrors));
             Assert.Empty(Find(list, key, value));
+            TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] = @p0", id.ToString());
         }
 
         [Fact]
@@ -222,18 +223,9 @@ namespace ELVELIA.Tests
         [Fact]
         public void Promotions()
         {
-            Guid resource = TestDb.AddResource("Promotion");
-            try
-            {
-                Maintain<PromotionModel>("UIPromotionCtrl", "UIPromotionListCtrl", "Code",
-                    (m, v) => { m.Code = v; m.Name = "Khuyến mãi " + v; m.ValidFrom = new DateTime(2031, 1, 1); m.ValidTo = new DateTime(2031, 1, 31); m.Discount = 10; },
-                    m => m.Content = "Tặng 5 spot", m => m.Content, "Tặng 5 spot");
-            }
-            finally
-            {
-                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
-                TestDb.RemoveResource(resource);
-            }
+            Maintain<PromotionModel>("UIPromotionCtrl", "UIPromotionListCtrl", "Code",
+                (m, v) => { m.Code = v; m.Name = "Khuyến mãi " + v; m.ValidFrom = new DateTime(2031, 1, 1); m.ValidTo = new DateTime(2031, 1, 31); m.Discount = 10; },
+                m => m.Content = "Tặng 5 spot", m => m.Content, "Tặng 5 spot");
         }
 
         private static Guid AddBlock(string code, params string[] cuts)
