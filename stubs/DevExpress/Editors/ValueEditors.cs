@@ -1,5 +1,7 @@
-// Stand-in for DevExpress XtraEditors: DateEdit (DateTimePicker), SpinEdit (NumericUpDown), CheckEdit (CheckBox), ComboBoxEdit/MRUEdit/LookUpEdit (ComboBox).
+// Stand-in for DevExpress XtraEditors: DateEdit (TextBox with a drop-down calendar), SpinEdit (NumericUpDown), CheckEdit (CheckBox), ComboBoxEdit/MRUEdit/LookUpEdit (ComboBox).
 using System;
+using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -7,15 +9,30 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    /// <summary>Date editor. An empty value (EditValue null) shows blank and reads back as DateTime.MinValue.</summary>
-    public class DateEdit : DateTimePicker
+    /// <summary>
+    /// Date editor: a text box that takes a typed date in the editor's format (dd/MM/yyyy unless the mask or
+    /// display format says otherwise) and a drop-down calendar with "Hôm nay" and "Xóa" (Mono's DateTimePicker
+    /// takes no typing and draws no calendar). An empty value (EditValue null) shows blank and reads back as DateTime.MinValue.
+    /// </summary>
+    public class DateEdit : TextBox
     {
         private readonly RepositoryItemDateEdit _properties = new RepositoryItemDateEdit();
-        private bool _isNull;
-        private bool _settingValue;
+        private readonly DropButton _button = new DropButton();
+        private DateTime? _value;
+        private bool _settingText, _typed;
+        private ToolStripDropDown _drop;
 
         public DateEdit()
         {
+            _button.Dock = DockStyle.Right;
+            _button.Width = 18;
+            _button.Text = "▼";
+            _button.Font = new Font(Font.FontFamily, 6f);
+            _button.Cursor = Cursors.Default;
+            _button.BackColor = SystemColors.Control;
+            _button.FlatStyle = FlatStyle.System;
+            _button.Click += (s, e) => ShowCalendar();
+            Controls.Add(_button);
             _properties.Changed += (s, e) => ApplyFormat();
             ApplyFormat();
         }
@@ -26,89 +43,187 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get { return _isNull ? null : (object)Value; }
+            get { Commit(); return _value.HasValue ? (object)_value.Value : null; }
             set
             {
-                if (value == null || value == DBNull.Value) SetNull();
+                if (value == null || value == DBNull.Value) SetValue(null);
                 else DateTime = Convert.ToDateTime(value);
             }
         }
 
         public DateTime DateTime
         {
-            get { return _isNull ? DateTime.MinValue : Value; }
-            set
+            get { Commit(); return _value ?? DateTime.MinValue; }
+            set { SetValue(value < DateTimePicker.MinimumDateTime || value > DateTimePicker.MaximumDateTime ? (DateTime?)null : value); }
+        }
+
+        private string FormatString
+        {
+            get
             {
-                if (value < MinDate || value > MaxDate) { SetNull(); return; }
-                _settingValue = true;
-                try { Value = value; } finally { _settingValue = false; }
-                if (_isNull) { _isNull = false; ApplyFormat(); }
+                string fmt = _properties.Mask.MaskType != MaskType.RegEx && _properties.Mask.EditMask.Length > 1
+                    ? _properties.Mask.EditMask
+                    : _properties.DisplayFormat.FormatString;
+                return string.IsNullOrEmpty(fmt) || fmt.Length == 1 ? "dd/MM/yyyy" : fmt;
             }
         }
 
-        public override string Text
+        private void SetValue(DateTime? value)
         {
-            get { return _isNull ? "" : Format == DateTimePickerFormat.Custom ? Value.ToString(CustomFormat) : base.Text; }
-            set { base.Text = value; }
-        }
-
-        private void SetNull()
-        {
-            if (_isNull) return;
-            _isNull = true;
+            _typed = false;
+            bool changed = _value != value;
+            _value = value;
             ApplyFormat();
-            OnTextChanged(EventArgs.Empty);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (changed) EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         private void ApplyFormat()
         {
-            if (_isNull) { Format = DateTimePickerFormat.Custom; CustomFormat = " "; return; }
-            string fmt = _properties.Mask.MaskType != MaskType.RegEx && _properties.Mask.EditMask.Length > 1
-                ? _properties.Mask.EditMask
-                : _properties.DisplayFormat.FormatString;
-            if (string.IsNullOrEmpty(fmt) || fmt.Length == 1)
-            {
-                Format = DateTimePickerFormat.Custom;
-                CustomFormat = "dd/MM/yyyy";
-            }
-            else
-            {
-                Format = DateTimePickerFormat.Custom;
-                CustomFormat = fmt;
-            }
+            ReadOnly = _properties.ReadOnly;
+            _button.Enabled = !_properties.ReadOnly;
+            if (_typed) return;
+            _settingText = true;
+            try { Text = _value.HasValue ? _value.Value.ToString(FormatString, CultureInfo.InvariantCulture) : ""; }
+            finally { _settingText = false; }
         }
 
-        private void LeaveNullState()
+        /// <summary>Turns typed text into the value; text that is no date gives the last value back.</summary>
+        private void Commit()
         {
-            if (!_isNull) return;
-            _isNull = false;
-            ApplyFormat();
+            if (!_typed) return;
+            string text = Text.Trim();
+            string fmt = FormatString, loose = fmt.Replace("dd", "d").Replace("MM", "M");
+            DateTime d;
+            if (text.Length == 0) SetValue(null);
+            else if (DateTime.TryParseExact(text, new[] { fmt, loose, loose.Replace("yyyy", "yy") }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                && d >= DateTimePicker.MinimumDateTime && d <= DateTimePicker.MaximumDateTime) SetValue(d);
+            else SetValue(_value);
         }
 
-        protected override void OnValueChanged(EventArgs eventargs)
+        protected override void OnTextChanged(EventArgs e)
         {
-            if (!_settingValue) LeaveNullState();
-            base.OnValueChanged(eventargs);
-            OnTextChanged(eventargs);
-            EditValueChanged?.Invoke(this, eventargs);
+            if (!_settingText) _typed = true;
+            base.OnTextChanged(e);
         }
 
-        protected override void OnCloseUp(EventArgs eventargs)
+        protected override void OnEnabledChanged(EventArgs e)
         {
-            if (_isNull)
-            {
-                LeaveNullState();
-                OnTextChanged(eventargs);
-                EditValueChanged?.Invoke(this, eventargs);
-            }
-            base.OnCloseUp(eventargs);
+            base.OnEnabledChanged(e);
+            _button.Invalidate(); // Mono leaves the button drawn as enabled
+        }
+
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            Commit();
+            base.OnValidating(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (!_properties.ReadOnly && (e.KeyCode == Keys.Delete) && e.Modifiers == Keys.Control) SetNull();
+            if (!_properties.ReadOnly && e.KeyCode == Keys.Delete && e.Modifiers == Keys.Control) SetValue(null);
+            else if (e.KeyCode == Keys.Enter) Commit();
+            else if (e.KeyCode == Keys.F4 || (e.KeyCode == Keys.Down && e.Alt)) ShowCalendar();
             base.OnKeyDown(e);
+        }
+
+        private void ShowCalendar()
+        {
+            if (_properties.ReadOnly || !Enabled) return;
+            DateTime current = DateTime;
+            if (_drop != null) _drop.Dispose();
+            DateEditCalendar calendar = new DateEditCalendar(_value ?? DateTime.Today) { Font = Font };
+            Button today = new Button { Text = "Hôm nay", Location = new Point(4, calendar.Height + 4), Size = new Size(80, 23) };
+            Button clear = new Button { Text = "Xóa", Location = new Point(calendar.Width - 84, calendar.Height + 4), Size = new Size(80, 23) };
+            Panel panel = new Panel { Size = new Size(calendar.Width, calendar.Height + 31), BackColor = SystemColors.Window };
+            panel.Controls.AddRange(new Control[] { calendar, today, clear });
+            ToolStripDropDown drop = _drop = new ToolStripDropDown { Padding = Padding.Empty };
+            drop.Items.Add(new ToolStripControlHost(panel) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = panel.Size });
+            calendar.DateChosen += (s, e) => { drop.Close(); SetValue(calendar.Selected.Add(current.TimeOfDay)); };
+            today.Click += (s, e) => { drop.Close(); SetValue(DateTime.Today); };
+            clear.Click += (s, e) => { drop.Close(); SetValue(null); };
+            drop.Show(this, new Point(0, Height));
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _drop != null) _drop.Dispose();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>The editor's drop-down button; a click leaves the focus in the text.</summary>
+        private sealed class DropButton : Button
+        {
+            public DropButton() { SetStyle(ControlStyles.Selectable, false); TabStop = false; }
+        }
+    }
+
+    /// <summary>One month of days (Monday first) with arrows to the months before and after; a click on a day raises DateChosen.</summary>
+    internal sealed class DateEditCalendar : Control
+    {
+        private const int CellW = 28, CellH = 20, HeadH = 24;
+        private static readonly string[] DayNames = { "T2", "T3", "T4", "T5", "T6", "T7", "CN" };
+        private DateTime _month;
+
+        public DateEditCalendar(DateTime selected)
+        {
+            Selected = selected.Date;
+            _month = new DateTime(selected.Year, selected.Month, 1);
+            Size = new Size(7 * CellW, HeadH + 7 * CellH);
+            DoubleBuffered = true;
+            BackColor = SystemColors.Window;
+        }
+
+        public DateTime Selected { get; private set; }
+
+        public event EventHandler DateChosen;
+
+        private DateTime FirstShown { get { return _month.AddDays(-(((int)_month.DayOfWeek + 6) % 7)); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            using (StringFormat center = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (Font bold = new Font(Font, FontStyle.Bold))
+            {
+                g.FillRectangle(SystemBrushes.ActiveCaption, 0, 0, Width, HeadH);
+                g.DrawString("◄", Font, Brushes.White, new RectangleF(0, 0, CellW, HeadH), center);
+                g.DrawString("►", Font, Brushes.White, new RectangleF(Width - CellW, 0, CellW, HeadH), center);
+                g.DrawString("Tháng " + _month.ToString("MM/yyyy", CultureInfo.InvariantCulture), bold, Brushes.White, new RectangleF(CellW, 0, Width - 2 * CellW, HeadH), center);
+                for (int c = 0; c < 7; c++)
+                    g.DrawString(DayNames[c], bold, Brushes.DimGray, new RectangleF(c * CellW, HeadH, CellW, CellH), center);
+                g.DrawLine(Pens.Gray, 2, HeadH + CellH - 1, Width - 3, HeadH + CellH - 1);
+                DateTime day = FirstShown;
+                for (int i = 0; i < 42; i++, day = day.AddDays(1))
+                {
+                    RectangleF cell = new RectangleF(i % 7 * CellW, HeadH + (i / 7 + 1) * CellH, CellW, CellH);
+                    Brush brush = day.Month != _month.Month ? Brushes.Silver : i % 7 == 6 ? Brushes.Red : Brushes.Black;
+                    if (day == Selected)
+                    {
+                        g.FillRectangle(SystemBrushes.Highlight, cell.X + 1, cell.Y + 1, cell.Width - 2, cell.Height - 2);
+                        brush = Brushes.White;
+                    }
+                    if (day == DateTime.Today) g.DrawRectangle(Pens.Red, cell.X + 1, cell.Y + 1, cell.Width - 3, cell.Height - 3);
+                    g.DrawString(day.Day.ToString(CultureInfo.InvariantCulture), Font, brush, cell, center);
+                }
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Y < HeadH)
+            {
+                if (e.X < CellW) _month = _month.AddMonths(-1);
+                else if (e.X >= Width - CellW) _month = _month.AddMonths(1);
+                Invalidate();
+            }
+            else if (e.Y >= HeadH + CellH)
+            {
+                int i = (e.Y - HeadH - CellH) / CellH * 7 + Math.Min(6, e.X / CellW);
+                Selected = FirstShown.AddDays(Math.Min(41, i));
+                Invalidate();
+                DateChosen?.Invoke(this, EventArgs.Empty);
+            }
         }
     }
 
