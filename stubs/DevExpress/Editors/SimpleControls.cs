@@ -172,13 +172,14 @@ namespace DevExpress.XtraEditors
                 _fixedPanel = value;
                 base.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1
                     : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None;
+                ApplyVisibility();
             }
         }
 
         private void ApplyVisibility()
         {
-            // Collapsed hides the fixed panel (Panel1 when none is fixed).
-            bool hide1 = _panelVisibility == SplitPanelVisibility.Panel2 || (_collapsed && _fixedPanel != SplitFixedPanel.Panel2);
+            // Collapsed hides the fixed panel; with none fixed it hides nothing (DevExpress collapses only a chosen panel).
+            bool hide1 = _panelVisibility == SplitPanelVisibility.Panel2 || (_collapsed && _fixedPanel == SplitFixedPanel.Panel1);
             bool hide2 = _panelVisibility == SplitPanelVisibility.Panel1 || (_collapsed && _fixedPanel == SplitFixedPanel.Panel2);
             Panel1Collapsed = hide1;
             Panel2Collapsed = hide2 && !hide1;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPivotGrid: PivotGridControl is a read-only DataGridView showing the raw data rows (no pivoting); fields, formats, options and format conditions are kept as properties.
+// Stand-in for DevExpress XtraPivotGrid: PivotGridControl is a read-only DataGridView showing the data grouped by its row and column fields with the sums of its data fields; formats, options and format conditions are kept as properties.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,6 +15,9 @@ namespace DevExpress.XtraPivotGrid.XtraPivotGridService { internal static class 
 
 namespace DevExpress.XtraPivotGrid
 {
+    /// <summary>Where a field shows: its values head the rows or the columns, or it is summed in the cells.</summary>
+    internal enum PivotArea { RowArea, ColumnArea, DataArea }
+
     /// <summary>One data field (a column of the data source) with its formats; the format is applied to the field's column.</summary>
     public class PivotGridField
     {
@@ -36,6 +39,7 @@ namespace DevExpress.XtraPivotGrid
         public FormatInfo ValueFormat { get { return _valueFormat; } }
 
         internal bool Visible = true;
+        internal PivotArea Area;
 
         /// <summary>The .NET format string the field's column shows its values with: CellFormat first, then ValueFormat.</summary>
         internal string ColumnFormat
@@ -170,7 +174,7 @@ namespace DevExpress.XtraPivotGrid
         }
     }
 
-    /// <summary>A cell of the raw-row view. RowField is the field of the first visible column (the row's leading value).</summary>
+    /// <summary>A cell of the shown table. RowField is the field of the first visible column (the row's leading value).</summary>
     public class PivotCellEventArgs : EventArgs
     {
         private readonly PivotGridControl _owner;
@@ -202,7 +206,12 @@ namespace DevExpress.XtraPivotGrid
 
     public delegate void PivotCellEventHandler(object sender, PivotCellEventArgs e);
 
-    /// <summary>Shows the data source's rows as they are, one column per data column; field formats apply to their columns.</summary>
+    /// <summary>
+    /// Shows the data source's rows grouped: one row for each set of row-field values, one column for each set of
+    /// column-field values and data field, holding the data field's sum. RetrieveFields puts text and date fields in
+    /// the rows, small integers (years, months) in the columns and other numbers in the data; with no data field, or
+    /// a source other than a table, the rows show as they are. Field formats apply to their columns.
+    /// </summary>
     public class PivotGridControl : DataGridView
     {
         private readonly PivotGridFieldCollection _fields = new PivotGridFieldCollection();
@@ -213,6 +222,9 @@ namespace DevExpress.XtraPivotGrid
         private readonly PivotGridCells _cells;
         private readonly Prefilter _prefilter;
         private object _dataSource;
+        private DataView _view;
+        private readonly Dictionary<string, PivotGridField> _columnFields = new Dictionary<string, PivotGridField>();
+        private const int MaxColumnGroups = 50;
 
         public PivotGridControl()
         {
@@ -240,7 +252,7 @@ namespace DevExpress.XtraPivotGrid
             set
             {
                 _dataSource = value;
-                base.DataSource = PlainTable.FromList(value);
+                ReadSource();
             }
         }
 
@@ -257,16 +269,14 @@ namespace DevExpress.XtraPivotGrid
         {
             _fields.Clear();
             foreach (PropertyDescriptor pd in SourceProperties())
-                AddField(new PivotGridField(pd.Name, pd.PropertyType));
-            ApplyFields();
+                AddField(new PivotGridField(pd.Name, pd.PropertyType) { Area = DefaultArea(pd.PropertyType) });
+            Pivot();
         }
 
         /// <summary>Reads the data source again.</summary>
         public void RefreshData()
         {
-            base.DataSource = null;
-            base.DataSource = PlainTable.FromList(_dataSource);
-            ApplyFields();
+            ReadSource();
         }
 
         /// <summary>A small window listing the fields; checking one shows its column.</summary>
@@ -276,12 +286,12 @@ namespace DevExpress.XtraPivotGrid
             CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
             List<PivotGridField> fields = new List<PivotGridField>();
             foreach (PivotGridField field in _fields) { fields.Add(field); list.Items.Add(field.FieldName, field.Visible); }
-            list.ItemCheck += (s, e) => { fields[e.Index].Visible = e.NewValue == CheckState.Checked; ApplyFields(); };
+            list.ItemCheck += (s, e) => { fields[e.Index].Visible = e.NewValue == CheckState.Checked; Pivot(); };
             f.Controls.Add(list);
             f.Show(FindForm());
         }
 
-        /// <summary>Writes the fields (name, visibility, formats) to an XML file.</summary>
+        /// <summary>Writes the fields (name, visibility, area, formats) to an XML file.</summary>
         public void SaveLayoutToXml(string xmlFile)
         {
             XmlDocument doc = new XmlDocument();
@@ -292,6 +302,7 @@ namespace DevExpress.XtraPivotGrid
                 XmlElement el = doc.CreateElement("Field");
                 el.SetAttribute("FieldName", field.FieldName);
                 el.SetAttribute("Visible", field.Visible ? "true" : "false");
+                el.SetAttribute("Area", field.Area.ToString());
                 el.SetAttribute("CellFormatType", field.CellFormat.FormatType.ToString());
                 el.SetAttribute("CellFormatString", field.CellFormat.FormatString);
                 el.SetAttribute("ValueFormatType", field.ValueFormat.FormatType.ToString());
@@ -318,6 +329,8 @@ namespace DevExpress.XtraPivotGrid
                 types.TryGetValue(name, out type);
                 PivotGridField field = new PivotGridField(name, type);
                 field.Visible = el.GetAttribute("Visible") != "false";
+                PivotArea area;
+                field.Area = Enum.TryParse(el.GetAttribute("Area"), out area) ? area : DefaultArea(type);
                 FormatType ft;
                 if (Enum.TryParse(el.GetAttribute("CellFormatType"), out ft)) field.CellFormat.FormatType = ft;
                 field.CellFormat.FormatString = el.GetAttribute("CellFormatString");
@@ -325,19 +338,11 @@ namespace DevExpress.XtraPivotGrid
                 field.ValueFormat.FormatString = el.GetAttribute("ValueFormatString");
                 AddField(field);
             }
-            ApplyFields();
+            Pivot();
         }
 
-        internal DataView FilterView
-        {
-            get
-            {
-                DataView v = base.DataSource as DataView;
-                if (v != null) return v;
-                DataTable t = base.DataSource as DataTable;
-                return t == null ? null : t.DefaultView;
-            }
-        }
+        /// <summary>The source rows the table is made of; its RowFilter is the prefilter.</summary>
+        internal DataView FilterView { get { return _view; } }
 
         internal List<DataGridViewColumn> VisibleColumnList()
         {
@@ -356,13 +361,144 @@ namespace DevExpress.XtraPivotGrid
             _fields.Add(field);
         }
 
+        private static PivotArea DefaultArea(Type type)
+        {
+            type = type == null ? typeof(object) : Nullable.GetUnderlyingType(type) ?? type;
+            if (type == typeof(byte) || type == typeof(short) || type == typeof(int)) return PivotArea.ColumnArea;
+            if (type == typeof(long) || type == typeof(decimal) || type == typeof(double) || type == typeof(float)) return PivotArea.DataArea;
+            return PivotArea.RowArea;
+        }
+
+        /// <summary>Reads the data source again: a table (or view) through a DataView of its own, so the prefilter can narrow it.</summary>
+        private void ReadSource()
+        {
+            if (_view != null) _view.ListChanged -= View_ListChanged;
+            object list = PlainTable.FromList(_dataSource);
+            DataView v = list as DataView;
+            DataTable t = v != null ? v.Table : list as DataTable;
+            _view = t == null ? null : new DataView(t, v == null ? "" : v.RowFilter, v == null ? "" : v.Sort, DataViewRowState.CurrentRows);
+            if (_view != null) _view.ListChanged += View_ListChanged;
+            Pivot();
+        }
+
+        private void View_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.Reset) Pivot();
+        }
+
+        private List<PivotGridField> FieldsIn(PivotArea area)
+        {
+            List<PivotGridField> list = new List<PivotGridField>();
+            foreach (PivotGridField f in _fields)
+                if (f.Visible && f.Area == area && _view.Table.Columns.Contains(f.FieldName)) list.Add(f);
+            return list;
+        }
+
+        private static string KeyOf(DataRowView r, List<PivotGridField> fields)
+        {
+            string key = "";
+            foreach (PivotGridField f in fields) key += Convert.ToString(r[f.FieldName]) + "\u0001";
+            return key;
+        }
+
+        private static string Shown(object value, PivotGridField f)
+        {
+            return f.ColumnFormat.Length > 0 && value is IFormattable ? ((IFormattable)value).ToString(f.ColumnFormat, null) : Convert.ToString(value);
+        }
+
+        /// <summary>Builds the shown table (see the class summary) and binds it.</summary>
+        private void Pivot()
+        {
+            _columnFields.Clear();
+            List<PivotGridField> data = _view == null ? new List<PivotGridField>() : FieldsIn(PivotArea.DataArea);
+            if (data.Count == 0)
+            {
+                foreach (PivotGridField f in _fields) _columnFields[f.FieldName] = f;
+                base.DataSource = _view ?? PlainTable.FromList(_dataSource);
+                ApplyFields();
+                return;
+            }
+            List<PivotGridField> rows = FieldsIn(PivotArea.RowArea), cols = FieldsIn(PivotArea.ColumnArea);
+            // The distinct column-field values, in ascending order; too many of them go to the rows instead.
+            Dictionary<string, DataRowView> groups = new Dictionary<string, DataRowView>();
+            foreach (DataRowView r in _view)
+            {
+                string key = KeyOf(r, cols);
+                if (!groups.ContainsKey(key)) groups[key] = r;
+            }
+            if (groups.Count > MaxColumnGroups) { rows.AddRange(cols); cols.Clear(); }
+            List<string> keys = cols.Count == 0 ? new List<string>() : new List<string>(groups.Keys);
+            keys.Sort((a, b) =>
+            {
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    object x = groups[a][cols[i].FieldName], y = groups[b][cols[i].FieldName];
+                    int c = x is DBNull || y is DBNull ? (x is DBNull ? 0 : 1) - (y is DBNull ? 0 : 1) : Comparer.Default.Compare(x, y);
+                    if (c != 0) return c;
+                }
+                return 0;
+            });
+
+            DataTable t = new DataTable("Pivot");
+            foreach (PivotGridField f in rows)
+            {
+                t.Columns.Add(f.FieldName, _view.Table.Columns[f.FieldName].DataType);
+                _columnFields[f.FieldName] = f;
+            }
+            List<string> heads = new List<string>();
+            foreach (string key in keys)
+            {
+                string head = "";
+                foreach (PivotGridField f in cols) head += (head.Length > 0 ? " - " : "") + Shown(groups[key][f.FieldName], f);
+                heads.Add(head);
+            }
+            heads.Add(cols.Count == 0 ? "" : "Tổng cộng");
+            foreach (string head in heads)
+                foreach (PivotGridField d in data)
+                {
+                    string name = head.Length > 0 ? head + " | " + d.FieldName : d.FieldName;
+                    for (int i = 2; t.Columns.Contains(name); i++) name = head + " | " + d.FieldName + " (" + i + ")";
+                    t.Columns.Add(name, typeof(decimal));
+                    _columnFields[name] = d;
+                }
+
+            Dictionary<string, int> keyPos = new Dictionary<string, int>();
+            for (int i = 0; i < keys.Count; i++) keyPos[keys[i]] = i;
+            Dictionary<string, DataRow> made = new Dictionary<string, DataRow>();
+            foreach (DataRowView r in _view)
+            {
+                string rowKey = KeyOf(r, rows);
+                DataRow row;
+                if (!made.TryGetValue(rowKey, out row))
+                {
+                    row = t.NewRow();
+                    foreach (PivotGridField f in rows) row[f.FieldName] = r[f.FieldName];
+                    t.Rows.Add(row);
+                    made[rowKey] = row;
+                }
+                int first = rows.Count + (cols.Count == 0 ? 0 : keyPos[KeyOf(r, cols)]) * data.Count;
+                for (int i = 0; i < data.Count; i++)
+                {
+                    object v = r[data[i].FieldName];
+                    if (v is DBNull) continue;
+                    decimal x = Convert.ToDecimal(v);
+                    row[first + i] = (row[first + i] is DBNull ? 0m : (decimal)row[first + i]) + x;
+                    if (cols.Count == 0) continue;
+                    int total = rows.Count + keys.Count * data.Count + i;
+                    row[total] = (row[total] is DBNull ? 0m : (decimal)row[total]) + x;
+                }
+            }
+            base.DataSource = t;
+            ApplyFields();
+        }
+
         /// <summary>Shows/hides each field's column and gives it the field's format.</summary>
         private void ApplyFields()
         {
             foreach (DataGridViewColumn c in Columns)
             {
-                PivotGridField field = _fields.Find(c.DataPropertyName);
-                if (field == null) continue;
+                PivotGridField field;
+                if (!_columnFields.TryGetValue(c.DataPropertyName, out field)) continue;
                 c.Visible = field.Visible;
                 c.DefaultCellStyle.Format = field.ColumnFormat;
             }
