@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get { Commit(); return _value.HasValue ? (object)_value.Value : null; }
+            get { DateTime? v = Current; return v.HasValue ? (object)v.Value : null; }
             set
             {
                 if (value == null || value == DBNull.Value) SetValue(null);
@@ -53,7 +53,7 @@ namespace DevExpress.XtraEditors
 
         public DateTime DateTime
         {
-            get { Commit(); return _value ?? DateTime.MinValue; }
+            get { return Current ?? DateTime.MinValue; }
             set { SetValue(value < DateTimePicker.MinimumDateTime || value > DateTimePicker.MaximumDateTime ? (DateTime?)null : value); }
         }
 
@@ -87,17 +87,26 @@ namespace DevExpress.XtraEditors
             finally { _settingText = false; }
         }
 
-        /// <summary>Turns typed text into the value; text that is no date gives the last value back.</summary>
+        /// <summary>The date the text being typed reads as (none for an empty text); the last value while it is no date.</summary>
+        private DateTime? Current
+        {
+            get
+            {
+                if (!_typed) return _value;
+                string text = Text.Trim();
+                string fmt = FormatString, loose = fmt.Replace("dd", "d").Replace("MM", "M");
+                DateTime d;
+                if (text.Length == 0) return null;
+                if (DateTime.TryParseExact(text, new[] { fmt, loose, loose.Replace("yyyy", "yy") }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
+                    && d >= DateTimePicker.MinimumDateTime && d <= DateTimePicker.MaximumDateTime) return d;
+                return _value;
+            }
+        }
+
+        /// <summary>Makes the typed text the value, shown in the editor's format; text that is no date gives the last value back.</summary>
         private void Commit()
         {
-            if (!_typed) return;
-            string text = Text.Trim();
-            string fmt = FormatString, loose = fmt.Replace("dd", "d").Replace("MM", "M");
-            DateTime d;
-            if (text.Length == 0) SetValue(null);
-            else if (DateTime.TryParseExact(text, new[] { fmt, loose, loose.Replace("yyyy", "yy") }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
-                && d >= DateTimePicker.MinimumDateTime && d <= DateTimePicker.MaximumDateTime) SetValue(d);
-            else SetValue(_value);
+            if (_typed) SetValue(Current);
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -129,6 +138,7 @@ namespace DevExpress.XtraEditors
         private void ShowCalendar()
         {
             if (_properties.ReadOnly || !Enabled) return;
+            Commit();
             DateTime current = DateTime;
             if (_drop != null) _drop.Dispose();
             DateEditCalendar calendar = new DateEditCalendar(_value ?? DateTime.Today) { Font = Font };
