@@ -29,6 +29,9 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
         public CNPSFiltersFrm()
         {
             InitializeComponent();
+            buttonEditUserCtrl_Contract.ListFrm = new ContractListFrm();
+            buttonEditUserCtrl_Section.ListFrm = new ContractSectionListFrm();
+            buttonEditUserCtrl_Book.ListFrm = new BookSchedulerListFrm();
             buttonEditUserCtrl_Customer.ListFrm = new CustomerListFrm();
             buttonEditUserCtrl_Chanel.ListFrm = new ChanelListFrm2();
             buttonEditUserCtrl_Product.ListFrm = new ProductListFrm();
@@ -307,6 +310,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
         public void DisplayBangTongKetTVC()
         {
             groupBox_BangketongketTVC.Visible = true;
+            foreach (Control control in groupBox_BangketongketTVC.Controls)
+                control.Visible = true;
             DisplayReport("Bảng tổng kết TVC", GetBangTongKetTVC);
         }
 
