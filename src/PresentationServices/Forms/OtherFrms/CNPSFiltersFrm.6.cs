@@ -380,8 +380,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
 
         /// <summary>
         /// One row per month, contract, tape and CUT, with the spots of each day in date1…date31
-        /// ("2*1": 2 priority spots and 1 ordinary) and their count in CUTSpot; cutNos holds the
-        /// number of rows of each tape, in order.
+        /// ("2*1": 2 priority spots and 1 ordinary) and their count in CUTSpot; the rows of each tape
+        /// stand together (tapes in broadcast order) and cutNos holds the number of rows of each tape.
         /// </summary>
         private void GetCNPSDataSource(DataSet ds, out DataTable tbl, out List<int> cutNos)
         {
@@ -434,21 +434,26 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     pair.Key["date" + d] = (priority > 0 ? priority + "*" : "") + (normal > 0 ? normal.ToString() : "");
                 }
 
-            string tape = null;
-            int n = 0;
+            List<string> tapes = new List<string>();
+            Dictionary<string, List<DataRow>> tapeRows = new Dictionary<string, List<DataRow>>();
             foreach (DataRow row in tbl.Rows)
             {
-                string current = row["T_Code"] + "|" + row["C_Code"] + (checkEdit_SplitByChanel.Checked ? "|" + row["ChannelName"] : "");
-                if (tape != null && current != tape)
+                string tape = row["T_Code"] + "|" + row["C_Code"] + (checkEdit_SplitByChanel.Checked ? "|" + row["ChannelName"] : "");
+                if (!tapeRows.ContainsKey(tape))
                 {
-                    cutNos.Add(n);
-                    n = 0;
+                    tapes.Add(tape);
+                    tapeRows.Add(tape, new List<DataRow>());
                 }
-                tape = current;
-                n++;
+                tapeRows[tape].Add(row);
             }
-            if (n > 0)
-                cutNos.Add(n);
+            DataTable byTape = tbl.Clone();
+            foreach (string tape in tapes)
+            {
+                foreach (DataRow row in tapeRows[tape])
+                    byTape.ImportRow(row);
+                cutNos.Add(tapeRows[tape].Count);
+            }
+            tbl = byTape;
         }
 
         /// <summary>Previews the report (modal when the dialog is not shown, so the caller's form stays behind it).</summary>
