@@ -23,7 +23,7 @@ namespace ELVELIA.Tests
             ELVELIAContext.User = null;
         }
 
-        private static string AddCustomer()
+        internal static string AddCustomer()
         {
             string code = TestDb.UniqueName("KH");
             TestDb.Db.DAQuery("INSERT INTO [Customer] ([ID], [Code], [Name], [Kind], [Status]) VALUES (@p0, @p1, @p1, 2, 1)", Guid.NewGuid().ToString(), code);
@@ -51,7 +51,7 @@ namespace ELVELIA.Tests
             }
         }
 
-        private static Guid AddContract(string code)
+        internal static Guid AddContract(string code)
         {
             Guid id = Guid.NewGuid();
             TestDb.Db.DAQuery("INSERT INTO [Contract] ([ID], [Code], [Name], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, 1)",
