@@ -63,24 +63,24 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                         else if (textCesState)
                         {
                             #region ce set
-                            (xlWorksheet.Cells[(object)(i), (object)(17)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(18)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(19)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(3)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(4)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(3)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(4)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(5)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(6)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(7)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(8)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(9)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(10)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(11)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(12)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(14)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(15)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1}", indexStart, (i - 1));
-                            (xlWorksheet.Cells[(object)(i), (object)(16)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1}", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(17)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(18)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(19)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(Q{0}:S{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(3)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(4)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(3)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(4)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(5)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(6)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(7)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(8)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(9)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(10)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(11)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(12)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(14)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(15)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1})", indexStart, (i - 1));
+                            (xlWorksheet.Cells[(object)(i), (object)(16)] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(N{0}:P{1})", indexStart, (i - 1));
                             // Records the summed range as "first/last". For example, data rows 13
                             // to 20 give "13/20".
                             string lstIndex = string.Format("{0}/{1}",indexStart, (i - 1));
