@@ -12,8 +12,6 @@ namespace WindowsFormsApplication1
     {
         public string TieuDe = "Chứng nhận GRP";
         public int LOAICNPS;
-        internal List<int> CUTNO;
-        /// <summary>CUTNO as printed: "2, 2, 1".</summary>
-        public string CUT { get { return CUTNO == null ? "" : string.Join(", ", CUTNO); } }
+        public List<int> CUTNO;
     }
 }

@@ -242,7 +242,7 @@ namespace ELVELIA.Tests
             List<string> texts;
             DataRow[] rows = Preview(report, out texts).Rows.Cast<DataRow>().ToArray();
             Assert.Equal(tapes, string.Concat(rows.Select(r => "ABCDE"[Array.IndexOf(_b.Tapes, r["T_Code"])])));
-            Assert.Contains("CUT: " + cuts, texts);
+            Assert.Contains("CUTNO: " + cuts, texts);
             if (month == 5)
             {
                 Assert.Equal(new[] { "1", "1*" }, new[] { rows[0]["date5"], rows[0]["date12"] });

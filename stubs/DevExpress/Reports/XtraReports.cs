@@ -40,7 +40,7 @@ namespace DevExpress.XtraReports.UI
             return doc;
         }
 
-        /// <summary>"Name: value" for each public instance field and readable property declared below XtraReport.</summary>
+        /// <summary>"Name: value" for each public instance field and readable property declared below XtraReport; a list prints its items.</summary>
         internal IList<string> GetTexts()
         {
             List<string> texts = new List<string>();
@@ -48,17 +48,26 @@ namespace DevExpress.XtraReports.UI
             for (Type t = GetType(); t != null && t != typeof(XtraReport); t = t.BaseType)
             {
                 foreach (FieldInfo f in t.GetFields(flags))
-                    texts.Add(f.Name + ": " + Convert.ToString(f.GetValue(this)));
+                    texts.Add(f.Name + ": " + Text(f.GetValue(this)));
                 foreach (PropertyInfo p in t.GetProperties(flags))
                 {
                     if (!p.CanRead || p.GetIndexParameters().Length > 0) continue;
                     object v;
                     try { v = p.GetValue(this, null); }
                     catch (TargetInvocationException) { continue; }
-                    texts.Add(p.Name + ": " + Convert.ToString(v));
+                    texts.Add(p.Name + ": " + Text(v));
                 }
             }
             return texts;
+        }
+
+        private static string Text(object value)
+        {
+            System.Collections.IEnumerable items = value as System.Collections.IEnumerable;
+            if (items == null || value is string) return Convert.ToString(value);
+            List<string> texts = new List<string>();
+            foreach (object item in items) texts.Add(Convert.ToString(item));
+            return string.Join(", ", texts);
         }
     }
 }
