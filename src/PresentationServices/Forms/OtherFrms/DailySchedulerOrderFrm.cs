@@ -197,7 +197,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
             DailySchedulerOrderModel row2 = _view.GetRow(handle + step) as DailySchedulerOrderModel;
             if (row1 == null || row2 == null)
                 return;
-            if (!_uICtrl.Update(row1.SpotID, row2.SpotOrd, row2.SlotID, row2.SpotID, row1.SpotOrd, row1.SlotID))
+            if (!_uICtrl.Update(row1.SpotID, row1.SpotOrd, row1.SlotID, row2.SpotID, row2.SpotOrd, row2.SlotID))
             {
                 XtraMessageBox.Show("Không đổi được thứ tự spot");
                 return;
