@@ -119,13 +119,13 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
         }
 
         /// <summary>
-        /// Giờ của một ô ngày giờ theo format; ô rỗng cho "00:00:00" (hoặc "00:00").
+        /// Giờ của một ô ngày giờ theo format; ô rỗng cho "" (spot chưa có giờ).
         /// </summary>
         private static string ToTimeText(string cell, string format)
         {
             DateTime time;
             if (string.IsNullOrEmpty(cell))
-                return new DateTime(2000, 1, 1).ToString(format, CultureInfo.InvariantCulture);
+                return "";
             if (DateTime.TryParse(cell, CultureInfo.CurrentCulture, DateTimeStyles.None, out time))
                 return time.ToString(format, CultureInfo.InvariantCulture);
             TimeSpan span;

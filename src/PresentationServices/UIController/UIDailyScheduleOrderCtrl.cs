@@ -88,11 +88,13 @@ namespace ELVELIA.PresentationServices.UIController
             spotDTO.IsBroadcast         = changedRow.IsBroadcasted;
             spotDTO.Pending             = changedRow.Pending;
             // Expects "HH:mm:ss" at fixed positions. For example, "21:05:30" gives 21, 5 and 30.
-            // Any other layout throws.
+            // Any other layout throws. An empty time leaves the spot without one.
+            if (!string.IsNullOrEmpty(changedRow.BroadcastTime))
             spotDTO.BroadcastTime       =new DateTime(dummyDate.Year,dummyDate.Month,dummyDate.Day,
                                             int.Parse(changedRow.BroadcastTime.Substring(0,2)),
                                             int.Parse(changedRow.BroadcastTime.Substring(3,2)),
                                             int.Parse(changedRow.BroadcastTime.Substring(6,2)));
+            if (!string.IsNullOrEmpty(changedRow.ScheduleTime))
             spotDTO.ScheduleTime       = new DateTime(dummyDate.Year, dummyDate.Month, dummyDate.Day,
                                            int.Parse(changedRow.ScheduleTime.Substring(0, 2)),
                                            int.Parse(changedRow.ScheduleTime.Substring(3, 2)),
