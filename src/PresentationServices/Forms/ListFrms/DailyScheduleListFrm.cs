@@ -95,8 +95,7 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
         {
             if (!Permission.CanUpdate) { XtraMessageBox.Show("Bạn không có quyền đối chiếu Event log"); return; }
 
-            // The comparison does not set AdType, so it uses whatever value the last scheduling
-            // action left.
+            _dailySchFrm.AdType = QUANG_CAO;
             _dailySchFrm.Display(SelectedDate, SelectedChanelCode, 1);
         }
 
@@ -104,6 +103,7 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
         {
             if (!Permission.CanUpdate) { XtraMessageBox.Show("Bạn không có quyền đối chiếu Event log"); return; }
 
+            _dailySchFrm.AdType = QUANG_CAO;
             _dailySchFrm.Display(SelectedDate, SelectedChanelCode, 2);
         }
 
