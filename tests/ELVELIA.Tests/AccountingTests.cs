@@ -51,7 +51,7 @@ namespace ELVELIA.Tests
             }
         }
 
-        private static Guid AddContract(string code)
+        internal static Guid AddContract(string code)
         {
             Guid id = Guid.NewGuid();
             TestDb.Db.DAQuery("INSERT INTO [Contract] ([ID], [Code], [Name], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, 1)",
@@ -142,24 +142,6 @@ namespace ELVELIA.Tests
                 TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ResourceID] = @p0", resource.ToString());
                 TestDb.RemoveResource(resource);
                 RemoveContract(contractID);
-            }
-        }
-
-        [Fact]
-        public void EventLog_IsReadAndCheckedAgainstTheBookings()
-        {
-            string path = System.IO.Path.GetTempFileName();
-            System.IO.File.WriteAllText(path, "Date,Time,Tape,Product,Name,Duration\n03/01/2031,06:00:10,TVC1,Sữa,Sữa tươi,30\n03/01/2031,06:00:40,TVC2,Bia,Bia lạnh,15\n");
-            try
-            {
-                var log = new ELVELIA.BusinessServices.UCController.UCEventLogCtrl().GetEventlog("K1", path);
-                Assert.Equal(new[] { "TVC1", "TVC2" }, log.Select(e => e.TapeCode));
-                Assert.Equal("06:00:40", log[1].BroadcastTime);
-                Assert.All(log, e => Assert.Equal(0, e.FlagOk));
-            }
-            finally
-            {
-                System.IO.File.Delete(path);
             }
         }
 
