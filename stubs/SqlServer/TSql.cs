@@ -28,7 +28,8 @@ namespace SqlServer
         /// CONVERT(type, x[, style]) → CAST / DATE_FORMAT; DATEPART / DATEDIFF(unit, …) → MariaDB's
         /// functions; LEN(x) → CHAR_LENGTH(RTRIM(x)); CHARINDEX(a, b[, s]) → LOCATE(a, b[, s]);
         /// dbo.ExplodeDates(from, to) → a derived table of the days (column thedate); SET DATEFIRST dropped; #temp tables → TEMPORARY tables; (n)varchar(max) → LONGTEXT;
-        /// a second top-level SELECT or a DROP starts the next statement; a + b + … where an operand is a string
+        /// x ± 'yyyy-MM-dd HH:mm:ss' → x ± INTERVAL (the literal's time since 1900-01-01), as SQL Server adds
+        /// and subtracts datetimes; a second top-level SELECT or a DROP starts the next statement; a + b + … where an operand is a string
         /// literal or a CONVERT to a character type → CONCAT(a, b, …);
         /// 'MM/dd/yyyy HH:mm:ss' → 'yyyy-MM-dd HH:mm:ss'; dbo.Table → Table (dbo.Function( stays, the
         /// functions live in the database dbo); statements of one batch that follow each other
@@ -36,7 +37,7 @@ namespace SqlServer
         /// </summary>
         public static string Rewrite(string sql)
         {
-            List<Token> tokens = Concat(Tokenize(sql));
+            List<Token> tokens = Concat(DateArithmetic(Tokenize(sql)));
             var output = new StringBuilder();
             int depth = 0;
             bool statementHasWords = false;
@@ -353,6 +354,29 @@ namespace SqlServer
                 }
                 if (stringy) output.Add(new Token(Kind.Symbol, ")"));
                 i = next;
+            }
+            return output;
+        }
+
+        private static readonly Regex IsoDate = new Regex(@"^'\d{4}-\d{2}-\d{2}( \d{2}:\d{2}:\d{2}(\.\d+)?)?'$");
+
+        /// <summary>
+        /// A name or group ± a date literal: SQL Server adds or subtracts the literal as the time since
+        /// 1900-01-01 (bn.StartTime - '2000-01-01 00:00:05' is five seconds earlier, 36524 days back).
+        /// </summary>
+        private static List<Token> DateArithmetic(List<Token> tokens)
+        {
+            var output = new List<Token>(tokens);
+            for (int i = 0; i < output.Count; i++)
+            {
+                if (output[i].Kind != Kind.Symbol || (output[i].Text != "+" && output[i].Text != "-")) continue;
+                int literal = SkipSpace(output, i + 1), before = i - 1;
+                while (before >= 0 && output[before].Kind == Kind.Space) before--;
+                if (literal >= output.Count || output[literal].Kind != Kind.String || !IsoDate.IsMatch(output[literal].Text) || before < 0
+                    || !(output[before].Kind == Kind.Quoted || (output[before].Kind == Kind.Word && !Array.Exists(Keywords, k => output[before].Is(k))) || output[before].Text == ")"))
+                    continue;
+                output[i] = new Token(Kind.Symbol, string.Format("{0} INTERVAL TIMESTAMPDIFF(MICROSECOND, '1900-01-01', {1}) MICROSECOND", output[i].Text, output[literal].Text));
+                output.RemoveRange(i + 1, literal - i);
             }
             return output;
         }

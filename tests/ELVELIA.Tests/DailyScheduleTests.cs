@@ -221,6 +221,7 @@ namespace ELVELIA.Tests
                 var ctrl = new UIDailyScheduleOrderCtrl(_day.Date, _day.Chanel);
                 IList<DailySchedulerOrderModel> rows = ctrl.GetDailySchedulerOrderList(0);
                 var log = Call<IList<EventlogModel>>(ctrl, "GetEventlog", _day.Chanel, path);
+                Assert.Equal(new[] { "1 20:00 - 20:15", "0 " }, log.Select(e => e.FlagOk + " " + e.StartEndTime));
                 Call<object>(ctrl, "CompareEventLog", rows, log);
                 Assert.Equal(new[] { _day.Tape1 + " 20:00:10 1", "KHONGBOOK 20:05:00 0" }, log.Select(e => e.TapeCode + " " + e.BroadcastTime + " " + e.FlagOk));
                 Assert.Equal(new[] { "True 20:00:10", "False " }, rows.Select(r => r.IsBroadcasted + " " + r.BroadcastTime));
