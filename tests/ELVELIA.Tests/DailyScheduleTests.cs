@@ -291,7 +291,6 @@ namespace ELVELIA.Tests
                 list.Show();
                 var days = StartTests.Field<IList<DailyScheduleModel>>(list, "DailySchedules");
                 var view = StartTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
-                view.FocusedColumn = view.Columns["ChanelCode"];
                 view.FocusedRowHandle = view.GetRowHandle(days.IndexOf(days.Single(d => d.ChanelCode.Contains(_day.Chanel))));
                 StartTests.Call(list, "popupToolStripMenuItem_Click", list, EventArgs.Empty);
                 Assert.Equal(new[] { _day.Popup }, Shown(order).Select(r => r.TapeCode));

@@ -737,7 +737,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn d = col != null ? DgvColumn(col) : null;
                 if (d == null || !d.Visible)
                 {
-                    d = g.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                    d = g.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault(); // Mono's GetFirstColumn finds none before the grid is shown
                 }
                 if (d == null) return;
                 try
