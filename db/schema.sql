@@ -711,7 +711,7 @@ SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, s
   sp.Amount AS SP_Amount, sp.PriorityAmount AS SP_PriorityAmount,
   COALESCE(sp.Amount, 0) AS SP_GrossAmount, COALESCE(sp.PriorityAmount, 0) AS SP_GrossPriorityAmount,
   sp.Status AS SP_Status, sp.IsBroadcast AS SP_IsBroadcast, sp.GPRP AS SP_GPRP, sp.Priority AS SP_Priority,
-  CASE WHEN sp.Priority > 0 OR sp.Position <> 'A' THEN 1 END AS SP_IsPriority,
+  CASE WHEN sp.Priority > 0 OR sp.Position <> 'A' THEN 1 ELSE 0 END AS SP_IsPriority,
   sp.ScheduleTime AS SP_ScheduleTime, sp.Policty AS SP_Policty, sp.Policty AS SP_Policy, sp.Pending AS SP_Pending,
   CASE WHEN COALESCE(sp.Amount, 0) = 0 THEN 1 ELSE 0 END AS SpotFree,
   CASE WHEN COALESCE(sp.PriorityAmount, 0) = 0 THEN 1 ELSE 0 END AS PriorityFree, CAST(NULL AS SIGNED) AS IsRepaird,

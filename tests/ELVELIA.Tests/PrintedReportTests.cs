@@ -283,9 +283,9 @@ namespace ELVELIA.Tests
 
         [Theory]
         [InlineData("DisplayDoiChieuThoiLuong", "SoSpot", "ThanhTien=46800")]
-        [InlineData("DisplayPhieuNghiemThu", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600")]
-        [InlineData("DisplayThoiLuongKiemNhanNo", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600")]
-        [InlineData("DisplayDoanhThuTheoKenh", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600")]
+        [InlineData("DisplayPhieuNghiemThu", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
+        [InlineData("DisplayThoiLuongKiemNhanNo", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
+        [InlineData("DisplayDoanhThuTheoKenh", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
         public void AirtimeAndRevenue_CountTheSpotsAndApplyTheDiscounts(string entry, string count, string sums)
         {
             CNPSFiltersFrm filters = Filters(May);

@@ -180,7 +180,7 @@ namespace ELVELIA.Tests
         [InlineData("F", "radioButton_BangKeThucBook", "Điều khoản", "Section", "Tổng thời lượng", 1, 105)]      // E9
         [InlineData("F", "radioButton_BangKeTraQuyenLoi", "Mã quyền lợi", "Promotion", "Còn lại", 1, 4)]        // E10
         [InlineData("F", "radioButton_TinhHinhTraQuyenLoi", "Hợp đồng", "Contract", "Đã trả (giây)", 1, 15)]     // E11
-        [InlineData("F", "radioButton_BangTongKetQuangCaoVaViTriUT", "Mã HĐ", "Contract", "Thành tiền", 6, 4200)] // E12
+        [InlineData("F", "radioButton_BangTongKetQuangCaoVaViTriUT", "Mã HĐ", "Contract", "Spot ưu tiên", 6, 1)]   // E12
         [InlineData("F", "radioButton_CusTape", "Mã khách hàng", "Customer", "Thời lượng", 3, 75)]               // E13
         [InlineData("F", "radioButton_DoanhThuPSTH", "Điều khoản", "Section", "Thành tiền", 1, 2717)]             // E15
         [InlineData("Q", "radioButton_ThoiLuong", "Hợp đồng", "Contract", "T/L còn lại", 6, 525)]                // E16

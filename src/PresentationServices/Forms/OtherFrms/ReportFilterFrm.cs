@@ -437,7 +437,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     --SUM(t.T_Duration) as [Tổng T/L],
                     [dbo].[ToMoney]({12}, c.C_ID, b.SP_GrossAmount, 1) as [Giá trị], b.SP_GrossPriorityAmount as [Giá trị ưu tiên],
                     [dbo].[ToMoney]({12}, c.C_ID, b.SP_GrossAmount + b.SP_GrossPriorityAmount, 1) as [Thành tiền],
-                    COUNT(b.SP_IsPriority) as [Spot ưu tiên], count(b.IsRepaird) as [Spot trả trước],
+                    SUM(b.SP_IsPriority) as [Spot ưu tiên], count(b.IsRepaird) as [Spot trả trước],
                     COUNT(b.SP_ID) as [Số spot], SUM(t.STD_Spot30Ratio) as [Số spot 30s],
                     b.SP_Position as [Vị trí], t.P_Name as [Sản phẩm],
                     t.T_Code as [Mã băng], ds.Name as [Buổi],  bl.BN_Name as [Block],
