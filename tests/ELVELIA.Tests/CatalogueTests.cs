@@ -68,7 +68,6 @@ namespace ELVELIA.Tests
 
             Assert.True(list.Delete(id), string.Join(" ", list.ValidationErrors));
             Assert.Empty(Find(list, key, value));
-            TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] = @p0", id.ToString());
         }
 
         [Fact]
