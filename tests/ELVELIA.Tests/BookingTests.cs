@@ -13,6 +13,7 @@ using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
+using static ELVELIA.Tests.StartTests;
 
 namespace ELVELIA.Tests
 {
@@ -122,16 +123,6 @@ namespace ELVELIA.Tests
             var br = new BookScheduler(dto);
             Assert.True(br.Save(), string.Join(" ", br.ValidationErrors));
             return dto;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] args)
-        {
-            return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
         }
 
         /// <summary>

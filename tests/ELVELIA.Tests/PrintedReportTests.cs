@@ -9,6 +9,7 @@ using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.Forms.Reports;
 using ELVELIA.PresentationServices.Forms.UserControls;
 using Xunit;
+using static ELVELIA.Tests.StartTests;
 
 namespace ELVELIA.Tests
 {
@@ -157,23 +158,6 @@ namespace ELVELIA.Tests
         {
             return new CNPSFiltersFrm { SilientMode = silent, Contract = _b.Contract, Section = "", Book = "", Product = "", Tape = "", Customer = "", Chanel = "", Program = "", BookMonth = month,
                 FromDate = month, ToDate = month.AddMonths(1).AddDays(-1) };
-        }
-
-        private static object Call(object target, string method, params object[] args)
-        {
-            try
-            {
-                return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, args);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         /// <summary>Runs a report's entry, answering any message box it raises (their texts are returned).</summary>
