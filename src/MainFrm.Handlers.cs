@@ -664,7 +664,8 @@ namespace ELVELIA
                 frm.DisplayFinaceReports();
             else
                 frm.DisplayAdvertisingReports();
-            ((RadioButton)frm.Controls.Find(option, true)[0]).Checked = true;
+            RadioButton report = (RadioButton)frm.Controls.Find(option, true)[0];
+            report.Checked = report.Visible; // a report the group does not show the user stays unticked
         }
 
         private void bảngKêChiTiếtĐàiToolStripMenuItem_Click(object sender, EventArgs e)

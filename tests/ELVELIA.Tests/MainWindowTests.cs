@@ -228,6 +228,28 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
+        public void ReportItems_LeaveAReportTheUserIsNotShownUnticked()
+        {
+            string name = TestDb.UniqueName("tl");
+            Guid user = TestDb.AddUser(name, "secret", DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            string[][] resource;
+            TestDb.Db.DARetrieve("SELECT [ID] FROM [Resource] WHERE [Code] = 'inbangbieuluoithoiluong'", out resource);
+            TestDb.AddPermission(user, new Guid(resource[0][0]), 2, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            try
+            {
+                TestDb.SignInAs(name);
+                Assert.Empty(Dialogs(() => Click("bảngKêChiTiếtĐàiToolStripMenuItem_Click")));
+                var filter = Assert.Single(_main.MdiChildren.OfType<ReportFilterFrm>());
+                Assert.True(Field<RadioButton>(filter, "radioButton_ThoiLuong").Visible);
+                Assert.False(Field<RadioButton>(filter, "radioButton_BangKeChiTietQCTH").Checked);
+            }
+            finally
+            {
+                TestDb.Remove(user);
+            }
+        }
+
+        [Fact]
         public void Barcode_ActsOnTheOpenPromotionalListWhenAnotherIsActive()
         {
             Assert.Empty(Dialogs(() =>
