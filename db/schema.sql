@@ -704,7 +704,7 @@ FROM ContractSection cs
   LEFT JOIN CustomerGroup cg ON cus.CustomerGroupID = cg.ID
   LEFT JOIN ContractType ct ON ct.ID = COALESCE(cs.ContractTypeID, c.ContractTypeID);
 -- A booked spot with its booking and slot; gross amounts are the spot's prices, P_ the discounts of
--- a benefit (Promotion) of the section valid on the day; Name is the programme the spot airs in (the
+-- a benefit (Promotion) valid on the day that names the section in Promotion_Section; Name is the programme the spot airs in (the
 -- Program of the slot's block that airs on the slot's weekday, 0 = Sunday, and holds the day).
 CREATE OR REPLACE VIEW vwBooking AS
 SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, sp.Ord AS SP_Ord, sp.Note AS SP_Note,
@@ -725,8 +725,8 @@ SELECT sp.ID AS SP_ID, sp.BookDate AS SP_BookDate, sp.Position AS SP_Position, s
   bs.GPRP AS BS_GPRP, bs.ValidFrom AS BS_ValidFrom, bs.RegisterDate AS BS_RegisterDate,
   bs.GRPID AS GRPID,
   sl.SubBlockID AS S_SubBlockID, sl.WeekDay AS S_WeekDay, sl.ID AS S_ID, sp.BroadcastTime AS SP_BroadcastTime,
-  (SELECT MAX(pm.Discount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_Discount,
-  (SELECT MAX(pm.PriorityDiscount) FROM Promotion pm WHERE pm.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_PriorityDiscount
+  (SELECT MAX(pm.Discount) FROM Promotion pm INNER JOIN Promotion_Section ps ON ps.PromotionID = pm.ID WHERE ps.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_Discount,
+  (SELECT MAX(pm.PriorityDiscount) FROM Promotion pm INNER JOIN Promotion_Section ps ON ps.PromotionID = pm.ID WHERE ps.SectionID = bs.ContractSectionID AND sp.BookDate BETWEEN pm.ValidFrom AND pm.ValidTo) AS P_PriorityDiscount
 FROM Spot sp
   INNER JOIN BookScheduler bs ON sp.BookScheudlerID = bs.ID
   LEFT JOIN Slot sl ON sp.SlotID = sl.ID;

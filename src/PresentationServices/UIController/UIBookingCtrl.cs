@@ -405,21 +405,23 @@ namespace ELVELIA.PresentationServices.UIController
                 return false;
             }
 
-            IList<SpotDTO> cell = GetSpotsOfCell(subBlock, bookDate);
+            int ord = 0;
+            foreach (SpotDTO other in Spot.GetSpotBySlot(slot.ID))
+                if (other.BookDate.Date == bookDate.Date && other.Ord > ord)
+                    ord = other.Ord;
             SpotDTO spot = new SpotDTO();
             spot.ID = Guid.NewGuid();
             spot.BookScheudlerID = _book.ID;
             spot.SlotID = slot.ID;
             spot.BookDate = bookDate.Date;
             spot.Position = ' ';
-            spot.Ord = cell.Count + 1;
+            spot.Ord = ord + 1;
             spot.Note = note ?? "";
             new Price(slot.PriceID).GetPriceOfSpot(_book.TapeID, spot.Position, out amount, out priorityAmount, slot.PriorityPolicyID, bookDate, 0, 0);
             spot.Amount = amount;
             spot.PriorityAmount = priorityAmount;
             spot.Status = (short)(string.IsNullOrEmpty(status) || !char.IsDigit(status[0]) ? 0 : status[0] - '0');
             spot.ScheduleTime = scheduleTime;
-            spot.BroadcastTime = scheduleTime;
             spot.Pending = false;
             spot.IsBroadcast = false;
 
