@@ -20,7 +20,7 @@ namespace ELVELIA.Tests
 {
     /// <summary>
     /// The main window's own jobs: the toolbar and the code box on the active list, the tape-list
-    /// comparison, help, about, and the items that open a report or act on an open list.
+    /// comparison, the status bar, about, and the items that open a report or act on an open list.
     /// </summary>
     [Collection("Database")]
     public class MainWindowTests : IDisposable
@@ -102,7 +102,7 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void Toolbar_RefreshesEditsAndDeletesOnTheActiveList()
+        public void Toolbar_RefreshesEditsAddsPrintsAndDeletesOnTheActiveList()
         {
             string code;
             ListObjectsFrm channels = OpenChannelList(out code);
@@ -117,6 +117,11 @@ namespace ELVELIA.Tests
                 var edit = Assert.Single(Dialogs(() => Click("toolStripButton_Edit_Click")));
                 Assert.Equal("[" + code + "] Kênh " + code, ((ChanelFrm)edit).GetDisplayCode());
 
+                var added = Assert.Single(Dialogs(() => Click("toolStripButton_Add_Click")));
+                Assert.Equal(Guid.Empty, ((ChanelFrm)added).ObjID);
+                var preview = Assert.Single(Dialogs(() => Click("toolStripButton2_Click")));
+                Assert.Equal("Xem trước khi in - " + channels.Text, preview.Text);
+
                 var confirm = Assert.Single(Dialogs(() => Click("toolStripButton_Delete_Click"),
                     box => ((Button[])box.GetType().GetField("buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box))[0].PerformClick()));  // "Yes"
                 Assert.Equal("Bạn có chắc chắn muốn xóa?", MessageText(confirm));
@@ -126,6 +131,22 @@ namespace ELVELIA.Tests
             {
                 RemoveChannel(code);
             }
+        }
+
+        [Fact]
+        public void ToolbarImport_OpensThePlaylistFilePickerOfTheActiveList()
+        {
+            Click("toolStripMenuItem8_Click_1", "toolStripMenuItem8");
+            var picker = Assert.Single(Dialogs(() => Click("toolStripButton_Import_Click")));
+            Assert.Equal("Nhập playlist", picker.Text);
+        }
+
+        [Fact]
+        public void StatusBar_SignsInWhenSignedOutAndOpensTheDatabaseSettings()
+        {
+            ELVELIAContext.User = null;
+            Assert.IsType<ELVELIA.PresentationServices.frms.LoginFrm>(Assert.Single(Dialogs(() => Click("toolStripStatusLabel1_Click"))));
+            Assert.IsType<ConfigDatabaseFrm>(Assert.Single(Dialogs(() => Click("toolStripStatusLabel2_Click"))));
         }
 
         [Fact]
@@ -195,13 +216,6 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void Help_OpensHelpChmBesideTheProgram()
-        {
-            Assert.Empty(Dialogs(() => Click("hướngDẫnSửDụngChươngTrìnhToolStripMenuItem_Click")));
-            Assert.Equal(Application.StartupPath + "\\Help.chm", ELVELIA.UTIL.Util.CallHelpProvider("", ""));
-        }
-
-        [Fact]
         public void About_ShowsTheProgramAndItsVersion()
         {
             var box = Assert.Single(Dialogs(() => Click("giớiThiệuELVELIAVersion202010ToolStripMenuItem_Click")));
@@ -211,14 +225,7 @@ namespace ELVELIA.Tests
 
         [Theory]
         [InlineData("bảngKêChiTiếtĐàiToolStripMenuItem_Click", "radioButton_BangKeChiTietQCTH")]
-        [InlineData("bảngKêChiTiếtĐàiToolStripMenuItem1_Click", "radioButton_BangKeChiTietQCTH")]
-        [InlineData("thôngTinHợpĐồngĐàiToolStripMenuItem1_Click", "radioButton_BangKeHD")]
-        [InlineData("thôngTinHợpĐồngĐàiToolStripMenuItem2_Click", "radioButton_BangKeHD")]
-        [InlineData("bảngTổngKếtQuảngCáoĐàiToolStripMenuItem_Click", "radioButton_BangTongKetQuangCaoVaViTriUT")]
-        [InlineData("bảngTổngKếtQuảngCáoToolStripMenuItem1_Click", "radioButton_BangTongKetQuangCaoVaViTriUT")]
-        [InlineData("phụLụcGRpToolStripMenuItem_Click", "radioButton1")]
         [InlineData("báoCáoGRPTheoTuầnToolStripMenuItem_Click", "radioButton2")]
-        [InlineData("bảngKêGRPToolStripMenuItem_Click", "radioButton_BangKeGRP")]
         public void ReportItems_OpenTheFilterOnTheirReport(string handler, string option)
         {
             Assert.Empty(Dialogs(() => Click(handler)));

@@ -3,7 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrintingLinks;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -454,44 +455,21 @@ namespace ELVELIA.PresentationServices.Forms
                 return;
             }
 
-            List<string> fields = new List<string>();
-            List<string> headers = new List<string>();
-            for (int i = 0; i < gridView1.Columns.Count; i++)
-            {
-                if (gridView1.Columns[i].Visible)
-                {
-                    fields.Add(gridView1.Columns[i].FieldName);
-                    headers.Add(gridView1.Columns[i].GetTextCaption());
-                }
-            }
-            List<string[]> rows = new List<string[]>();
-            for (int r = 0; r < gridView1.RowCount; r++)
-            {
-                string[] row = new string[fields.Count];
-                for (int c = 0; c < fields.Count; c++)
-                {
-                    row[c] = FormatCell(GetCellValue(r, fields[c]));
-                }
-                rows.Add(row);
-            }
-
             string title = string.IsNullOrEmpty(Text) ? "Danh sách " + Info : Text;
-            using (PrintDocument document = new PrintDocument())
-            using (PrintPreviewDialog preview = new PrintPreviewDialog())
+            Link headerLink = new Link();
+            headerLink.CreateDetailHeaderArea += delegate (object sender, CreateAreaEventArgs e)
             {
-                int next = 0;
-                document.DocumentName = title;
-                document.DefaultPageSettings.Landscape = fields.Count > 6;
-                document.BeginPrint += delegate { next = 0; };
-                document.PrintPage += delegate (object sender, PrintPageEventArgs e)
-                {
-                    next = PrintPage(e, title, headers, rows, next);
-                };
-                preview.Document = document;
-                preview.Text = "Xem trước khi in";
-                preview.WindowState = FormWindowState.Maximized;
-                preview.ShowDialog(this);
-            }
+                TextBrick brick = new TextBrick(BorderSide.None, 0, Color.White, Color.White, Color.Black);
+                brick.Text = title;
+                brick.Rect = new RectangleF(0, 0, 870, 30);
+                brick.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+                e.Graph.DrawBrick(brick);
+            };
+            CompositeLink compositeLink = new CompositeLink(new PrintingSystem());
+            compositeLink.Links.Add(headerLink);
+            compositeLink.Links.Add(new PrintableComponentLink { Component = gridControl1 });
+            compositeLink.Landscape = gridView1.VisibleColumns.Count > 6;
+            compositeLink.ShowPreviewDialog();
         }
 
         /// <summary>
@@ -880,20 +858,6 @@ namespace ELVELIA.PresentationServices.Forms
             return "\r\n" + string.Join("\r\n", new List<string>(errors).ToArray());
         }
 
-        private static string FormatCell(object value)
-        {
-            if (value == null || value == DBNull.Value)
-            {
-                return "";
-            }
-            if (value is DateTime)
-            {
-                DateTime date = (DateTime)value;
-                return date.TimeOfDay == TimeSpan.Zero ? date.ToString("dd/MM/yyyy") : date.ToString("dd/MM/yyyy HH:mm");
-            }
-            return Convert.ToString(value, CultureInfo.CurrentCulture);
-        }
-
         private void Refuse(string message)
         {
             XtraMessageBox.Show(message, "Không có quyền", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -907,56 +871,6 @@ namespace ELVELIA.PresentationServices.Forms
         private void ShowError(string message)
         {
             XtraMessageBox.Show(message, "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        #endregion
-
-        #region Printing
-
-        /// <summary>
-        /// Draws the title, the header and as many rows as fit from row "first"; returns the
-        /// index of the next row to print.
-        /// </summary>
-        private static int PrintPage(PrintPageEventArgs e, string title, List<string> headers, List<string[]> rows, int first)
-        {
-            Rectangle bounds = e.MarginBounds;
-            using (Font titleFont = new Font("Tahoma", 12F, FontStyle.Bold))
-            using (Font headerFont = new Font("Tahoma", 8F, FontStyle.Bold))
-            using (Font cellFont = new Font("Tahoma", 8F))
-            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap))
-            {
-                format.Trimming = StringTrimming.EllipsisCharacter;
-                float y = bounds.Top;
-                if (first == 0)
-                {
-                    e.Graphics.DrawString(title, titleFont, Brushes.Black, bounds.Left, y);
-                    y += titleFont.GetHeight(e.Graphics) + 10;
-                }
-                int columns = Math.Max(1, headers.Count);
-                float width = (float)bounds.Width / columns;
-                float lineHeight = cellFont.GetHeight(e.Graphics) + 4;
-
-                for (int c = 0; c < headers.Count; c++)
-                {
-                    e.Graphics.DrawString(headers[c], headerFont, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight), format);
-                }
-                y += lineHeight;
-                e.Graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Right, y);
-                y += 2;
-
-                int next = first;
-                while (next < rows.Count && y + lineHeight <= bounds.Bottom)
-                {
-                    for (int c = 0; c < headers.Count; c++)
-                    {
-                        e.Graphics.DrawString(rows[next][c], cellFont, Brushes.Black, new RectangleF(bounds.Left + c * width, y, width, lineHeight), format);
-                    }
-                    y += lineHeight;
-                    next++;
-                }
-                e.HasMorePages = next < rows.Count;
-                return next;
-            }
         }
 
         #endregion
