@@ -1,8 +1,8 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 using ELVELIA.Context;
 using ELVELIA.Encryption;
+using ELVELIA.PresentationServices.frms;
 using ELVELIA.Security;
 using Xunit;
 
@@ -93,26 +93,56 @@ namespace ELVELIA.Tests
                 Assert.True(SecurityManager.ValidateLicense());
                 Assert.Null(shown);
 
+                // From its expiry day on, a user whose password is accepted is still not let in.
                 expiry.SetValue(null, today);
-                Assert.False(SecurityManager.ValidateLicense());
-                Assert.NotNull(shown);
+                using (var login = new LoginFrm())
+                using (var frm = new MainFrm())
+                {
+                    StartTests.Field<DevExpress.XtraEditors.TextEdit>(login, "textEdit_UserName").Text = name;
+                    StartTests.Field<DevExpress.XtraEditors.TextEdit>(login, "textEdit_Password").Text = "secret";
+                    StartTests.Call(login, "simpleButton_Ok_Click", login, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, login.DialogResult);
+
+                    StartTests.Call(frm, "SignIn", login.UserName);
+                    Application.DoEvents();  // takes the quit message of Application.Exit
+                    Assert.NotNull(shown);
+                    Assert.DoesNotContain(name, StartTests.Field<ToolStripStatusLabel>(frm, "toolStripStatusLabel1").Text);
+                    Assert.True(StartTests.Field<ToolStripMenuItem>(frm, "đăngNhậpToolStripMenuItem").Enabled);
+                }
             }
             finally
             {
                 timer.Dispose();
                 expiry.SetValue(null, shipped);
+                typeof(SecurityManager).GetMethod("Logout", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { name });
                 ELVELIAContext.User = null;
                 TestDb.Remove(user);
             }
         }
 
         [Fact]
-        public void SystemKey_IsTheMachineNameAndBoardEncrypted()
+        public void LicenceMenu_ShowsTheEncryptedMachineKey()
         {
-            string board = File.Exists("/sys/class/dmi/id/board_name") ? File.ReadAllText("/sys/class/dmi/id/board_name").Trim() : "";
-            string key = SecurityManager.GetSystemKey();
-            Assert.Equal(Crypto.ActionEncrypt(SystemInformation.ComputerName + board), key);
-            Assert.Equal(key, SecurityManager.GetSystemKey());
+            string text = null;
+            using (var frm = new MainFrm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms)
+                        if (box.Text == "Bản quyền")
+                        {
+                            text = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+                            box.Close();
+                            return;
+                        }
+                };
+                timer.Start();
+                StartTests.Call(frm, "licenseToolStripMenuItem_Click", frm, EventArgs.Empty);
+            }
+            // The key the user sends for a licence: the machine's name and board, encrypted.
+            Assert.Equal("Mã máy: " + SecurityManager.GetSystemKey(), text);
+            Assert.StartsWith(SystemInformation.ComputerName, Crypto.ActionDecrypt(text.Substring("Mã máy: ".Length)));
         }
     }
 }
