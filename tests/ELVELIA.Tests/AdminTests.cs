@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using ELVELIA.Context;
 using ELVELIA.DataTranslationServices.DataTranslationObjects;
+using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 using ELVELIA.Security;
@@ -57,26 +60,52 @@ namespace ELVELIA.Tests
                 m => m.Kind = AppUserModel.GetKindsDictionary()[1], m => m.Kind, AppUserModel.GetKindsDictionary()[1]);
         }
 
+        /// <summary>
+        /// "Bảo mật › Đổi mật khẩu": a user who is not an administrator changes his own password in
+        /// the user form, where only the password box is open to him.
+        /// </summary>
         [Fact]
-        public void ChangePassword_OnlyTheNewOneSignsIn()
+        public void ChangeOwnPassword_FromTheMenu_OnlyTheNewOneSignsIn()
         {
             string name = TestDb.UniqueName("pw");
-            NewUser(name, "old");
-            Guid id = UserID(name);
+            DateTime today = ELVELIAContext.GetToday();
+            Guid id = TestDb.AddUser(name, "old", today.AddDays(-1), today.AddYears(1));
+            string shownUser = null;
+            bool[] open = null;
             try
             {
-                Assert.True(SecurityManager.Authenticate(new Credential(name, "old")));
-                SecurityManagerLogout(name);
-
-                UIDetailCtrl detail = CatalogueTests.Detail("UIAppUserCtrl", id);
-                ((AppUserModel)detail.ObjModel).Password = "new";
-                Assert.True(detail.Save(), detail.ErrorsMsg);
+                TestDb.SignInAs(name);
+                using (var main = new MainFrm())
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            if (shownUser != null || !(f is AppUserFrm))
+                            {
+                                f.Dispose();  // what a refused save leaves open
+                                continue;
+                            }
+                            shownUser = StartTests.Field<TextEdit>(f, "textEdit_UserName").Text;
+                            open = new[] { StartTests.Field<TextEdit>(f, "textEdit_UserName").Enabled, StartTests.Field<TextEdit>(f, "textEdit_Password").Enabled };
+                            StartTests.Field<TextEdit>(f, "textEdit_Password").Text = "new";
+                            StartTests.Field<Button>(f, "button_Save").PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    StartTests.Call(main, "đổiMậtKhẩuToolStripMenuItem1_Click", main, EventArgs.Empty);
+                }
+                Assert.Equal(name, shownUser);
+                Assert.Equal(new[] { false, true }, open);
                 Assert.False(SecurityManager.Authenticate(new Credential(name, "old")));
                 Assert.True(SecurityManager.Authenticate(new Credential(name, "new")));
                 SecurityManagerLogout(name);
 
-                detail = CatalogueTests.Detail("UIAppUserCtrl", id);
-                ((AppUserModel)detail.ObjModel).Kind = AppUserModel.GetKindsDictionary()[0];
+                // The administrator saving the user again without touching the password keeps it.
+                TestDb.SignInAs("Administrator");
+                UIDetailCtrl detail = CatalogueTests.Detail("UIAppUserCtrl", id);
+                ((AppUserModel)detail.ObjModel).Kind = AppUserModel.GetKindsDictionary()[1];
                 Assert.True(detail.Save(), detail.ErrorsMsg);
                 Assert.True(SecurityManager.Authenticate(new Credential(name, "new")));
             }
