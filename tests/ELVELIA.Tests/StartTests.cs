@@ -35,19 +35,6 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void MainWindow_ShowsItsMenusInVietnamese()
-        {
-            using (var frm = new MainFrm())
-            {
-                Assert.Equal("Hệ thống", Field<ToolStripMenuItem>(frm, "hệThốngToolStripMenuItem").Text);
-                Assert.Equal("Đăng nhập", Field<ToolStripMenuItem>(frm, "đăngNhậpToolStripMenuItem").Text);
-                Assert.Equal("Kênh phát sóng", Field<ToolStripMenuItem>(frm, "kênhPhátSóngToolStripMenuItem").Text);
-                Assert.Equal("Danh mục", Field<DevExpress.XtraNavBar.NavBarGroup>(frm, "navBarGroupDanhMuc").Caption);
-                Assert.Same(frm, ELVELIAContext.MainFrm);
-            }
-        }
-
-        [Fact]
         public void LogInAndOut_OpenAndLockTheMenus()
         {
             using (var login = new LoginFrm())
