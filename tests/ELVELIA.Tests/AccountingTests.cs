@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using ELVELIA.Context;
+using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.DetailFrms;
+using ELVELIA.PresentationServices.Forms.UserControls;
 using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
 
@@ -76,6 +81,44 @@ namespace ELVELIA.Tests
             }
             finally
             {
+                RemoveContract(contract);
+            }
+        }
+
+        /// <summary>C2: "Copy từ điều khoản" brings the negotiated prices of the section picked in the list into this one.</summary>
+        [Fact]
+        public void ContractSection_CopiesThePricesOfAnother()
+        {
+            Guid contract = AddContract(TestDb.UniqueName("HD")), from = Guid.NewGuid(), to = Guid.NewGuid(), block = Guid.NewGuid(), price = Guid.NewGuid();
+            string blockCode = TestDb.UniqueName("B"), priceCode = TestDb.UniqueName("G");
+            foreach (Guid section in new[] { from, to })
+                TestDb.Db.DAQuery("INSERT INTO [ContractSection] ([ID], [Code], [Name], [ContractID], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 1)",
+                    section.ToString(), TestDb.UniqueName("DK"), contract.ToString(), new DateTime(2026, 1, 1), new DateTime(2026, 12, 31));
+            TestDb.Db.DAQuery("INSERT INTO [Block] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", block.ToString(), blockCode);
+            TestDb.Db.DAQuery("INSERT INTO [Price] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", price.ToString(), priceCode);
+            TestDb.Db.DAQuery("INSERT INTO [SectionPrice] ([ID], [SectionID], [BlockID], [PriceID]) VALUES (@p0, @p1, @p2, @p3)", Guid.NewGuid().ToString(), from.ToString(), block.ToString(), price.ToString());
+            try
+            {
+                using (var frm = new ContractSectionFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", to);
+                    // The user picks the other section in the list the button opens.
+                    Assert.Empty(CatalogueTests.Answering(() => StartTests.Call(frm, "simpleButton_CopyFrom_Click", frm, EventArgs.Empty), list =>
+                    {
+                        var grid = StartTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+                        grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => (Guid)grid.GetRowCellValue(i, "ID") == from);
+                        typeof(ListObjectsFrm).GetMethod("button_Choose_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, EventArgs.Empty });
+                    }));
+                    SectionPriceModel copied = Assert.Single((IList<SectionPriceModel>)StartTests.Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_SectionPrice").DataSource);
+                    Assert.Equal(ObjectModel.ToCode(blockCode, blockCode) + " " + ObjectModel.ToCode(priceCode, priceCode), copied.BlockCode + " " + copied.PriceCode);
+                }
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [SectionPrice] WHERE [PriceID] = @p0", price.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [ContractSection] WHERE [ContractID] = @p0", contract.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Block] WHERE [ID] = @p0", block.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Price] WHERE [ID] = @p0", price.ToString());
                 RemoveContract(contract);
             }
         }

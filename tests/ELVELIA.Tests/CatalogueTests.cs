@@ -1,8 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms;
+using ELVELIA.PresentationServices.Forms.DetailFrms;
+using ELVELIA.PresentationServices.Forms.UserControls;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
@@ -222,9 +226,14 @@ namespace ELVELIA.Tests
         [Fact]
         public void Promotions()
         {
+            Guid id = Guid.Empty;
             Maintain<PromotionModel>("UIPromotionCtrl", "UIPromotionListCtrl", "Code",
-                (m, v) => { m.Code = v; m.Name = "Khuyến mãi " + v; m.ValidFrom = new DateTime(2031, 1, 1); m.ValidTo = new DateTime(2031, 1, 31); m.Discount = 10; },
+                (m, v) => { id = m.ID; m.Code = v; m.Name = "Khuyến mãi " + v; m.ValidFrom = new DateTime(2031, 1, 1); m.ValidTo = new DateTime(2031, 1, 31); m.Discount = 10; },
                 m => m.Content = "Tặng 5 spot", m => m.Content, "Tặng 5 spot");
+            // Adding, editing and deleting each wrote its audit row (actions 0, 1, 2) under the resource "Promotion".
+            string[][] rows;
+            TestDb.Db.DARetrieve("SELECT a.[Action] FROM [Audit] a INNER JOIN [Resource] r ON r.[ID] = a.[ResourceID] WHERE a.[ObjectID] = @p0 AND r.[Code] = 'Promotion' ORDER BY a.[Action]", out rows, id.ToString());
+            Assert.Equal(new[] { "0", "1", "2" }, rows.Select(r => r[0]));
         }
 
         private static Guid AddBlock(string code, params string[] cuts)
@@ -240,6 +249,102 @@ namespace ELVELIA.Tests
         {
             TestDb.Db.DAQuery("DELETE FROM [SubBlock] WHERE [BlockID] = @p0", id.ToString());
             TestDb.Db.DAQuery("DELETE FROM [Block] WHERE [ID] = @p0", id.ToString());
+        }
+
+        /// <summary>
+        /// Runs act, closing each dialog it opens (a failed save shows a message box): pick is given the
+        /// program's own dialogs, the rest are closed. Returns the captions of the message boxes.
+        /// </summary>
+        internal static List<string> Answering(Action act, Action<Form> pick = null)
+        {
+            var captions = new List<string>();
+            var seen = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToArray())
+                    {
+                        if (pick != null && f.GetType().Assembly == typeof(DetailFrm).Assembly)
+                            pick(f);
+                        else
+                        {
+                            captions.Add(f.Text);
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return captions;
+        }
+
+        /// <summary>"Lưu" in a detail window opened from its owner's list (ParentID: the owner), with the fields set by fill.</summary>
+        internal static void SaveNew(ListObjectsUserCtrl list, Action<DetailFrm> fill)
+        {
+            DetailFrm frm = list.DetailForm;
+            StartTests.Call(frm, "PopulateContent", Guid.Empty);
+            fill(frm);
+            bool saved = false;
+            Assert.Empty(Answering(() => saved = (bool)StartTests.Call(frm, "SaveData")));
+            Assert.True(saved);
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return StartTests.Field<T>(owner, name);
+        }
+
+        /// <summary>B4: the block window takes a CUT, then the CUT window its slot and air time, and the block its printed name for a period; opened again, the block shows them.</summary>
+        [Fact]
+        public void Blocks_KeepTheirCUTsPrintedNamesSlotsAndAirTimes()
+        {
+            Guid block = AddBlock(TestDb.UniqueName("B")), session = Guid.NewGuid(), group = Guid.NewGuid();
+            TestDb.Db.DAQuery("INSERT INTO [DaySession] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", session.ToString(), TestDb.UniqueName("S"));
+            TestDb.Db.DAQuery("INSERT INTO [BlockGroup] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", group.ToString(), TestDb.UniqueName("G"));
+            TestDb.Db.DAQuery("UPDATE [Block] SET [DaySessionID] = @p1, [BlockGroupID] = @p2 WHERE [ID] = @p0", block.ToString(), session.ToString(), group.ToString());
+            try
+            {
+                using (var frm = new BlockFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", block);
+                    var cuts = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl1");
+                    SaveNew(cuts, f => { Field<TextEdit>(f, "textEdit_Name").Text = "CUT 1"; Field<TextEdit>(f, "textEdit_BroadcastTime").Text = "20:30 - 20:35"; });
+                    // Once saved, the CUT window takes its slots and air times.
+                    SaveNew(Field<ListObjectsUserCtrl>(cuts.DetailForm, "listObjectsUserCtrl_Slots"), f => Field<ComboBox>(f, "comboBox_DayInWeek").Text = "2-Thứ 3");
+                    SaveNew(Field<ListObjectsUserCtrl>(cuts.DetailForm, "listObjectsUserCtrl_AirTimes"), f => Field<TextEdit>(f, "textEdit_DayTime").Text = "20:32");
+                    SaveNew(Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_BlockNames"), f =>
+                    {
+                        Field<TextEdit>(f, "textEdit_Name").Text = "Phim tối";
+                        Field<DateEdit>(f, "dateEdit_StartDate").DateTime = new DateTime(2026, 1, 1);
+                        Field<DateEdit>(f, "dateEdit_EndDate").DateTime = new DateTime(2026, 6, 30);
+                        Field<TextEdit>(f, "textEdit_BroadcastTime").Text = "20:00 - 21:00";
+                    });
+                }
+                // The block opened again shows them.
+                using (var frm = new BlockFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", block);
+                    var cuts = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl1");
+                    SubBlockModel cut = Assert.Single((IList<SubBlockModel>)cuts.DataSource);
+                    Assert.Equal("CUT 1 20:30 - 20:35", cut.Name + " " + cut.BroadcastTime);
+                    Assert.Equal("2-Thứ 3", Assert.Single(cut.GetAllSlots()).DayName);
+                    BlockNamesModel name = Assert.Single((IList<BlockNamesModel>)Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_BlockNames").DataSource);
+                    Assert.Equal("Phim tối 20:00 - 21:00 2026-06-30", name.Name + " " + name.BroadcastTime + " " + name.EndDate.ToString("yyyy-MM-dd"));
+                    StartTests.Call(cuts.DetailForm, "PopulateContent", cut.ID);
+                    Assert.Equal("20:32", ((CutTimeSlotModel)Assert.Single((System.Collections.IList)Field<ListObjectsUserCtrl>(cuts.DetailForm, "listObjectsUserCtrl_AirTimes").DataSource)).AirTime);
+                }
+            }
+            finally
+            {
+                foreach (string table in new[] { "CutTimeSlot", "Slot" })
+                    TestDb.Db.DAQuery("DELETE FROM [" + table + "] WHERE [SubBlockID] IN (SELECT [ID] FROM [SubBlock] WHERE [BlockID] = @p0)", block.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [BlockNames] WHERE [BlockID] = @p0", block.ToString());
+                RemoveBlock(block);
+                TestDb.Db.DAQuery("DELETE FROM [DaySession] WHERE [ID] = @p0", session.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [BlockGroup] WHERE [ID] = @p0", group.ToString());
+            }
         }
 
         [Fact]
@@ -263,14 +368,10 @@ namespace ELVELIA.Tests
         public void NegotiatedPrice_PricesTheSpotsOfItsBlock()
         {
             string price = TestDb.UniqueName("G"), block = TestDb.UniqueName("B"), other = TestDb.UniqueName("B");
-            Guid adType = Guid.NewGuid(), tape = Guid.NewGuid(), priceID = Guid.NewGuid(), adTypePrice = Guid.NewGuid(), section = Guid.NewGuid();
+            Guid section = Guid.NewGuid();
             Guid blockID = AddBlock(block, "CUT 1"), otherID = AddBlock(other, "CUT 1");
-            TestDb.Db.DAQuery("INSERT INTO [AdType] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", adType.ToString(), TestDb.UniqueName("AT"));
-            TestDb.Db.DAQuery("INSERT INTO [Tape] ([ID], [Code], [Name], [Duration], [AddTypeID]) VALUES (@p0, @p1, @p1, 20, @p2)", tape.ToString(), TestDb.UniqueName("T"), adType.ToString());
-            TestDb.Db.DAQuery("INSERT INTO [Price] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", priceID.ToString(), price);
-            TestDb.Db.DAQuery("INSERT INTO [AdType_Price] ([ID], [AdTypeID], [PriceID]) VALUES (@p0, @p1, @p2)", adTypePrice.ToString(), adType.ToString(), priceID.ToString());
-            // 30 s for 15 000, charged in proportion (type 1): a 20 s tape costs 10 000.
-            TestDb.Db.DAQuery("INSERT INTO [PriceDetail] ([ID], [Unit], [PriceType], [MinDur], [MaxDur], [Amount], [AdType_PriceID]) VALUES (@p0, 0, 1, 1, 30, 15000, @p1)", Guid.NewGuid().ToString(), adTypePrice.ToString());
+            Guid[] ids = AddTapeAndPriceList(TestDb.UniqueName("AT"), price);
+            AddPriceLine(ids[2], ids[0]);
             try
             {
                 UIDetailCtrl detail = Detail("UISectionPriceCtrl", Guid.Empty);
@@ -287,7 +388,7 @@ namespace ELVELIA.Tests
                 // Recalculating a spot's price: the section's price for the spot's block replaces
                 // the price list's 999; another block keeps it.
                 var recalculate = typeof(ELVELIA.PresentationServices.Forms.OtherFrms.UpdateSpotsPriceFrm).GetMethod("CalSectionPrice", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-                var book = new ELVELIA.DataTranslationServices.DataTranslationObjects.BookSchedulerDTO { TapeID = tape };
+                var book = new ELVELIA.DataTranslationServices.DataTranslationObjects.BookSchedulerDTO { TapeID = ids[1] };
                 foreach (Guid b in new[] { blockID, otherID })
                 {
                     string[][] cut;
@@ -301,13 +402,122 @@ namespace ELVELIA.Tests
             finally
             {
                 TestDb.Db.DAQuery("DELETE FROM [SectionPrice] WHERE [SectionID] = @p0", section.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [PriceDetail] WHERE [AdType_PriceID] = @p0", adTypePrice.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [AdType_Price] WHERE [ID] = @p0", adTypePrice.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [Price] WHERE [ID] = @p0", priceID.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [Tape] WHERE [ID] = @p0", tape.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [AdType] WHERE [ID] = @p0", adType.ToString());
+                RemoveTapeAndPriceList(ids);
                 RemoveBlock(blockID);
                 RemoveBlock(otherID);
+            }
+        }
+
+        /// <summary>
+        /// An ad type with this code, a 20 s tape of it and a price list with this code, with no lines
+        /// yet. Returns their IDs in that order.
+        /// </summary>
+        private static Guid[] AddTapeAndPriceList(string adType, string price)
+        {
+            Guid[] ids = { Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid() };
+            TestDb.Db.DAQuery("INSERT INTO [AdType] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", ids[0].ToString(), adType);
+            TestDb.Db.DAQuery("INSERT INTO [Tape] ([ID], [Code], [Name], [Duration], [AddTypeID]) VALUES (@p0, @p1, @p1, 20, @p2)", ids[1].ToString(), TestDb.UniqueName("T"), ids[0].ToString());
+            TestDb.Db.DAQuery("INSERT INTO [Price] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", ids[2].ToString(), price);
+            return ids;
+        }
+
+        /// <summary>
+        /// The line of the price list for the ad type: 30 s for 15 000, charged in proportion (type 1),
+        /// so the 20 s tape costs 10 000.
+        /// </summary>
+        private static void AddPriceLine(Guid price, Guid adType)
+        {
+            Guid adTypePrice = Guid.NewGuid();
+            TestDb.Db.DAQuery("INSERT INTO [AdType_Price] ([ID], [AdTypeID], [PriceID]) VALUES (@p0, @p1, @p2)", adTypePrice.ToString(), adType.ToString(), price.ToString());
+            TestDb.Db.DAQuery("INSERT INTO [PriceDetail] ([ID], [Unit], [PriceType], [MinDur], [MaxDur], [Amount], [AdType_PriceID]) VALUES (@p0, 0, 1, 1, 30, 15000, @p1)", Guid.NewGuid().ToString(), adTypePrice.ToString());
+        }
+
+        private static void RemoveTapeAndPriceList(Guid[] ids)
+        {
+            TestDb.Db.DAQuery("DELETE FROM [PriceDetail] WHERE [AdType_PriceID] IN (SELECT [ID] FROM [AdType_Price] WHERE [PriceID] = @p0)", ids[2].ToString());
+            TestDb.Db.DAQuery("DELETE FROM [AdType_Price] WHERE [PriceID] = @p0", ids[2].ToString());
+            TestDb.Db.DAQuery("DELETE FROM [Price] WHERE [ID] = @p0", ids[2].ToString());
+            TestDb.Db.DAQuery("DELETE FROM [Tape] WHERE [ID] = @p0", ids[1].ToString());
+            TestDb.Db.DAQuery("DELETE FROM [AdType] WHERE [ID] = @p0", ids[0].ToString());
+        }
+
+        /// <summary>B7: the price list window takes a price for an ad type, then its line by duration; spots of that ad type are priced by it.</summary>
+        [Fact]
+        public void PriceLines_PriceTheSpotsOfTheirAdType()
+        {
+            string adType = TestDb.UniqueName("AT");
+            Guid[] ids = AddTapeAndPriceList(adType, TestDb.UniqueName("G"));
+            try
+            {
+                using (var frm = new PriceFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", ids[2]);
+                    var adTypePrices = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_AdTypePrices");
+                    SaveNew(adTypePrices, f =>
+                    {
+                        Field<TextEdit>(f, "textEdit_Code").Text = TestDb.UniqueName("GQ");
+                        Field<TextEdit>(f, "textEdit_Name").Text = "Giá TVC";
+                        Field<ButtonEditUserCtrl>(f, "buttonEditUserCtrl_AdType").EditButtonText = ObjectModel.ToCode(adType, adType);
+                    });
+                    SaveNew(Field<ListObjectsUserCtrl>(adTypePrices.DetailForm, "listObjectsUserCtrl_PriceDetails"), f =>
+                    {
+                        Field<SpinEdit>(f, "spinEdit_MinDur").Value = 16;
+                        Field<SpinEdit>(f, "spinEdit_MaxDur").Value = 30;
+                        Field<SpinEdit>(f, "spinEdit_Amount").Value = 15000;
+                        Field<ComboBox>(f, "comboBox_PriceType").Text = PriceDetailModel.GetPriceTypeDictionary()[0];
+                        Field<DateEdit>(f, "dateEdit_FromDate").DateTime = new DateTime(2026, 1, 1);
+                        Field<DateEdit>(f, "dateEdit_ToDate").DateTime = new DateTime(2026, 12, 31);
+                    });
+                }
+                decimal amount, priority;
+                new ELVELIA.BusinessServices.BusinessRuleServices.Price(ids[2]).GetPriceOfSpot(ids[1], ' ', out amount, out priority, Guid.Empty, new DateTime(2026, 5, 4), 0, 0);
+                Assert.Equal(15000m, amount);
+            }
+            finally
+            {
+                RemoveTapeAndPriceList(ids);
+            }
+        }
+
+        /// <summary>B9: the policy window takes its lines; a spot in a line's position costs the line's percent of its price more.</summary>
+        [Fact]
+        public void PriorityLines_AddTheirPercentForTheirPosition()
+        {
+            Guid[] ids = AddTapeAndPriceList(TestDb.UniqueName("AT"), TestDb.UniqueName("G"));
+            AddPriceLine(ids[2], ids[0]);
+            Guid policy = Guid.NewGuid();
+            TestDb.Db.DAQuery("INSERT INTO [PriorityPolicy] ([ID], [Code], [Name]) VALUES (@p0, @p1, @p1)", policy.ToString(), TestDb.UniqueName("UT"));
+            try
+            {
+                using (var frm = new PriorityPolicyFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", policy);
+                    SaveNew(Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_Details"), f =>
+                    {
+                        Field<TextEdit>(f, "textEdit_Code").Text = "A";
+                        Field<TextEdit>(f, "textEdit_Name").Text = "Vị trí đầu";
+                        Field<MemoEdit>(f, "memoEdit_Description").Text = "20";
+                    });
+                }
+                using (var frm = new PriorityPolicyFrm())
+                {
+                    StartTests.Call(frm, "PopulateContent", policy);
+                    PriorityPolicyDetailModel line = Assert.Single((IList<PriorityPolicyDetailModel>)Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_Details").DataSource);
+                    Assert.Equal("A Vị trí đầu 20", line.Code + " " + line.Name + " " + line.Description);
+                }
+                var price = new ELVELIA.BusinessServices.BusinessRuleServices.Price(ids[2]);
+                foreach (char position in "AB")
+                {
+                    decimal amount, priority;
+                    price.GetPriceOfSpot(ids[1], position, out amount, out priority, policy, new DateTime(2026, 5, 4), 0, 0);
+                    Assert.Equal(position == 'A' ? 2000m : 0m, priority);
+                }
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [PriorityPolicyDetail] WHERE [PriorityPolicyID] = @p0", policy.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [PriorityPolicy] WHERE [ID] = @p0", policy.ToString());
+                RemoveTapeAndPriceList(ids);
             }
         }
 
