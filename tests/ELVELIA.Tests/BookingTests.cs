@@ -152,10 +152,20 @@ namespace ELVELIA.Tests
             return captions;
         }
 
+        /// <summary>Books as the booking forms do, with the air time typed (20:00) on the fixed date.</summary>
         private static bool BookSpot(UIBookingCtrl grid, Keys key, string cut, DateTime date)
         {
             decimal amount = 0, priority = 0, value;
-            return grid.BookSpot(key, cut, date, "", ref amount, ref priority, out value, "", DateTime.MinValue, 0);
+            return grid.BookSpot(key, cut, date, "", ref amount, ref priority, out value, "", ELVELIA.UTIL.DateTimeUtil.FixedDate.AddHours(20), 0);
+        }
+
+        /// <summary>"Action Description" of the audit rows of the object under the resource.</summary>
+        private static string[] Audits(Guid id, string resource)
+        {
+            string[][] rows;
+            TestDb.Db.DARetrieve("SELECT a.[Action], a.[Description] FROM [Audit] a INNER JOIN [Resource] r ON r.[ID] = a.[ResourceID] WHERE a.[ObjectID] = @p0 AND r.[Code] = @p1",
+                out rows, id.ToString(), resource);
+            return (rows ?? new string[0][]).Select(r => r[0] + " " + r[1]).ToArray();
         }
 
         [Fact]
@@ -193,6 +203,10 @@ namespace ELVELIA.Tests
             Assert.Equal(2, grid.SpotsCount);
             Assert.Equal(2 * SpotPrice, grid.BookValue);
             Assert.Equal(2, BookScheduler.GetBookSchByID(book.ID).SpotCount);
+            // A booked spot has no air time until it airs.
+            string[][] times;
+            TestDb.Db.DARetrieve("SELECT [BroadcastTime] FROM [Spot] WHERE [BookScheudlerID] = @p0", out times, book.ID.ToString());
+            Assert.Equal(new string[] { null, null }, times.Select(t => t[0]));
         }
 
         [Fact]
@@ -214,6 +228,9 @@ namespace ELVELIA.Tests
             Assert.Equal("Phát buổi tối", stored.Note);
             Assert.Equal(2, stored.SpotCount);
             Assert.Equal(MonthEnd, stored.ValidToDate);
+            string[] audit = Audits(book.ID, "BookScheduler");
+            Assert.Contains("0 ", audit);
+            Assert.Single(audit, a => a.StartsWith("1 ") && a.Contains("Note:  -> Phát buổi tối"));
         }
 
         [Fact]
@@ -317,6 +334,7 @@ namespace ELVELIA.Tests
             appendix.Month = March.AddDays(14);
             Assert.True(detail.Save(), detail.ErrorsMsg);
             _audited.Add(appendix.ID);
+            Assert.Equal(new[] { "0 " }, Audits(appendix.ID, "Appendix"));
 
             UIDetailCtrl line = CatalogueTests.Detail("UIAppendixDetailCtrl", Guid.Empty);
             ((AppendixDetailModel)line.ObjModel).AppendixID = appendix.ID;

@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ELVELIA.BusinessServices.UCController;
 using ELVELIA.Context;
@@ -17,7 +18,8 @@ namespace ELVELIA.Tests
 {
     /// <summary>
     /// Daily schedule: arranging a day's running order, comparing it with a TNS report and with the
-    /// playout event log, the event-log screen and Mapping TNS, on a booked day the test enters.
+    /// playout event log, the event-log screen, Mapping TNS and the playlist import, on a booked day
+    /// the test enters.
     /// </summary>
     [Collection("Database")]
     public class DailyScheduleTests : IDisposable
@@ -37,15 +39,16 @@ namespace ELVELIA.Tests
         }
 
         /// <summary>
-        /// One channel's day: a block 20:00-20:15 with one slot, ad tapes Tape1 (Ord 1) and Tape2 (Ord 2)
-        /// and a popup tape (Ord 3), each booked once; no spot has an air time.
+        /// One channel's day: a block 20:00-20:15 with CUT1 and CUT2, ad tape Tape1 booked once in CUT1
+        /// (Ord 1), ad tape Tape2 (Ord 2) and a popup tape (Ord 3) once in CUT2; no spot has an air time.
         /// </summary>
         private sealed class Day : IDisposable
         {
             internal readonly DateTime Date = new DateTime(2031, 5, 6);
             internal readonly string Chanel = TestDb.UniqueName("K"), Tape1 = TestDb.UniqueName("B"), Tape2 = TestDb.UniqueName("B"), Popup = TestDb.UniqueName("B");
             internal readonly string Campaign1 = TestDb.UniqueName("CD"), Campaign2 = TestDb.UniqueName("CD");
-            internal readonly Guid ChanelID, Spot1, Spot2, Tape1ID;
+            internal readonly Guid ChanelID, Spot1, Spot2, Tape1ID, Tape2ID, Slot1, Slot2;
+            private readonly Guid _section;
             private readonly string _contract = TestDb.UniqueName("HD");
             private readonly List<KeyValuePair<string, Guid>> _rows = new List<KeyValuePair<string, Guid>>();
 
@@ -58,23 +61,30 @@ namespace ELVELIA.Tests
                 Guid block = Add("Block", "Code, Name, ChanelID, DaySessionID, Status", TestDb.UniqueName("BL"), "Thời sự", ChanelID, session, 2);
                 Guid subBlock = Add("SubBlock", "Name, BlockID, `Order`", "CUT1", block, 1);
                 Add("BlockNames", "BlockID, Name, StartDate, EndDate, StartTime, EndTime", block, "Thời sự tối", from, to, new DateTime(2000, 1, 1, 20, 0, 0), new DateTime(2000, 1, 1, 20, 15, 0));
-                Guid slot = Add("Slot", "SubBlockID, WeekDay", subBlock, (int)Date.DayOfWeek);
+                Slot1 = Add("Slot", "SubBlockID, WeekDay", subBlock, (int)Date.DayOfWeek);
+                Slot2 = Add("Slot", "SubBlockID, WeekDay", Add("SubBlock", "Name, BlockID, `Order`", "CUT2", block, 2), (int)Date.DayOfWeek);
                 Guid category = Add("ProductCategory", "Code, Name", TestDb.UniqueName("N"), "Thực phẩm");
                 Guid product = Add("Product", "Code, Name, ProductCategoryID", TestDb.UniqueName("SP"), "Sữa tươi", category);
                 Guid ad = Add("AdType", "Code, Name, Style", TestDb.UniqueName("L"), "Quảng cáo", 0);
                 Guid popup = Add("AdType", "Code, Name, Style", TestDb.UniqueName("L"), "Popup", 3);
                 Guid contract = AccountingTests.AddContract(_contract);
-                Guid section = Add("ContractSection", "Code, Name, ContractID, ValidFrom, ValidTo, Status", TestDb.UniqueName("DK"), "Điều khoản", contract, from, to, 1);
+                _section = Add("ContractSection", "Code, Name, ContractID, ValidFrom, ValidTo, Status", TestDb.UniqueName("DK"), "Điều khoản", contract, from, to, 1);
                 Tape1ID = Add("Tape", "Code, Name, Duration, Status, ProductID, AddTypeID, Campaign", Tape1, Tape1 + " Sữa tươi", 30, 1, product, ad, Campaign1);
-                Spot1 = Book(Tape1ID, section, slot, 1);
-                Spot2 = Book(Add("Tape", "Code, Name, Duration, Status, ProductID, AddTypeID, Campaign", Tape2, Tape2 + " Sữa chua", 15, 1, product, ad, Campaign2), section, slot, 2);
-                Book(Add("Tape", "Code, Name, Duration, Status, ProductID, AddTypeID", Popup, Popup + " popup", 10, 1, product, popup), section, slot, 3);
+                Tape2ID = Add("Tape", "Code, Name, Duration, Status, ProductID, AddTypeID, Campaign", Tape2, Tape2 + " Sữa chua", 15, 1, product, ad, Campaign2);
+                Spot1 = Book(Tape1ID, Slot1, 1);
+                Spot2 = Book(Tape2ID, Slot2, 2);
+                Book(Add("Tape", "Code, Name, Duration, Status, ProductID, AddTypeID", Popup, Popup + " popup", 10, 1, product, popup), Slot2, 3);
             }
 
-            private Guid Book(Guid tape, Guid section, Guid slot, int ord)
+            /// <summary>A booking of the tape for the day, with no spot yet.</summary>
+            internal Guid Booking(Guid tape)
             {
-                Guid book = Add("BookScheduler", "Code, Name, TapeID, ChanelID, ContractSectionID, ValidFrom, ValidToDate, Status", TestDb.UniqueName("LB"), "Lịch", tape, ChanelID, section, Date, Date, 1);
-                return Add("Spot", "BookScheudlerID, SlotID, BookDate, Position, Ord, Status, IsBroadcast, Pending, Note", book, slot, Date, "A", ord, 0, 0, 0, "");
+                return Add("BookScheduler", "Code, Name, TapeID, ChanelID, ContractSectionID, ValidFrom, ValidToDate, Status", TestDb.UniqueName("LB"), "Lịch", tape, ChanelID, _section, Date, Date, 1);
+            }
+
+            private Guid Book(Guid tape, Guid slot, int ord)
+            {
+                return Add("Spot", "BookScheudlerID, SlotID, BookDate, Position, Ord, Status, IsBroadcast, Pending, Note", Booking(tape), slot, Date, "A", ord, 0, 0, 0, "");
             }
 
             private Guid Add(string table, string columns, params object[] values)
@@ -91,12 +101,22 @@ namespace ELVELIA.Tests
             internal string[] Spot(Guid id)
             {
                 string[][] table;
-                TestDb.Db.DARetrieve("SELECT [Ord], [Note], [Pending], [IsBroadcast], [BroadcastTime], [ScheduleTime] FROM [Spot] WHERE [ID] = @p0", out table, id.ToString());
+                TestDb.Db.DARetrieve("SELECT [Ord], [Note], [Pending], [IsBroadcast], [BroadcastTime], [ScheduleTime], [SlotID] FROM [Spot] WHERE [ID] = @p0", out table, id.ToString());
                 return table[0];
+            }
+
+            /// <summary>The spot's order and CUT, as "Ord CUTn".</summary>
+            internal string Place(Guid spot)
+            {
+                string[] row = Spot(spot);
+                return row[0] + " " + (Guid.Parse(row[6]) == Slot1 ? "CUT1" : Guid.Parse(row[6]) == Slot2 ? "CUT2" : row[6]);
             }
 
             public void Dispose()
             {
+                // Spots booked by the booking grid on the day, with their audit.
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] IN (SELECT [ID] FROM [Spot] WHERE [SlotID] IN (@p0, @p1))", Slot1.ToString(), Slot2.ToString());
+                TestDb.Db.DAQuery("DELETE FROM [Spot] WHERE [SlotID] IN (@p0, @p1)", Slot1.ToString(), Slot2.ToString());
                 foreach (KeyValuePair<string, Guid> row in _rows)
                 {
                     TestDb.Db.DAQuery(string.Format("DELETE FROM [{0}] WHERE [ID] = @p0", row.Key), row.Value.ToString());
@@ -126,22 +146,57 @@ namespace ELVELIA.Tests
             return path;
         }
 
+        private static void Move(DailySchedulerOrderFrm frm, string button)
+        {
+            StartTests.Field<SimpleButton>(frm, button).PerformClick();
+        }
+
+        /// <summary>The focused spot and the one below (or above) exchange their order and their CUT.</summary>
         [Fact]
-        public void Arranging_MovesTheFocusedSpotDownAndUp()
+        public void Arranging_MovesTheFocusedSpotDownAndUpIntoTheOtherSpotsPlace()
         {
             using (var frm = new DailySchedulerOrderFrm { AdType = 0 })
             {
                 frm.Show();
                 frm.Display(_day.Date, _day.Chanel, _day.Spot1);
-                Assert.Equal(new[] { _day.Tape1, _day.Tape2 }, Shown(frm).Select(r => r.TapeCode));
+                Assert.Equal(new[] { _day.Tape1 + " CUT1", _day.Tape2 + " CUT2" }, Shown(frm).Select(r => r.TapeCode + " " + r.SubBlock));
 
-                StartTests.Field<SimpleButton>(frm, "_down").PerformClick();
-                Assert.Equal(new[] { _day.Tape2, _day.Tape1 }, Shown(frm).Select(r => r.TapeCode));
-                Assert.Equal("2", _day.Spot(_day.Spot1)[0]);
-                Assert.Equal("1", _day.Spot(_day.Spot2)[0]);
+                Move(frm, "_down");
+                Assert.Equal(new[] { _day.Tape2 + " CUT1", _day.Tape1 + " CUT2" }, Shown(frm).Select(r => r.TapeCode + " " + r.SubBlock));
+                Assert.Equal("2 CUT2", _day.Place(_day.Spot1));
+                Assert.Equal("1 CUT1", _day.Place(_day.Spot2));
 
-                StartTests.Field<SimpleButton>(frm, "_up").PerformClick();
-                Assert.Equal(new[] { _day.Tape1, _day.Tape2 }, Shown(frm).Select(r => r.TapeCode));
+                Move(frm, "_up");
+                Assert.Equal(new[] { _day.Tape1 + " CUT1", _day.Tape2 + " CUT2" }, Shown(frm).Select(r => r.TapeCode + " " + r.SubBlock));
+                Assert.Equal("1 CUT1", _day.Place(_day.Spot1));
+            }
+        }
+
+        /// <summary>
+        /// Spots of two bookings booked into CUT2 by the booking grid come after the CUT's spots (Ord 3),
+        /// one after the other, so arranging moves them apart.
+        /// </summary>
+        [Fact]
+        public void Booking_NumbersANewSpotAfterTheSpotsOfItsCUT_SoArrangingMovesIt()
+        {
+            Guid[] booked = new[] { _day.Tape1ID, _day.Tape2ID }.Select(tape =>
+            {
+                Guid book = _day.Booking(tape);
+                decimal amount = 0, priority = 0, value;
+                Assert.True(new UIBookingCtrl(book).BookSpot(Keys.D1, "CUT2", _day.Date, "", ref amount, ref priority, out value, "", ELVELIA.UTIL.DateTimeUtil.FixedDate, 0));
+                return BusinessServices.BusinessRuleServices.Spot.GetSpotsOfBookSch(book).Single().ID;
+            }).ToArray();
+            Assert.Equal(new[] { "4 CUT2", "5 CUT2" }, booked.Select(_day.Place));
+
+            using (var frm = new DailySchedulerOrderFrm { AdType = 0 })
+            {
+                frm.Show();
+                frm.Display(_day.Date, _day.Chanel, booked[0]);
+                Move(frm, "_down");
+                Assert.Equal(new[] { _day.Spot1, _day.Spot2, booked[1], booked[0] }, Shown(frm).Select(r => r.SpotID));
+                Assert.Equal(new[] { "5 CUT2", "4 CUT2" }, booked.Select(_day.Place));
+                Move(frm, "_up");
+                Assert.Equal(new[] { _day.Spot1, _day.Spot2, booked[0], booked[1] }, Shown(frm).Select(r => r.SpotID));
             }
         }
 
@@ -300,6 +355,66 @@ namespace ELVELIA.Tests
                 StartTests.Call(list, "popupToolStripMenuItem_Click", list, EventArgs.Empty);
                 StartTests.Call(list, "đốiChiếuVớiEventlogToolStripMenuItem_Click", list, EventArgs.Empty);
                 Assert.Equal(new[] { _day.Tape1, _day.Tape2 }, Shown(order).Select(r => r.TapeCode));
+            }
+        }
+
+        /// <summary>
+        /// Runs act; each modal window it brings up is handed once to answer.
+        /// </summary>
+        private static void Answering(Action act, Action<Form> answer)
+        {
+            var seen = new List<Form>();
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
+                    {
+                        seen.Add(f);
+                        answer(f);
+                    }
+                };
+                timer.Start();
+                act();
+            }
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        /// <summary>"Nhập playlist": the file picked in the open dialog gives a playlist line for each of its lines.</summary>
+        [Fact]
+        public void PlaylistImport_StoresALineForEachLineOfTheChosenFile()
+        {
+            string path = TempFile("20:00:10\t00:00:00:00\t00:00:30:00\t00:00:30\t" + _day.Tape1 + "\n\n20:00:40;00:00:00:00;00:00:15:00;00:00:15;" + _day.Tape2 + "\n");
+            string file = Path.GetFileName(path);
+            try
+            {
+                using (var list = new PlaylistListFrm { BusinessObject = "Playlist" })
+                    Answering(list.Import, dialog =>
+                    {
+                        // The open dialog: its file name typed in and "Open" pressed; the message after it closed.
+                        ComboBox name = All(dialog).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                        if (name == null)
+                            dialog.Close();
+                        else
+                        {
+                            name.Text = path;
+                            ((Button)dialog.AcceptButton).PerformClick();
+                        }
+                    });
+                string[][] rows;
+                TestDb.Db.DARetrieve("SELECT [OnAir], [In], [Out], [Duration], [Note] FROM [Playlist] WHERE [FileName] = @p0 ORDER BY [OnAir]", out rows, file);
+                Assert.Equal(new[] { "20:00:10|00:00:00:00|00:00:30:00|00:00:30|" + _day.Tape1, "20:00:40|00:00:00:00|00:00:15:00|00:00:15|" + _day.Tape2 },
+                    rows.Select(r => string.Join("|", r)));
+            }
+            finally
+            {
+                TestDb.Db.DAQuery("DELETE FROM [Audit] WHERE [ObjectID] IN (SELECT [ID] FROM [Playlist] WHERE [FileName] = @p0)", file);
+                TestDb.Db.DAQuery("DELETE FROM [Playlist] WHERE [FileName] = @p0", file);
+                File.Delete(path);
             }
         }
     }
