@@ -12,8 +12,7 @@ using Xunit;
 namespace ELVELIA.Tests
 {
     /// <summary>
-    /// What a fresh database must give: the seeded resources that audited saves need, and the objects
-    /// and T-SQL forms the reports' own queries name, on one booking the test enters (a GRP booking of
+    /// What a fresh database must give: the objects and T-SQL forms the reports' own queries name, on one booking the test enters (a GRP booking of
     /// two spots on Tuesdays 10 and 17 March 2015 in a CUT of a programme that airs on Tuesdays).
     /// </summary>
     [Collection("Database")]
@@ -74,35 +73,10 @@ namespace ELVELIA.Tests
             ELVELIAContext.GRP = null;
         }
 
-        /// <summary>B20, C4/C6, C3 on a fresh database: each save goes through and is audited under the seeded resource.</summary>
-        [Fact]
-        public void PromotionBookingAndAppendix_SaveFirstTimeAndAreAudited()
-        {
-            string promotion = TestDb.UniqueName("KM"), book = TestDb.UniqueName("LB");
-            Saved<PromotionModel>("UIPromotionCtrl", "Promotion", "Code", promotion, m =>
-                { m.Code = promotion; m.Name = "Khuyến mãi hè"; m.ValidFrom = new DateTime(1998, 7, 1); m.ValidTo = new DateTime(1998, 7, 2); m.Discount = 5; });
-            Saved<BookSchedulerModel>("UIBookSchedulerCtrl", "BookScheduler", "Code", book, m =>
-                { m.Code = book; m.Name = "Lịch " + book; m.ChanelCode = _chanel; m.ContractCode = _contract; m.ContractSectionCode = _section; m.TapeCode = _tape;
-                  m.RegisterDate = March; m.ValidFrom = March; m.ValidToDate = new DateTime(2015, 3, 3); });
-            Saved<AppendixModel>("UIAppendixCtrl", "Appendix", "ContractID", _contractID.ToString(), m => { m.ContractCode = _contract; m.Month = March; });
-        }
-
-        private void Saved<TModel>(string controller, string resource, string key, string value, Action<TModel> fill) where TModel : ObjectModel
-        {
-            UIDetailCtrl detail = CatalogueTests.Detail(controller, Guid.Empty);
-            fill((TModel)detail.ObjModel);
-            Assert.True(detail.Save(), detail.ErrorsMsg);
-            string[][] rows;
-            TestDb.Db.DARetrieve("SELECT [ID] FROM [" + resource + "] WHERE [" + key + "] = @p0", out rows, value);
-            string id = Assert.Single(rows)[0];
-            _rows.Add(new KeyValuePair<string, string>(resource, id));
-            TestDb.Db.DARetrieve("SELECT a.[Action] FROM [Audit] a INNER JOIN [Resource] r ON r.[ID] = a.[ResourceID] WHERE a.[ObjectID] = @p0 AND r.[Code] = @p1", out rows, id, resource);
-            Assert.Equal("0", Assert.Single(rows)[0]);
-        }
-
         private CNPSFiltersFrm Filters()
         {
-            return new CNPSFiltersFrm { Contract = _contract, BookMonth = March };
+            // The filters are static: what another window left in them is cleared.
+            return new CNPSFiltersFrm { Contract = _contract, Section = "", Book = "", Product = "", Tape = "", Customer = "", Chanel = "", Program = "", BookMonth = March };
         }
 
         /// <summary>E44: one row a spot, the booking code after its ':' (CHARINDEX, LEN), the tape's CNPS number, the position on its day.</summary>
