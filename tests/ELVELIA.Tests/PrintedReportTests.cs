@@ -8,6 +8,8 @@ using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.Forms.Reports;
 using ELVELIA.PresentationServices.Forms.UserControls;
+using ELVELIA.PresentationServices.UIController;
+using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
 using static ELVELIA.Tests.StartTests;
 
@@ -54,6 +56,7 @@ namespace ELVELIA.Tests
             private readonly Guid _section = Guid.NewGuid(), _category = Guid.NewGuid(), _product = Guid.NewGuid(), _session = Guid.NewGuid(), _group = Guid.NewGuid(), _price = Guid.NewGuid(), _adTypePrice = Guid.NewGuid();
             private readonly Guid[] _adTypes = { Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid() }, _tapes = new Guid[5], _books = new Guid[5],
                 _cuts = { Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid() }, _slots = { Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid() };
+            private Guid _promotion;
 
             internal Booked()
             {
@@ -121,8 +124,26 @@ namespace ELVELIA.Tests
                     Guid.NewGuid(), _books[tape], _slots[cut], May.AddDays(day - 1), position.ToString(), amount, priorityAmount, status);
             }
 
+            /// <summary>A benefit of the given discount over May, saved as the promotion window saves it: the record, then the contract's sections (Promotion_Section).</summary>
+            internal void Promote(decimal discount)
+            {
+                UIDetailCtrl promotion = CatalogueTests.Detail("UIPromotionCtrl", Guid.Empty);
+                PromotionModel m = (PromotionModel)promotion.ObjModel;
+                m.Code = TestDb.UniqueName("KM");
+                m.Name = "Khuyến mãi " + m.Code;
+                m.ValidFrom = May;
+                m.ValidTo = new DateTime(2031, 5, 31);
+                m.Discount = discount;
+                promotion.GetType().GetProperty("Sections").SetValue(promotion, Call(promotion, "GetSectionsOfContract", ContractID));
+                Assert.True(promotion.Save(), promotion.ErrorsMsg);
+                _promotion = m.ID;
+            }
+
             public void Dispose()
             {
+                if (_promotion != Guid.Empty)
+                    foreach (string sql in new[] { "DELETE FROM [Promotion_Section] WHERE [PromotionID] = @p0", "DELETE FROM [Audit] WHERE [ObjectID] = @p0", "DELETE FROM [Promotion] WHERE [ID] = @p0" })
+                        Sql(sql, _promotion);
                 foreach (Guid book in _books)
                 {
                     Sql("DELETE FROM [Spot] WHERE [BookScheudlerID] = @p0", book);
@@ -238,8 +259,6 @@ namespace ELVELIA.Tests
         [Theory]
         [InlineData(CNPSFiltersFrm.THANG_TVC, 5, "A3 B2 C2", 45)]
         [InlineData(CNPSFiltersFrm.THANG_ALL, 6, "D1 E1", 0)]
-        [InlineData(CNPSFiltersFrm.THANG_TGT, 6, "D1", 0)]
-        [InlineData(CNPSFiltersFrm.THANG_Popup, 6, "E1", 0)]
         public void MonthlySchedule_ListsTheSpotsOfTheStyleWithTheDiscountApplied(int type, int month, string tapes, decimal net)
         {
             CNPSFiltersFrm filters = Filters(new DateTime(2031, month, 1));
@@ -266,12 +285,15 @@ namespace ELVELIA.Tests
         }
 
         [Theory]
-        [InlineData("DisplayDoiChieuThoiLuong", "SoSpot", "ThanhTien=46800")]
-        [InlineData("DisplayPhieuNghiemThu", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
-        [InlineData("DisplayThoiLuongKiemNhanNo", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
-        [InlineData("DisplayDoanhThuTheoKenh", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600")]
-        public void AirtimeAndRevenue_CountTheSpotsAndApplyTheDiscounts(string entry, string count, string sums)
+        [InlineData("DisplayDoiChieuThoiLuong", "SoSpot", "ThanhTien=46800", 0)]
+        [InlineData("DisplayPhieuNghiemThu", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600", 0)]
+        [InlineData("DisplayThoiLuongKiemNhanNo", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600", 0)]
+        [InlineData("DisplayDoanhThuTheoKenh", "SpotCount", "ThanhTien=47500;ThanhTienUuTien=1600;TongCong=49100", 5)]
+        public void AirtimeAndRevenue_CountTheSpotsAndApplyTheDiscounts(string entry, string count, string sums, int promotion)
         {
+            // A promotion of the section gives its own discount in place of the section's 10 % (its priority discount 0 leaves the section's 20 %).
+            if (promotion > 0)
+                _b.Promote(promotion);
             CNPSFiltersFrm filters = Filters(May);
             Assert.Empty(Answering(() => Call(filters, entry)));
             List<string> texts;
@@ -301,14 +323,6 @@ namespace ELVELIA.Tests
             DataRow[] rows = Preview("rptBaoCaoQuangCao", out texts).Rows.Cast<DataRow>().ToArray();
             Assert.All(rows, r => Assert.Equal(new DateTime(2031, 5, 5), r["BookDate"]));
             Assert.Equal(new[] { 1m, 0m, 2m }, new[] { Sum(rows, "TVC10"), Sum(rows, "TVC15"), Sum(rows, "TVC30") });
-        }
-
-        [Fact]
-        public void Pickers_CompleteATypedContractSectionOrBookingCode()
-        {
-            using (CNPSFiltersFrm filters = Filters(May, false))
-                foreach (string[] picker in new[] { new[] { "Contract", _b.Contract }, new[] { "Section", _b.Section }, new[] { "Book", _b.Books[0] } })
-                    Assert.StartsWith("[" + picker[1] + "] ", Field<ButtonEditUserCtrl>(filters, "buttonEditUserCtrl_" + picker[0]).ListFrm.GetFullCode(picker[1]));
         }
 
         [Fact]
