@@ -15,7 +15,7 @@ namespace ELVELIA.Tests
     /// The reports of "Báo cáo kế toán", "Báo biểu lưới" and "Báo cáo thống kê", opened from the main
     /// window and run by their own "Xem" on one small set of rows: a customer with one contract of an
     /// ordinary section (discount 10 %, priority discount 20 %, bonus 5 %) and a GRP section, spots,
-    /// a benefit, a GRP line with its forecast, invoices and vouchers.
+    /// a benefit, a GRP line with its forecast, invoices and vouchers, and two edits in the audit log.
     /// </summary>
     [Collection("Database")]
     public class ReportTests : IClassFixture<ReportTests.Data>, IDisposable
@@ -74,7 +74,8 @@ namespace ELVELIA.Tests
                 Row("ForecastGRP", "FromDate, ToDate, ProgramID, TargetID, MarketID, GRP", Day(1), Day(31), program, target, market, 2.5m);
                 Row("Promotion", "Code, Name, SectionID, ContractID, ValidFrom, ValidTo, Value", Code("Promotion"), "Tặng 5 spot", section, contract, Day(1), Day(31), 5m);
 
-                Book = Row("BookScheduler", "Code, Name, TapeID, ChanelID, ContractID, ContractSectionID, ValidFrom, ValidToDate", Code("Book"), "Lịch", tape, chanel, contract, section, Day(1), Day(31));
+                Guid admin = ELVELIA.BusinessServices.BusinessObjects.AppUser.GetUserByUserName("Administrator").ID;
+                Book = Row("BookScheduler", "Code, Name, TapeID, ChanelID, ContractID, ContractSectionID, ValidFrom, ValidToDate, UserID, CreateTime", Code("Book"), "Lịch", tape, chanel, contract, section, Day(1), Day(31), admin, Day(2));
                 Guid freeBook = Row("BookScheduler", "Code, Name, TapeID, ChanelID, ContractID, ContractSectionID, ValidFrom, ValidToDate", Code("FreeBook"), "Lịch tặng", freeTape, chanel, contract, section, Day(1), Day(31));
                 Guid grpBook = Row("BookScheduler", "Code, Name, TapeID, ChanelID, ContractID, ContractSectionID, GRPID, ValidFrom, ValidToDate", Code("GrpBook"), "Lịch GRP", tape, chanel, contract, grpSection, grp, Day(1), Day(31));
                 // Spots: amounts in thousands; status 2 is cancelled; the 15 s free spot shares the first day's CUT.
@@ -90,6 +91,8 @@ namespace ELVELIA.Tests
                 Row("BangKeChungTu", "MaHopDong, MaCTu, SoCTu, NgayCTu, Tien", Codes["Contract"], "PT", Code("Voucher"), Day(20), 1500000m);
                 Guid receipt = Row("Receipt", "ContractID, Code, Date, Amount", contract, Code("Receipt"), Day(15), 2000000m);
                 Row("PaidForReceipt", "ReceiptID, Paid, PaidDate", receipt, 1500000m, Day(20));
+                Row("Audit", "Time, AccessedObject, Action, UserID", Day(2), Code("Audit"), 1, admin);
+                Row("Audit", "Time, AccessedObject, Action, UserID", Day(3), Codes["Audit"], 1, admin);
             }
 
             internal Guid Spot(Guid book, int day, string position, decimal amount, decimal priorityAmount, int status, int broadcast, int ord)
@@ -182,6 +185,7 @@ namespace ELVELIA.Tests
         [InlineData("F", "radioButton_TinhHinhTraQuyenLoi", "Hợp đồng", "Contract", "Đã trả (giây)", 1, 15)]     // E11
         [InlineData("F", "radioButton_BangTongKetQuangCaoVaViTriUT", "Mã HĐ", "Contract", "Spot ưu tiên", 6, 1)]   // E12
         [InlineData("F", "radioButton_CusTape", "Mã khách hàng", "Customer", "Thời lượng", 3, 75)]               // E13
+        [InlineData("F", "radioButton_DoanhThuPS", "Điều khoản", "Section", "Tổng cộng", 4, 2717000)]            // E14
         [InlineData("F", "radioButton_DoanhThuPSTH", "Điều khoản", "Section", "Thành tiền", 1, 2717)]             // E15
         [InlineData("Q", "radioButton_ThoiLuong", "Hợp đồng", "Contract", "T/L còn lại", 6, 525)]                // E16
         [InlineData("Q", "radioButton_TLTongHop", "Hợp đồng", "Contract", "Tổng thời lượng", 3, 165)]            // E17
@@ -244,21 +248,28 @@ namespace ELVELIA.Tests
             }
         }
 
-        [Fact]
-        public void Statistics_CountTheSpotsAndAirtimeOfTheChosenCustomer()
+        /// <summary>E1: each statistic of "Báo cáo thống kê" on March 2031 and the chosen customer; the row of the key, its figures.</summary>
+        [Theory]
+        [InlineData(0, "Mã khách hàng", "Customer", "Số hợp đồng=1;Số điều khoản=2;Giá trị=150000000")]
+        [InlineData(1, "Kênh", "Chanel", "Số spot=6;Thời lượng=165;Đã phát=1;Giá trị=4200")]
+        [InlineData(2, "Người dùng", "Administrator", "Số lịch book=1;Số spot=3")]
+        [InlineData(3, "Đối tượng", "Audit", "Người dùng=Administrator;Thao tác=Sửa;Số lần=2")]
+        public void Statistics_CountWhatEachCountsOverThePeriod(int report, string keyColumn, string key, string figures)
         {
             using (var main = new MainFrm())
             {
                 StartTests.Call(main, "báoCáoThốngKêToolStripMenuItem1_Click", StartTests.Field<ToolStripMenuItem>(main, "báoCáoThốngKêToolStripMenuItem1"), EventArgs.Empty);
                 AdminReportFrm frm = main.MdiChildren.OfType<AdminReportFrm>().Last();
-                StartTests.Field<ListBox>(frm, "listBox_Reports").SelectedIndex = 1;
+                StartTests.Field<ListBox>(frm, "listBox_Reports").SelectedIndex = report;
                 StartTests.Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_FromDate").DateTime = new DateTime(2031, 3, 1);
                 StartTests.Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_ToDate").DateTime = new DateTime(2031, 3, 31);
                 StartTests.Field<ELVELIA.PresentationServices.Forms.UserControls.ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Customer").EditButtonText = _data.Codes["Customer"];
                 var before = Application.OpenForms.Cast<Form>().ToList();
                 StartTests.Call(frm, "simpleButton_View_Click", frm, EventArgs.Empty);
-                DataRow row = Shown(main, before).Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Kênh"]) == _data.Codes["Chanel"]);
-                Assert.Equal(new[] { 6m, 165m, 1m, 4200m }, new[] { "Số spot", "Thời lượng", "Đã phát", "Giá trị" }.Select(c => Convert.ToDecimal(row[c])));
+                string code;
+                DataRow row = Shown(main, before).Rows.Cast<DataRow>().Single(r => Convert.ToString(r[keyColumn]) == (_data.Codes.TryGetValue(key, out code) ? code : key));
+                foreach (string[] figure in figures.Split(';').Select(f => f.Split('=')))
+                    Assert.Equal(figure[1], string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:0.##}", row[figure[0]]));
             }
         }
     }
