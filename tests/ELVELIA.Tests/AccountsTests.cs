@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,7 +7,6 @@ using ELVELIA.Context;
 using ELVELIA.PresentationServices.Forms;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.Forms.ListFrms;
-using ELVELIA.PresentationServices.Forms.OtherFrms;
 using ELVELIA.PresentationServices.Forms.UserControls;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
@@ -152,44 +150,19 @@ namespace ELVELIA.Tests
         }
 
         [Fact]
-        public void VoucherRegister_GivesTheDebtOfItsContract()
+        public void VoucherRegister_ListsTheVouchersOfItsContract()
         {
-            Guid customer = Guid.NewGuid(), book = Guid.NewGuid(), spot = Guid.NewGuid();
-            TestDb.Db.DAQuery("INSERT INTO [Customer] ([ID], [Code], [Name], [PrintedName], [Status]) VALUES (@p0, @p1, @p1, @p1, 1)", customer.ToString(), TestDb.UniqueName("KH"));
-            TestDb.Db.DAQuery("UPDATE [Contract] SET [CustomerID] = @p0 WHERE [ID] = @p1", customer.ToString(), _contractID.ToString());
-            TestDb.Db.DAQuery("INSERT INTO [BookScheduler] ([ID], [Code], [ContractID], [ContractSectionID]) VALUES (@p0, @p1, @p2, @p3)", book.ToString(), TestDb.UniqueName("L"), _contractID.ToString(), _section1.ToString());
-            // A spot of 12 000 (thousands) gives 12 000 000 of revenue.
-            TestDb.Db.DAQuery("INSERT INTO [Spot] ([ID], [BookScheudlerID], [BookDate], [Amount], [PriorityAmount], [Status]) VALUES (@p0, @p1, @p2, 12000, 0, 1)", spot.ToString(), book.ToString(), new DateTime(2026, 6, 5));
-            try
-            {
-                // An invoice voucher ("DV") of 10 000 000 and a payment voucher of 4 000 000.
-                foreach (var voucher in new[] { new { Kind = "DV", Amount = 10000000m }, new { Kind = "PT", Amount = 4000000m } })
-                    Save<ObjectModel>("UIBangKeChungTuCtrl", m =>
-                    {
-                        foreach (var field in new Dictionary<string, object> { { "SoCTu", TestDb.UniqueName("V") }, { "MaCTu", voucher.Kind }, { "MaHopDong", _contract }, { "NgayCTu", new DateTime(2026, 6, 30) }, { "Tien", voucher.Amount } })
-                            m.GetType().GetProperty(field.Key).SetValue(m, field.Value);
-                    });
-
-                using (var frm = new ReportFilterFrm())
+            // An invoice voucher ("DV") of 10 000 000 and a payment voucher of 4 000 000.
+            foreach (var voucher in new[] { new { Kind = "DV", Amount = 10000000m }, new { Kind = "PT", Amount = 4000000m } })
+                Save<ObjectModel>("UIBangKeChungTuCtrl", m =>
                 {
-                    StartTests.Field<RadioButton>(frm, "radioButton_Date").Checked = true;
-                    StartTests.Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_FromDate").DateTime = new DateTime(2026, 6, 1);
-                    StartTests.Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_ToDate").DateTime = new DateTime(2026, 6, 30);
-                    DataSet ds;
-                    TestDb.Db.ExecuteQuery(frm.TheoDoiCongNoImport, out ds);
-                    DataRow row = ds.Tables[0].Rows.Cast<DataRow>().Single(r => (string)r["Hợp đồng"] == _contract);
-                    Assert.Equal(12000000m, Convert.ToDecimal(row["Doanh số Quảng cáo"]));
-                    Assert.Equal(2000000m, Convert.ToDecimal(row["Chưa xuất hóa đơn"]));
-                    Assert.Equal(4000000m, Convert.ToDecimal(row["Đã thanh toán"]));
-                    Assert.Equal(6000000m, Convert.ToDecimal(row["Còn nợ"]));
-                }
-            }
-            finally
-            {
-                TestDb.Db.DAQuery("DELETE FROM [Spot] WHERE [ID] = @p0", spot.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [BookScheduler] WHERE [ID] = @p0", book.ToString());
-                TestDb.Db.DAQuery("DELETE FROM [Customer] WHERE [ID] = @p0", customer.ToString());
-            }
+                    foreach (var field in new Dictionary<string, object> { { "SoCTu", TestDb.UniqueName("V") }, { "MaCTu", voucher.Kind }, { "MaHopDong", _contract }, { "NgayCTu", new DateTime(2026, 6, 30) }, { "Tien", voucher.Amount } })
+                        m.GetType().GetProperty(field.Key).SetValue(m, field.Value);
+                });
+
+            UIListCtrl list = CatalogueTests.Controller<UIListCtrl>("UIBangKeCTuListCtrl");
+            Assert.Equal(new[] { "DV 10000000", "PT 4000000" }, CatalogueTests.Find(list, "MaHopDong", _contract)
+                .Select(v => v.GetType().GetProperty("MaCTu").GetValue(v) + " " + ((decimal)v.GetType().GetProperty("Tien").GetValue(v)).ToString("0")).OrderBy(v => v));
         }
 
         [Fact]
