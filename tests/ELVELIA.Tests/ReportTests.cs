@@ -72,7 +72,8 @@ namespace ELVELIA.Tests
                 Guid grp = Row("GRP", "ContractSectionID, TapeID, TargetID, MarketID, FromDate, ToDate, CPRP, GPRP, PurchaseGRP, RequestGRP", grpSection, tape, target, market, Day(1), Day(31), 100m, 5m, 10m, 10m);
                 Guid program = Row("Program", "Name, BlockID, StartTime, EndTime, Mo, Tu, We, Th, Fr, Sa, Su", "Thời sự", block, Day(1), Day(31), 1, 1, 1, 1, 1, 1, 1);
                 Row("ForecastGRP", "FromDate, ToDate, ProgramID, TargetID, MarketID, GRP", Day(1), Day(31), program, target, market, 2.5m);
-                Row("Promotion", "Code, Name, SectionID, ContractID, ValidFrom, ValidTo, Value", Code("Promotion"), "Tặng 5 spot", section, contract, Day(1), Day(31), 5m);
+                Guid promotion = Row("Promotion", "Code, Name, ContractID, ValidFrom, ValidTo, Value", Code("Promotion"), "Tặng 5 spot", contract, Day(1), Day(31), 5m);
+                Row("Promotion_Section", "PromotionID, SectionID", promotion, section);
 
                 Guid admin = ELVELIA.BusinessServices.BusinessObjects.AppUser.GetUserByUserName("Administrator").ID;
                 Book = Row("BookScheduler", "Code, Name, TapeID, ChanelID, ContractID, ContractSectionID, ValidFrom, ValidToDate, UserID, CreateTime", Code("Book"), "Lịch", tape, chanel, contract, section, Day(1), Day(31), admin, Day(2));

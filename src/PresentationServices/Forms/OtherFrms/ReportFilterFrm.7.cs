@@ -273,7 +273,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
         {
             return string.Format(@"select " + select + @"
                 from Promotion pm
-                    inner join ContractSection cs on cs.ID = pm.SectionID
+                    inner join Promotion_Section ps on ps.PromotionID = pm.ID
+                    inner join ContractSection cs on cs.ID = ps.SectionID
                     inner join Contract c on c.ID = cs.ContractID
                     inner join Customer cus on cus.ID = c.CustomerID
                     left join (select bs.ContractSectionID, count(sp.ID) as Spots, sum(t.Duration) as Duration
