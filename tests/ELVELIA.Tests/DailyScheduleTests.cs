@@ -390,6 +390,8 @@ namespace ELVELIA.Tests
         {
             string path = TempFile("20:00:10\t00:00:00:00\t00:00:30:00\t00:00:30\t" + _day.Tape1 + "\n\n20:00:40;00:00:00:00;00:00:15:00;00:00:15;" + _day.Tape2 + "\n");
             string file = Path.GetFileName(path);
+            // Mono's open dialog starts on the desktop folder and takes no typed name while that folder is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             try
             {
                 using (var list = new PlaylistListFrm { BusinessObject = "Playlist" })
