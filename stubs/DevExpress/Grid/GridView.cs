@@ -444,7 +444,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null || _columnUpdates > 0) return;
             g.Columns.Clear();
             _dgvColumns.Clear();
-            foreach (GridColumn c in _columns) g.Columns.Add(CreateDgvColumn(c));
+            // Added in display order: Mono's DataGridView misplaces columns whose DisplayIndex is moved far.
+            foreach (GridColumn c in OrderedVisible().Concat(_columns.Cast<GridColumn>().Where(c => !c.Visible))) g.Columns.Add(CreateDgvColumn(c));
             ApplyOrder();
         }
 
