@@ -103,7 +103,7 @@ namespace ELVELIA.Tests
                 {
                     StartTests.Call(frm, "PopulateContent", to);
                     // The user picks the other section in the list the button opens.
-                    Assert.Empty(CatalogueTests.Answering(() => StartTests.Call(frm, "simpleButton_CopyFrom_Click", frm, EventArgs.Empty), list =>
+                    Assert.Single(BookingTests.Answering(() => StartTests.Call(frm, "simpleButton_CopyFrom_Click", frm, EventArgs.Empty), list =>
                     {
                         var grid = StartTests.Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
                         grid.FocusedRowHandle = Enumerable.Range(0, grid.RowCount).First(i => (Guid)grid.GetRowCellValue(i, "ID") == from);

@@ -129,7 +129,7 @@ namespace ELVELIA.Tests
         /// Runs act; each dialog it shows is handed once to answer (the program's own windows) or
         /// closed (message boxes, or all when answer is null). Returns the dialogs' captions.
         /// </summary>
-        private static List<string> Answering(Action act, Action<Form> answer = null)
+        internal static List<string> Answering(Action act, Action<Form> answer = null)
         {
             var captions = new List<string>();
             var seen = new HashSet<Form>();

@@ -10,6 +10,7 @@ using ELVELIA.PresentationServices.Forms.UserControls;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
+using static ELVELIA.Tests.StartTests;
 
 namespace ELVELIA.Tests
 {
@@ -251,49 +252,15 @@ namespace ELVELIA.Tests
             TestDb.Db.DAQuery("DELETE FROM [Block] WHERE [ID] = @p0", id.ToString());
         }
 
-        /// <summary>
-        /// Runs act, closing each dialog it opens (a failed save shows a message box): pick is given the
-        /// program's own dialogs, the rest are closed. Returns the captions of the message boxes.
-        /// </summary>
-        internal static List<string> Answering(Action act, Action<Form> pick = null)
-        {
-            var captions = new List<string>();
-            var seen = new HashSet<Form>();
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToArray())
-                    {
-                        if (pick != null && f.GetType().Assembly == typeof(DetailFrm).Assembly)
-                            pick(f);
-                        else
-                        {
-                            captions.Add(f.Text);
-                            f.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                act();
-            }
-            return captions;
-        }
-
         /// <summary>"Lưu" in a detail window opened from its owner's list (ParentID: the owner), with the fields set by fill.</summary>
         internal static void SaveNew(ListObjectsUserCtrl list, Action<DetailFrm> fill)
         {
             DetailFrm frm = list.DetailForm;
-            StartTests.Call(frm, "PopulateContent", Guid.Empty);
+            Call(frm, "PopulateContent", Guid.Empty);
             fill(frm);
             bool saved = false;
-            Assert.Empty(Answering(() => saved = (bool)StartTests.Call(frm, "SaveData")));
+            Assert.Empty(BookingTests.Answering(() => saved = (bool)Call(frm, "SaveData")));
             Assert.True(saved);
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return StartTests.Field<T>(owner, name);
         }
 
         /// <summary>B4: the block window takes a CUT, then the CUT window its slot and air time, and the block its printed name for a period; opened again, the block shows them.</summary>
@@ -308,7 +275,7 @@ namespace ELVELIA.Tests
             {
                 using (var frm = new BlockFrm())
                 {
-                    StartTests.Call(frm, "PopulateContent", block);
+                    Call(frm, "PopulateContent", block);
                     var cuts = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl1");
                     SaveNew(cuts, f => { Field<TextEdit>(f, "textEdit_Name").Text = "CUT 1"; Field<TextEdit>(f, "textEdit_BroadcastTime").Text = "20:30 - 20:35"; });
                     // Once saved, the CUT window takes its slots and air times.
@@ -325,14 +292,14 @@ namespace ELVELIA.Tests
                 // The block opened again shows them.
                 using (var frm = new BlockFrm())
                 {
-                    StartTests.Call(frm, "PopulateContent", block);
+                    Call(frm, "PopulateContent", block);
                     var cuts = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl1");
                     SubBlockModel cut = Assert.Single((IList<SubBlockModel>)cuts.DataSource);
                     Assert.Equal("CUT 1 20:30 - 20:35", cut.Name + " " + cut.BroadcastTime);
                     Assert.Equal("2-Thứ 3", Assert.Single(cut.GetAllSlots()).DayName);
                     BlockNamesModel name = Assert.Single((IList<BlockNamesModel>)Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_BlockNames").DataSource);
                     Assert.Equal("Phim tối 20:00 - 21:00 2026-06-30", name.Name + " " + name.BroadcastTime + " " + name.EndDate.ToString("yyyy-MM-dd"));
-                    StartTests.Call(cuts.DetailForm, "PopulateContent", cut.ID);
+                    Call(cuts.DetailForm, "PopulateContent", cut.ID);
                     Assert.Equal("20:32", ((CutTimeSlotModel)Assert.Single((System.Collections.IList)Field<ListObjectsUserCtrl>(cuts.DetailForm, "listObjectsUserCtrl_AirTimes").DataSource)).AirTime);
                 }
             }
@@ -451,7 +418,7 @@ namespace ELVELIA.Tests
             {
                 using (var frm = new PriceFrm())
                 {
-                    StartTests.Call(frm, "PopulateContent", ids[2]);
+                    Call(frm, "PopulateContent", ids[2]);
                     var adTypePrices = Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_AdTypePrices");
                     SaveNew(adTypePrices, f =>
                     {
@@ -491,7 +458,7 @@ namespace ELVELIA.Tests
             {
                 using (var frm = new PriorityPolicyFrm())
                 {
-                    StartTests.Call(frm, "PopulateContent", policy);
+                    Call(frm, "PopulateContent", policy);
                     SaveNew(Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_Details"), f =>
                     {
                         Field<TextEdit>(f, "textEdit_Code").Text = "A";
@@ -501,7 +468,7 @@ namespace ELVELIA.Tests
                 }
                 using (var frm = new PriorityPolicyFrm())
                 {
-                    StartTests.Call(frm, "PopulateContent", policy);
+                    Call(frm, "PopulateContent", policy);
                     PriorityPolicyDetailModel line = Assert.Single((IList<PriorityPolicyDetailModel>)Field<ListObjectsUserCtrl>(frm, "listObjectsUserCtrl_Details").DataSource);
                     Assert.Equal("A Vị trí đầu 20", line.Code + " " + line.Name + " " + line.Description);
                 }

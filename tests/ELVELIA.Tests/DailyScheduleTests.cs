@@ -361,24 +361,6 @@ namespace ELVELIA.Tests
         /// <summary>
         /// Runs act; each modal window it brings up is handed once to answer.
         /// </summary>
-        private static void Answering(Action act, Action<Form> answer)
-        {
-            var seen = new List<Form>();
-            using (var timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Contains(f)).ToList())
-                    {
-                        seen.Add(f);
-                        answer(f);
-                    }
-                };
-                timer.Start();
-                act();
-            }
-        }
-
         private static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
@@ -395,7 +377,7 @@ namespace ELVELIA.Tests
             try
             {
                 using (var list = new PlaylistListFrm { BusinessObject = "Playlist" })
-                    Answering(list.Import, dialog =>
+                    MainWindowTests.Dialogs(list.Import, dialog =>
                     {
                         // The open dialog: its file name typed in and "Open" pressed; the message after it closed.
                         ComboBox name = All(dialog).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);

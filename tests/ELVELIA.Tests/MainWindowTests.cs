@@ -43,7 +43,7 @@ namespace ELVELIA.Tests
         /// Runs act; each modal window it brings up is listed and handed to answer, which closes it
         /// (default: closed as it is).
         /// </summary>
-        private static List<Form> Dialogs(Action act, Action<Form> answer = null)
+        internal static List<Form> Dialogs(Action act, Action<Form> answer = null)
         {
             var seen = new List<Form>();
             using (var timer = new Timer { Interval = 100 })

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
@@ -13,6 +11,8 @@ using System.Xml;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraPrintingLinks;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
@@ -440,7 +440,7 @@ namespace ELVELIA.PresentationServices.Forms
         }
 
         /// <summary>
-        /// Prints the rows and visible columns of the grid.
+        /// Previews the list's title above the grid's rows and visible columns, for printing.
         /// </summary>
         public virtual void Print()
         {
