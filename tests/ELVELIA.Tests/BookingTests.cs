@@ -209,6 +209,52 @@ namespace ELVELIA.Tests
             Assert.Equal(new string[] { null, null }, times.Select(t => t[0]));
         }
 
+        /// <summary>
+        /// In the booking grid, the spot box's "Lưu" writes a booked spot's amount and note, and a booked
+        /// cell copied with Ctrl+C and pasted with Ctrl+V on another day of its row books one spot there.
+        /// </summary>
+        [Fact]
+        public void BookingGrid_SavesTheEditedSpotAndPastesACopiedCellOnAnotherDay()
+        {
+            BookSchedulerDTO book = Book(Tape(AdType(0)), TestDb.UniqueName("LB"), March.AddDays(1), March.AddDays(9));
+            using (var main = new MainFrm())
+            {
+                MainWindowTests.Dialogs(() => main.Show());  // closes the sign-in window
+                TestDb.SignInAs("Administrator");
+                new ELVELIA.PresentationServices.Forms.BookingFrms.DetailBookingFrm().Display(book.ID);
+                var frm = Assert.Single(main.MdiChildren.OfType<ELVELIA.PresentationServices.Forms.BookingFrms.DetailBookingFrm>());
+                var view = frm.gridView_Spot;
+                Assert.True(BookSpot(Field<UIBookingCtrl>(frm, "_uICtrl"), Keys.D1, _cut, March.AddDays(2)));
+                view.RefreshData();
+                Action<int> focusDay = day =>
+                {
+                    view.FocusedColumn = view.Columns["colDay" + day];
+                    view.SelectCell(view.FocusedRowHandle, view.FocusedColumn);
+                    Call(frm, "FocusCell");
+                };
+
+                focusDay(3);
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "textEdit_BookAmount").Text = "750000";
+                Field<DevExpress.XtraEditors.TextEdit>(frm, "textEdit_Note").Text = "Đổi giá";
+                Assert.Empty(Answering(() => Call(frm, "button_SaveSpot_Click", frm, EventArgs.Empty)));
+                Assert.Equal(new[] { "750000.00 Đổi giá" }, Spots(book.ID).Select(r => r[1] + " " + r[2]));
+
+                focusDay(3);
+                Call(frm, "CopySpotsEvent", view, new KeyEventArgs(Keys.Control | Keys.C));
+                focusDay(6);
+                Assert.Empty(Answering(() => Call(frm, "CopySpotsEvent", view, new KeyEventArgs(Keys.Control | Keys.V))));
+                Assert.Equal(new[] { March.AddDays(2), March.AddDays(5) }, Spots(book.ID).Select(r => DateTime.Parse(r[0])));
+            }
+        }
+
+        /// <summary>The booking's spots by day: BookDate, Amount, Note.</summary>
+        private static string[][] Spots(Guid book)
+        {
+            string[][] rows;
+            TestDb.Db.DARetrieve("SELECT [BookDate], [Amount], [Note] FROM [Spot] WHERE [BookScheudlerID] = @p0 ORDER BY [BookDate]", out rows, book.ToString());
+            return rows ?? new string[0][];
+        }
+
         [Fact]
         public void BookingHeaderSave_KeepsTheSpotCountOfItsSpotsAndEndsOnTheContractsLastDay()
         {

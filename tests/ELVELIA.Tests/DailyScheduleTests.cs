@@ -173,20 +173,20 @@ namespace ELVELIA.Tests
         }
 
         /// <summary>
-        /// Spots of two bookings booked into CUT2 by the booking grid come after the CUT's spots (Ord 3),
-        /// one after the other, so arranging moves them apart.
+        /// Spots of two bookings booked into CUT1 and CUT2 by the booking grid come after every spot of
+        /// the block that day (Ord 4 and 5), so arranging moves them apart.
         /// </summary>
         [Fact]
-        public void Booking_NumbersANewSpotAfterTheSpotsOfItsCUT_SoArrangingMovesIt()
+        public void Booking_NumbersANewSpotAfterTheSpotsOfItsBlock_SoArrangingMovesIt()
         {
-            Guid[] booked = new[] { _day.Tape1ID, _day.Tape2ID }.Select(tape =>
+            Guid[] booked = new[] { "CUT1", "CUT2" }.Select((cut, i) =>
             {
-                Guid book = _day.Booking(tape);
+                Guid book = _day.Booking(i == 0 ? _day.Tape1ID : _day.Tape2ID);
                 decimal amount = 0, priority = 0, value;
-                Assert.True(new UIBookingCtrl(book).BookSpot(Keys.D1, "CUT2", _day.Date, "", ref amount, ref priority, out value, "", ELVELIA.UTIL.DateTimeUtil.FixedDate, 0));
+                Assert.True(new UIBookingCtrl(book).BookSpot(Keys.D1, cut, _day.Date, "", ref amount, ref priority, out value, "", ELVELIA.UTIL.DateTimeUtil.FixedDate, 0));
                 return BusinessServices.BusinessRuleServices.Spot.GetSpotsOfBookSch(book).Single().ID;
             }).ToArray();
-            Assert.Equal(new[] { "4 CUT2", "5 CUT2" }, booked.Select(_day.Place));
+            Assert.Equal(new[] { "4 CUT1", "5 CUT2" }, booked.Select(_day.Place));
 
             using (var frm = new DailySchedulerOrderFrm { AdType = 0 })
             {
@@ -194,7 +194,7 @@ namespace ELVELIA.Tests
                 frm.Display(_day.Date, _day.Chanel, booked[0]);
                 Move(frm, "_down");
                 Assert.Equal(new[] { _day.Spot1, _day.Spot2, booked[1], booked[0] }, Shown(frm).Select(r => r.SpotID));
-                Assert.Equal(new[] { "5 CUT2", "4 CUT2" }, booked.Select(_day.Place));
+                Assert.Equal(new[] { "5 CUT2", "4 CUT1" }, booked.Select(_day.Place));
                 Move(frm, "_up");
                 Assert.Equal(new[] { _day.Spot1, _day.Spot2, booked[0], booked[1] }, Shown(frm).Select(r => r.SpotID));
             }

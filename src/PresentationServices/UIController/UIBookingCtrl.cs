@@ -405,10 +405,13 @@ namespace ELVELIA.PresentationServices.UIController
                 return false;
             }
 
+            // Numbered after every spot of the block's CUTs that day, as the arranging window lists them together.
             int ord = 0;
-            foreach (SpotDTO other in Spot.GetSpotBySlot(slot.ID))
-                if (other.BookDate.Date == bookDate.Date && other.Ord > ord)
-                    ord = other.Ord;
+            foreach (SubBlockDTO cut in SubBlock.GetSubBlockByBlockID(sub.BlockID))
+                foreach (SlotDTO cutSlot in Slot.GetSlotsBySubBlockID(cut.ID))
+                    foreach (SpotDTO other in Spot.GetSpotBySlot(cutSlot.ID))
+                        if (other.BookDate.Date == bookDate.Date && other.Ord > ord)
+                            ord = other.Ord;
             SpotDTO spot = new SpotDTO();
             spot.ID = Guid.NewGuid();
             spot.BookScheudlerID = _book.ID;

@@ -133,11 +133,12 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
 
-        /// <summary>Column by FieldName (or, failing that, by Name); null when there is none.</summary>
+        /// <summary>Column by FieldName (or, failing that, by Name); null when there is none or the name is empty.</summary>
         public GridColumn this[string fieldName]
         {
             get
             {
+                if (string.IsNullOrEmpty(fieldName)) return null;
                 foreach (GridColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return c;
                 foreach (GridColumn c in List) if (c.Name == fieldName) return c;
                 return null;

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data;
@@ -709,7 +710,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataRowView drv = item as DataRowView;
             if (drv != null) { drv[fieldName] = value ?? DBNull.Value; drv.EndEdit(); return; }
             PropertyDescriptor pd = TypeDescriptor.GetProperties(item).Find(fieldName, true);
-            if (pd != null && !pd.IsReadOnly) pd.SetValue(item, value);
+            if (pd == null || pd.IsReadOnly) return;
+            Type type = Nullable.GetUnderlyingType(pd.PropertyType) ?? pd.PropertyType;
+            if (value != null && !type.IsInstanceOfType(value) && value is IConvertible)
+                value = Convert.ChangeType(value, type, System.Globalization.CultureInfo.CurrentCulture);
+            pd.SetValue(item, value);
         }
 
         public void InvalidateRow(int rowHandle)
@@ -857,12 +862,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             return d != null && IsValidRowHandle(rowHandle) && Grid.Rows[rowHandle].Cells[d.Index].Selected;
         }
 
-        /// <summary>Copies the selected cells as tab-separated text.</summary>
+        /// <summary>Copies the selected cells as tab-separated text: a line of their columns' captions, then a line a row.</summary>
         public void CopyToClipboard()
         {
-            if (Grid == null) return;
-            DataObject data = Grid.GetClipboardContent();
-            if (data != null) Clipboard.SetDataObject(data, true);
+            GridCell[] cells = GetSelectedCells();
+            if (cells.Length == 0) return;
+            List<GridColumn> columns = cells.Select(c => c.Column).Distinct().OrderBy(c => c.VisibleIndex).ToList();
+            StringBuilder text = new StringBuilder(string.Join("\t", columns.Select(c => c.GetTextCaption())));
+            foreach (int row in cells.Select(c => c.RowHandle).Distinct())
+                text.Append("\r\n").Append(string.Join("\t", columns.Select(c => cells.Any(x => x.RowHandle == row && x.Column == c) ? GetRowCellDisplayText(row, c) : "")));
+            Clipboard.SetDataObject(text.Append("\r\n").ToString(), true);
         }
         #endregion
 

@@ -584,12 +584,13 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
                 return;
             string text = Clipboard.ContainsText() ? Clipboard.GetText() : "";
             string[] rows = text.Replace("\r", "").Split('\n');
-            for (int i = 0; i < rows.Length; i++)
+            // Line 0 holds the copied columns' captions.
+            for (int i = 1; i < rows.Length; i++)
             {
                 if (rows[i] == string.Empty)
                     continue;
                 string[] cells = rows[i].Split('\t');
-                int rowHandle = gridView_Spot.FocusedRowHandle + i;
+                int rowHandle = gridView_Spot.FocusedRowHandle + i - 1;
                 for (int j = 0; j < cells.Length; j++)
                 {
                     int colHandle = gridView_Spot.FocusedColumn.AbsoluteIndex + j;
