@@ -381,6 +381,10 @@ namespace ELVELIA.Tests
             Assert.True(detail.Save(), detail.ErrorsMsg);
             _audited.Add(appendix.ID);
             Assert.Equal(new[] { "0 " }, Audits(appendix.ID, "Appendix"));
+            UIDetailCtrl stored = CatalogueTests.Detail("UIAppendixCtrl", appendix.ID);
+            ((AppendixModel)stored.ObjModel).Month = March.AddMonths(2);
+            Assert.False(stored.Save());
+            Assert.Contains("Tháng không nằm trong khoảng thời gian hiệu lực của điều khoản", stored.ErrorsMsg);
 
             UIDetailCtrl line = CatalogueTests.Detail("UIAppendixDetailCtrl", Guid.Empty);
             ((AppendixDetailModel)line.ObjModel).AppendixID = appendix.ID;

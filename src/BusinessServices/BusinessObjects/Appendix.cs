@@ -275,7 +275,7 @@ namespace ELVELIA.BusinessServices.BusinessObjects
 
         public bool Update()
         {
-            if (Validate())
+            if (Validate() && validateMonth())
             {
                 // The stored row is loaded before overwriting so the audit can record old -> new
                 // values. If the ID is not found, appendixTemp is null and the diff throws.
