@@ -57,7 +57,7 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
             // LessThan makes ValidFrom strictly earlier than ValidToDate, so a schedule whose
             // start and end are the same instant fails.
             AddRule(new ValidateCompare("ValidFrom", "ValidToDate", "Thời gan bắt đầu phải nhỏ hơn thời gian kết thúc", ValidationOperator.LessThan, ValidationDataType.Date));           
-            AddRule(new ValidateCode("Code", "ID", "Mã", GetABookSchedulerByCol(BookSchedulerColumns.Code, _obj.Code)));
+            AddRule(new ValidateCode("Code", "ID", "Mã", _obj.Code == null ? null : GetABookSchedulerByCol(BookSchedulerColumns.Code, _obj.Code)));
             AddRule(new ValidateLength("Code", "Mã", 1, 100));
             AddRule(new ValidateLength("Note", "Ghi chú", 0, 255));
         }
