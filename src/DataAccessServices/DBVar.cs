@@ -102,10 +102,10 @@ namespace DataAccessServices
 
             if (dbType.Equals(Type.DBDateTime))
             {
-                // The value is read in the current culture and written in the invariant format, so
-                // the SQL text does not depend on the user's locale.
+                // The value is read in the current culture and written in the ISO 8601 format, so
+                // the SQL text does not depend on the user's locale or the session's date format.
                 DateTime dTime = DateTime.Parse(value, CultureInfo.CurrentCulture);
-                return "'" + dTime.ToString(CultureInfo.InvariantCulture) + "'";
+                return "'" + dTime.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
             }
             if (dbType.Equals(Type.DBDouble))
             {

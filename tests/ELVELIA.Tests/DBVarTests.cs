@@ -18,7 +18,7 @@ namespace ELVELIA.Tests
             Assert.Throws<Exception>(() => DBVar.EscByVarType("1; DROP TABLE x", DBVar.Type.DBInt));
             Assert.Equal("1", DBVar.EscByVarType("True", DBVar.Type.DBBool));
             string date = new DateTime(2024, 3, 5, 14, 7, 9).ToString(CultureInfo.CurrentCulture);
-            Assert.Equal("'03/05/2024 14:07:09'", DBVar.EscByVarType(date, DBVar.Type.DBDateTime));
+            Assert.Equal("'2024-03-05T14:07:09.000'", DBVar.EscByVarType(date, DBVar.Type.DBDateTime));
         }
     }
 }
