@@ -127,7 +127,10 @@ namespace ELVELIA.DataTranslationServices.DT
 				for (int i = 0; i < filters.Count; i++)
 					if (!String.IsNullOrEmpty(filters[i].DefaultValue))
 					{
-						dbStatementCondition += filters[i].Name + (filters[i].Code + EcsField(String.Format("[{0}]", filters[i].Name), filters[i].DefaultValue));
+						string escValue = EcsField(String.Format("[{0}]", filters[i].Name), filters[i].DefaultValue);
+						if (escValue == null || !IsComparisonOperator(filters[i].Code))
+							continue;
+						dbStatementCondition += filters[i].Name + (filters[i].Code + escValue);
 						dbStatementCondition += " AND ";
 					}
 			}
@@ -136,6 +139,27 @@ namespace ELVELIA.DataTranslationServices.DT
 				dbStatement += " WHERE " + dbStatementCondition.Substring(0, dbStatementCondition.Length - 4);
 			}
 			_dBProvider.DARetrieve(dbStatement, out table);
+		}
+
+		private static bool IsComparisonOperator(string code)
+		{
+			if (code == null)
+				return false;
+			switch (code.Trim().ToUpperInvariant())
+			{
+				case "=":
+				case "<>":
+				case "!=":
+				case "<":
+				case ">":
+				case "<=":
+				case ">=":
+				case "LIKE":
+				case "NOT LIKE":
+					return true;
+				default:
+					return false;
+			}
 		}
 
 		public static bool Search(string txt, out string[][] table)
