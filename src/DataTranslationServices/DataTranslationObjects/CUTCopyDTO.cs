@@ -49,11 +49,12 @@ namespace ELVELIA.DataTranslationServices.DataTranslationObjects
         }
 
         /// <summary>
-        /// Copy constructor. BlockID is not copied and stays Guid.Empty.
+        /// Copy constructor.
         /// </summary>
         public CUTCopyDTO(CUTCopyDTO obj)
         {
             _iD = obj._iD;            
+            _blockID = obj._blockID;
             _subBlockID = obj._subBlockID;
             _displayName = obj._displayName;
 
