@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
@@ -167,7 +168,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>Keeps typing inside fixed-length RegEx masks such as "[0-2][0-9]:[0-6][0-9]" (literals are filled in).</summary>
+    /// <summary>Keeps typing inside fixed-length RegEx masks such as "[0-2][0-9]:[0-6][0-9]" or "([0-1][0-9]|2[0-3]):[0-5][0-9]" (literals are filled in).</summary>
     internal static class MaskHelper
     {
         private sealed class Token
@@ -177,16 +178,18 @@ namespace DevExpress.XtraEditors
             public string Ranges; // pairs of chars: from,to
         }
 
-        private static readonly Dictionary<string, List<Token>> _cache = new Dictionary<string, List<Token>>();
+        private static readonly Dictionary<string, List<List<Token>>> _cache = new Dictionary<string, List<List<Token>>>();
 
-        private static List<Token> Parse(string mask)
+        /// <summary>The token sequences the mask allows, one per choice of its groups' alternatives, all of one length; null when the mask is not of that kind.</summary>
+        private static List<List<Token>> Parse(string mask)
         {
-            List<Token> result;
+            List<List<Token>> result;
             if (_cache.TryGetValue(mask, out result)) return result;
-            result = new List<Token>();
+            result = new List<List<Token>> { new List<Token>() };
             for (int i = 0; i < mask.Length && result != null; i++)
             {
                 char c = mask[i];
+                List<List<Token>> next = null;
                 if (c == '[')
                 {
                     int end = mask.IndexOf(']', i);
@@ -198,36 +201,70 @@ namespace DevExpress.XtraEditors
                         if (j + 2 < body.Length && body[j + 1] == '-') { ranges += body[j].ToString() + body[j + 2]; j += 2; }
                         else ranges += body[j].ToString() + body[j];
                     }
-                    result.Add(new Token { Ranges = ranges });
+                    next = Single(new Token { Ranges = ranges });
+                    i = end;
+                }
+                else if (c == '(')
+                {
+                    int end = mask.IndexOf(')', i);
+                    if (end < 0) { result = null; break; }
+                    next = new List<List<Token>>();
+                    foreach (string alternative in mask.Substring(i + 1, end - i - 1).Split('|'))
+                    {
+                        List<List<Token>> sequences = Parse(alternative);
+                        if (sequences == null) { next = null; break; }
+                        next.AddRange(sequences);
+                    }
+                    if (next == null) { result = null; break; }
                     i = end;
                 }
                 else if (c == '\\' && i + 1 < mask.Length)
                 {
                     char n = mask[++i];
-                    if (n == 'd') result.Add(new Token { Ranges = "09" });
-                    else if (char.IsLetter(n)) result = null;
-                    else result.Add(new Token { IsLiteral = true, Literal = n });
+                    if (n == 'd') next = Single(new Token { Ranges = "09" });
+                    else if (char.IsLetter(n)) { result = null; break; }
+                    else next = Single(new Token { IsLiteral = true, Literal = n });
                 }
-                else if ("()|*+?{}.^$".IndexOf(c) >= 0) result = null;
-                else result.Add(new Token { IsLiteral = true, Literal = c });
+                else if ("()|*+?{}.^$".IndexOf(c) >= 0) { result = null; break; }
+                else next = Single(new Token { IsLiteral = true, Literal = c });
+
+                List<List<Token>> joined = new List<List<Token>>();
+                foreach (List<Token> head in result)
+                    foreach (List<Token> tail in next)
+                        joined.Add(new List<Token>(head.Concat(tail)));
+                result = joined;
             }
+            if (result != null && result.Any(s => s.Count != result[0].Count)) result = null;
             _cache[mask] = result;
             return result;
         }
 
+        private static List<List<Token>> Single(Token t)
+        {
+            return new List<List<Token>> { new List<Token> { t } };
+        }
+
         private static bool Accepts(Token t, char c)
         {
+            if (t.IsLiteral) return c == t.Literal;
             for (int i = 0; i + 1 < t.Ranges.Length; i += 2)
                 if (c >= t.Ranges[i] && c <= t.Ranges[i + 1]) return true;
             return false;
+        }
+
+        /// <summary>Whether one sequence accepts every typed character before <paramref name="end"/> (a space is a place not yet typed).</summary>
+        private static bool Fits(List<List<Token>> sequences, char[] text, int end)
+        {
+            return sequences.Any(s => Enumerable.Range(0, end).All(i => text[i] == ' ' || Accepts(s[i], text[i])));
         }
 
         public static void HandleKeyPress(TextBox box, MaskProperties mask, KeyPressEventArgs e)
         {
             if (mask == null || mask.MaskType != MaskType.RegEx || string.IsNullOrEmpty(mask.EditMask)) return;
             if (char.IsControl(e.KeyChar)) return;
-            List<Token> tokens = Parse(mask.EditMask);
-            if (tokens == null) return;
+            List<List<Token>> sequences = Parse(mask.EditMask);
+            if (sequences == null) return;
+            List<Token> tokens = sequences[0];
             e.Handled = true;
 
             char[] text = box.Text.PadRight(tokens.Count).ToCharArray();
@@ -239,8 +276,10 @@ namespace DevExpress.XtraEditors
                 text[pos] = tokens[pos].Literal;
                 pos++;
             }
-            if (pos >= tokens.Count || !Accepts(tokens[pos], e.KeyChar)) return;
-            text[pos++] = e.KeyChar;
+            if (pos >= tokens.Count) return;
+            text[pos] = e.KeyChar;
+            if (!Fits(sequences, text, pos + 1)) return;
+            pos++;
             while (pos < tokens.Count && tokens[pos].IsLiteral) { text[pos] = tokens[pos].Literal; pos++; }
             Set(box, text, pos);
         }
