@@ -442,13 +442,14 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
             {
                 for (int rowIndex = gridView_Spot.FocusedRowHandle + 1; rowIndex < gridView_Spot.RowCount; rowIndex++)
                 {
-                    if (_uICtrl.CanThisBeBooked(gridView_Spot.GetDataSourceRowIndex(rowIndex), nextColIndex))
+                    if (_uICtrl.CanThisBeBooked(gridView_Spot.GetDataSourceRowIndex(rowIndex), FIXED_COLS))
                     {
                         gridView_Spot.FocusedRowHandle = rowIndex;
                         // VisibleColumns[FIXED_COLS] is the first day column, just past the four
                         // fixed ones.
                         gridView_Spot.FocusedColumn = gridView_Spot.VisibleColumns[FIXED_COLS];
                         gridView_Spot.ShowEditor();
+                        break;
                     }
 
                 }
@@ -586,7 +587,7 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
             // The net value is the gross value less a percentage discount. For example, discount
             // 20 on 1,000,000 gives 800,000.
             textEdit_BookNet.Text = string.Format("{0:#,##0.####}", ((100 - discount) / 100) * netPrice);
-            textEdit_PriorityNet.Text = string.Format("{0:#,##0.####}", ((100 - discount) / 100) * priorNetPrice);
+            textEdit_PriorityNet.Text = string.Format("{0:#,##0.####}", ((100 - priorityDiscount) / 100) * priorNetPrice);
 
             spinEdit_GPRP.Value = 0;
 
@@ -612,7 +613,7 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
             textEdit_PrioriyAmount.Text = string.Format("{0:#,##0.####}", priorPrice);
             textEdit_Note.Text = spot.Note;
             // The booked-spot view applies the section priority discount to the priority net,
-            // while the unbooked view above uses the plain discount for both.
+            // as the unbooked view above applies its fetched priority discount.
             textEdit_BookNet.Text = string.Format("{0:#,##0.####}", ((100 - discount) / 100) * price);
             textEdit_PriorityNet.Text = string.Format("{0:#,##0.####}", ((100 - priorityDiscount) / 100) * priorPrice);
 
@@ -833,7 +834,7 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
             {
                 // Restores the data row index saved on KeyDown, before FocusCell and booking read
                 // the focused row.
-                gridView_Spot.FocusedRowHandle = focusedRow;
+                gridView_Spot.FocusedRowHandle = gridView_Spot.GetRowHandle(focusedRow);
             }
             if (e.KeyCode.Equals(Keys.F1))
             {
@@ -973,7 +974,7 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
                
                 // Focus goes back to the row remembered on KeyDown, so booking many cells does not
                 // drift the focused row.
-                gridView_Spot.FocusedRowHandle = focusedRow;
+                gridView_Spot.FocusedRowHandle = gridView_Spot.GetRowHandle(focusedRow);
             }
         }
 
