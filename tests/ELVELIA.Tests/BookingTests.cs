@@ -277,6 +277,14 @@ namespace ELVELIA.Tests
             string[] audit = Audits(book.ID, "BookScheduler");
             Assert.Contains("0 ", audit);
             Assert.Single(audit, a => a.StartsWith("1 ") && a.Contains("Note:  -> Phát buổi tối"));
+
+            // In GRP plan mode the end date moves to the end of the start's week: the month's last day in a month of four Sundays.
+            using (var frm = new BookSchedulerFrm())
+            {
+                Field<DevExpress.XtraEditors.CheckEdit>(frm, "checkEdit_PlanGRP").Checked = true;
+                Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_From").DateTime = new DateTime(2031, 2, 28);
+                Assert.Equal(new DateTime(2031, 2, 28), Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit_To").DateTime);
+            }
         }
 
         [Fact]

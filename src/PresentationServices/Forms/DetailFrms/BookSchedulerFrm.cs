@@ -41,7 +41,8 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             {
                 string subBlock = (string)gridView_Spot.GetRowCellValue(cells[i].RowHandle, "SubBlockName");
                 // Date columns carry their day in the column Tag, so a selected cell outside a
-                // date column would fail this cast.
+                // date column is skipped.
+                if (!(cells[i].Column.Tag is DateTime)) continue;
                 DateTime spotDate = (DateTime)cells[i].Column.Tag;
                 SpotDTO spotDTO = new SpotDTO();
                 
@@ -189,7 +190,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             }
             else
             {
-                return new DateTime(time.Year, time.Month, etuan[4]);
+                return new DateTime(time.Year, time.Month, etuan[etuan.Count - 1]);
             }
 
 
