@@ -10,6 +10,7 @@ using ELVELIA.PresentationServices.Forms;
 using ELVELIA.PresentationServices.Forms.DetailFrms;
 using ELVELIA.PresentationServices.Forms.ListFrms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
+using ELVELIA.PresentationServices.Forms.UserControls;
 using ELVELIA.PresentationServices.UIController;
 using ELVELIA.PresentationServices.ViewObjects;
 using Xunit;
@@ -360,7 +361,7 @@ namespace ELVELIA.Tests
                 using (var frm = new UpdateSpotsPriceFrm())
                 {
                     Field<RadioButton>(frm, "radioButton_Tape").Checked = true;
-                    Field<ELVELIA.PresentationServices.Forms.UserControls.ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Tape").EditButtonText = tape.Code;
+                    Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Tape").EditButtonText = tape.Code;
                     Field<RadioButton>(frm, "radioButton_All").Checked = all;
                     Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit1").DateTime = March.AddMonths(1);
                     Field<DevExpress.XtraEditors.DateEdit>(frm, "dateEdit2").DateTime = March.AddMonths(1).AddDays(29);
@@ -464,7 +465,32 @@ namespace ELVELIA.Tests
             Assert.Equal(120m, found.RequestGRP);
             Assert.Contains(tape.Code, found.TapeCode);
             Assert.Equal(book.Code, Assert.Single(found.GetBooks()).Code);
-            Assert.True(list.Delete(plan.ID), string.Join(" ", list.ValidationErrors));
+
+            // The plan's form saves the section picked in its section box.
+            Guid other = Guid.NewGuid();
+            string otherCode = TestDb.UniqueName("DK");
+            Sql("INSERT INTO [ContractSection] ([ID], [Code], [Name], [ContractID], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 1)", other, otherCode, _contract, March, MonthEnd);
+            try
+            {
+                using (var frm = new GRPFrm())
+                {
+                    Call(frm, "PopulateContent", plan.ID);
+                    var section = Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_ContractSectionCode");
+                    section.EditButtonText = otherCode;
+                    section.SelectedID = other.ToString();
+                    Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Target").EditButtonText = "-";
+                    Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Market").EditButtonText = "-";
+                    Assert.Empty(Answering(() => Call(frm, "SaveData")));
+                }
+                Assert.Equal(other, ((GRPModel)Assert.Single(CatalogueTests.Find(list, "Note", note))).ContractSectionID);
+            }
+            finally
+            {
+                // The form publishes its plan to the shared context until it is closed.
+                ELVELIAContext.GRP = null;
+                Assert.True(list.Delete(plan.ID), string.Join(" ", list.ValidationErrors));
+                Sql("DELETE FROM [ContractSection] WHERE [ID] = @p0", other);
+            }
         }
     }
 }

@@ -623,8 +623,8 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             this.spinEdit_MaxGRP.Value = objModel.MaxGRP;
             this.spinEdit_MaxGRPPercent.Value = objModel.MaxGRPPercent;
             this.spinEdit_RequestGRP.Value = objModel.RequestGRP;
-            // The section ID is held in a field rather than read back from the section selector,
-            // and FormToData writes it back unchanged unless ParentID overrides it.
+            // The section ID is also kept in a field, which FormToData falls back to when the
+            // section selector holds no ID; ParentID overrides both.
             cs = objModel.ContractSectionID;
             this.memoEdit_Note.Text = objModel.Note;
             this.spinEdit_PurchaseGRP.Value = objModel.PurchaseGRP;
@@ -632,6 +632,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             this.dateEdit_ToDate.DateTime = objModel.ToDate;
             this.buttonEditUserCtrl_ContractCode.EditButtonText = objModel.ContractCode;
             this.buttonEditUserCtrl_ContractSectionCode.EditButtonText = objModel.ContractSectionCode;
+            this.buttonEditUserCtrl_ContractSectionCode.SelectedID = objModel.ContractSectionID.ToString();
             this.buttonEditUserCtrl_Target.EditButtonText = objModel.Target;
             this.buttonEditUserCtrl_Market.EditButtonText = objModel.Market;
             this.buttonEditUserCtrl_Target.SelectedID = objModel.TargetID.ToString();
@@ -658,7 +659,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             objModel.MaxGRP = this.spinEdit_MaxGRP.Value;
             objModel.MaxGRPPercent = this.spinEdit_MaxGRPPercent.Value;
             objModel.RequestGRP = this.spinEdit_RequestGRP.Value;
-            objModel.ContractSectionID = cs;
+            objModel.ContractSectionID = string.IsNullOrEmpty(this.buttonEditUserCtrl_ContractSectionCode.SelectedID) ? cs : new Guid(this.buttonEditUserCtrl_ContractSectionCode.SelectedID);
             objModel.Note = this.memoEdit_Note.Text;
             objModel.PurchaseGRP = this.spinEdit_PurchaseGRP.Value;
             objModel.FromDate = this.dateEdit_FromDate.DateTime;
