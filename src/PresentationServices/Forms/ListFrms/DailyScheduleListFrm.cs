@@ -567,8 +567,12 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // Prints the cancellation sheet for the selected date only. The channel is not passed
-            // and no print permission is checked.
+            // Prints the cancellation sheet for the selected date only. The channel is not passed.
+            if (!Permission.CanPrintReport)
+            {
+                XtraMessageBox.Show("Bạn không có quyền in lịch ngày");
+                return;
+            }
             DateTime dt = (DateTime)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Date");
             DataSet d = PrintReports.GetPhieuHuyLichPhatSong(dt);
 
@@ -589,6 +593,11 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
         /// </summary>
         private void PrintLichQuangBa(int adType)
         {
+            if (!Permission.CanPrintReport)
+            {
+                XtraMessageBox.Show("Bạn không có quyền in lịch ngày");
+                return;
+            }
             CNPSFiltersFrm ascf = new CNPSFiltersFrm();
             DateTime dt = (DateTime)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Date");
             // The filter form is created only to run its query and is never shown.
