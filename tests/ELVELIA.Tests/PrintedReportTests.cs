@@ -285,7 +285,7 @@ namespace ELVELIA.Tests
         }
 
         [Theory]
-        [InlineData("DisplayDoiChieuThoiLuong", "SoSpot", "ThanhTien=46800", 0)]
+        [InlineData("DisplayDoiChieuThoiLuong", "SoSpot", "ThanhTien=46600", 0)]
         [InlineData("DisplayPhieuNghiemThu", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600", 0)]
         [InlineData("DisplayThoiLuongKiemNhanNo", "SpotCount", "ThanhTien=45000;ThanhTienUuTien=1600;TongCong=46600", 0)]
         [InlineData("DisplayDoanhThuTheoKenh", "SpotCount", "ThanhTien=47500;ThanhTienUuTien=1600;TongCong=49100", 5)]

@@ -272,14 +272,14 @@ ORDER BY bl.BN_StartTime, bl.BN_BroadcastTime, bl.SB_Name, bl.SB_Order, bk.SP_Bo
                         t.T_Duration, COUNT(b.SP_ID) as [SoSpot], [dbo].[ToMoney]({5}, c.C_ID, b.SP_Amount*1000, 1) as [DonGia], [dbo].[ToMoney]({5}, c.C_ID, COUNT(b.SP_ID)*b.SP_Amount*1000, 1) as [TongCong],
                         [dbo].[ToMoney]({5}, c.C_ID, dbo.GetDiscount(c.CS_Discount, b.P_Discount), 0) as [Discount],
                         [dbo].[ToMoney]({5}, c.C_ID, sum(b.SP_PriorityAmount)*1000, 1) as [VTUT],
-                        [dbo].[ToMoney]({5}, c.C_ID, COUNT(b.SP_ID)*b.SP_Amount*1000*1.0*(100 - 1.0*dbo.GetDiscount(c.CS_Discount, b.P_Discount))/100 + sum(b.SP_PriorityAmount)*1000*1.0*(100 - 1.0*dbo.GetDiscount(c.CS_Discount, b.P_PriorityDiscount))/100, 0) as [ThanhTien],
+                        [dbo].[ToMoney]({5}, c.C_ID, COUNT(b.SP_ID)*b.SP_Amount*1000*1.0*(100 - 1.0*dbo.GetDiscount(c.CS_Discount, b.P_Discount))/100 + sum(b.SP_PriorityAmount)*1000*1.0*(100 - 1.0*dbo.GetDiscount(c.CS_PriorityDiscount, b.P_PriorityDiscount))/100, 0) as [ThanhTien],
                         convert(nvarchar(100), DAY(b.SP_BookDate)) as [Day], c.Cus_PrintedName
                         from vwBooking b inner join vwContract c on b.BS_ContractSectionID = c.CS_ID
                         left join vwBlock bl on b.S_SubBlockID = bl.SB_ID and b.SP_BookDate between bl.BN_StartDate and bl.BN_EndDate
                         inner join vwTape t on b.BS_TapeID = t.T_ID
                         where b.SP_Status in (0, 1, 4) and {0} and {1} and {2} and {3} and {4} and {6} and {7}
                         group by c.Cus_PrintedName, c.C_ID, YEAR(b.SP_BookDate), MONTH(b.SP_BookDate), DAY(b.SP_BookDate), t.P_Name, t.T_Code, bl.SB_Order, bl.SB_Name, bl.BN_BroadcastTime,
-                        t.T_Duration,b.SP_Amount, c.CS_Discount, b.P_Discount, b.P_PriorityDiscount
+                        t.T_Duration,b.SP_Amount, c.CS_Discount, c.CS_PriorityDiscount, b.P_Discount, b.P_PriorityDiscount
                         order by t.P_Name, t.T_Code, bl.BN_BroadcastTime, bl.SB_Order, bl.SB_Name, t.T_Duration",
                     Paramenterized("b.BS_Code", " = ", Book),
                     Paramenterized("t.T_Code", " = ", Tape),
@@ -407,7 +407,7 @@ ORDER BY bl.BN_StartTime, bl.BN_BroadcastTime, bl.SB_Name, bl.SB_Order, bk.SP_Bo
 		SUM(b.SP_IsPriority)*b.SP_GrossPriorityAmount*(100-dbo.GetDiscount(c.CS_PriorityDiscount, b.P_PriorityDiscount))/100*1000.0, 0) AS TongCong,
             c.C_Code, [dbo].[ToMoney]({7}, c.C_ID, c.CS_BonusDiscount, 0) as CS_BonusDiscount,
             c.CS_BookPolicy as [CS_BookPolicy], c.CS_Value as [CS_Value],
-        [dbo].[ToMoney]({7}, c.C_ID, (b.SP_GrossAmount*1000.0/100)*c.CS_Discount, 0)  AS DiscountValue, bl.B_Code , t.Description
+        [dbo].[ToMoney]({7}, c.C_ID, (b.SP_GrossAmount*1000.0/100)*c.CS_Discount, 0)  AS DiscountValue, bl.B_Code , MAX(t.Description) AS Description
 	FROM    dbo.vwBooking b INNER JOIN
 			dbo.vwContract c ON b.BS_ContractSectionID = c.CS_ID INNER JOIN
 			Customer cus ON cus.Code = c.Cus_Code INNER JOIN
