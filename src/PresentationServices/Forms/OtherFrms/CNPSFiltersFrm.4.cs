@@ -84,19 +84,19 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     }
 
                     // Closes the block. Each sum runs from counter3 to the row above, and each
-                    // range spans a group of four columns.
+                    // range covers only its own column.
                     if ((workSheet.Cells[i, 1] as Microsoft.Office.Interop.Excel.Range).Value != null && (workSheet.Cells[i, 1] as Microsoft.Office.Interop.Excel.Range).Value.ToString() == "Cộng")
                     {
-                        (workSheet.Cells[i, 3] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 4] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:D{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 5] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 6] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 7] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 8] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:H{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 9] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 10] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 11] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", counter3, (i - 1));
-                        (workSheet.Cells[i, 12] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:L{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 3] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(C{0}:C{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 4] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(D{0}:D{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 5] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(E{0}:E{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 6] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(F{0}:F{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 7] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(G{0}:G{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 8] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(H{0}:H{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 9] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(I{0}:I{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 10] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(J{0}:J{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 11] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(K{0}:K{1})", counter3, (i - 1));
+                        (workSheet.Cells[i, 12] as Microsoft.Office.Interop.Excel.Range).Formula = string.Format("=SUM(L{0}:L{1})", counter3, (i - 1));
                         // Resets the block state, so rows after this are ignored until the next
                         // value header. The tape lists are cleared so the next block collects its
                         // own codes.
