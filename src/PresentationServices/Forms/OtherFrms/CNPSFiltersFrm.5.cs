@@ -501,7 +501,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     }
                     for (int j2 = 0; j2 < adtype_price.Count; j2++)
                     {
-                        if (tape.AddTypeID == adtype_price[j2].AdTypeID && ok == 1)
+                        if (tape.AddTypeID == adtype_price[j].AdTypeID && ok == 1)
                         {
                             price.GetPriceOfSpot(book.TapeID, spotPos, out nPrice, out pPrice, slot.PriorityPolicyID, spotDate, 0, 0);
                         }
