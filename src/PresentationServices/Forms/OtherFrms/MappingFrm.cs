@@ -132,7 +132,10 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
             {
                 excelApp.Quit();
                 Console.WriteLine(e.Message);
-                return true;
+                this._items.Clear();
+                gridView_BrandNames.RefreshData();
+                DevExpress.XtraEditors.XtraMessageBox.Show("Không đọc được file");
+                return false;
             }
             workBook.Close();
             excelApp.Quit();
