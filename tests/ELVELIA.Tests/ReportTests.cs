@@ -178,6 +178,7 @@ namespace ELVELIA.Tests
         [InlineData("F", "radioButton_BangGiaPS", "Bảng giá", "Price", "Giá trị", 1, 1000)]                       // E3
         [InlineData("Q", "radioButton_NotBroadcastYet", "Điều khoản", "Section", "Giá", 3, 2000)]                // E4
         [InlineData("Q", "radioButton_BangKeChiTietQCTH", "Điều khoản", "Section", "Thành tiền", 4, 2565000)]     // E5
+        [InlineData("Q", "radioButton_BangKeChiTietQCTH", "Điều khoản", "Section", "Đơn giá Offer", 4, 2565000)]  // E5
         [InlineData("F", "radioButton_BangKeHD", "Hợp đồng", "Contract", "Giá trị", 2, 150000000)]               // E6
         [InlineData("Q", "radioButton_BangKeQC", "Hợp đồng", "Contract", "Đơn giá", 6, 4000)]                   // E7
         [InlineData("Q", "radioButton_BangKeVTUT", "Hợp đồng", "Contract", "Giá ưu tiên", 1, 200)]               // E8
