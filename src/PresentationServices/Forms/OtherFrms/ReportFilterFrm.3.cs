@@ -34,15 +34,15 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 end.Add(item);
             }
             // Both lists are padded to five entries so indices 0..4 used by the format call below
-            // always exist. A padded week becomes day 1 to 1. For example, with stuan = {1, 8, 15}
-            // and etuan = {7, 14, 21}, weeks 4 and 5 both cover day 1 only.
+            // always exist. A padded week becomes day 1 to 0, an empty range. For example, with
+            // stuan = {1, 8, 15} and etuan = {7, 14, 21}, weeks 4 and 5 cover no days.
             while (start.Count < 5)
             {
                 start.Add(1);
             }
             while (end.Count < 5)
             {
-                end.Add(1);
+                end.Add(0);
             }
             // The UpdateGRP text is prepended, so it runs in the same batch and before the summary
             // select.
