@@ -490,6 +490,12 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     dt.Rows[drIndex][j] = source.Rows[i][j];
                 }
                 dt.Rows[drIndex]["STT"] = index;
+                for (int dayCount = 1; dayCount <= 31; dayCount++)
+                {
+                    string firstData = source.Rows[i]["date" + dayCount].ToString();
+                    dt.Rows[drIndex]["SpotNum"] = GetValue(dt.Rows[drIndex]["SpotNum"]) + firstData.Length;
+                    dt.Rows[drIndex]["PriorityNum"] = GetValue(dt.Rows[drIndex]["PriorityNum"]) + firstData.Replace("A", "").Length;
+                }
                 // This scan starts at the row after the copied one and stops at the first row with
                 // a different Product or TapeCode. Only adjacent duplicates merge, so the source
                 // must be sorted by those two fields.
@@ -602,8 +608,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                                         GetValue(source.Rows[j]["Spot5"]);
                     dt.Rows[drIndex]["Popup"] = GetValue(dt.Rows[drIndex]["Popup"]) +
                                         GetValue(source.Rows[j]["Popup"]);
-                    dt.Rows[drIndex]["Amount"] = GetValue(dt.Rows[drIndex]["Amount"]) +
-                                        GetValue(source.Rows[j]["Amount"]);
+                    dt.Rows[drIndex]["Amount"] = GetDecimalValue(dt.Rows[drIndex]["Amount"]) +
+                                        GetDecimalValue(source.Rows[j]["Amount"]);
                 }
                 // Same step as in the registration form: continue from the first row that was not
                 // merged in.
@@ -627,8 +633,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
 
         /// <summary>
         /// Returns 0 for null and for anything that int.Parse rejects. That includes DBNull, whose
-        /// text is empty, and decimals such as "1.5", so a fractional amount counts as 0 in the
-        /// sums.
+        /// text is empty, and decimals such as "1.5", so a fractional value counts as 0.
         /// </summary>
         private int GetValue(object obj)
         {
@@ -644,6 +649,19 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
             {
                 return 0;
             }
+        }
+
+        /// <summary>
+        /// Returns 0 for null and for anything that decimal.TryParse rejects.
+        /// </summary>
+        private decimal GetDecimalValue(object obj)
+        {
+            decimal value;
+            if (obj == null || !decimal.TryParse(obj.ToString(), out value))
+            {
+                return 0;
+            }
+            return value;
         }
 
         /// <summary>
@@ -676,7 +694,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                         || source.Rows[j]["CUT"].ToString() != dt.Rows[drIndex]["CUT"].ToString()
                         )
                         break;
-                    for (int dayCount = 1; dayCount < 31; dayCount++)
+                    for (int dayCount = 1; dayCount <= 31; dayCount++)
                     {
                         string colname = "date" + dayCount;
                         dt.Rows[drIndex][colname] = dt.Rows[drIndex][colname].ToString() + source.Rows[j][colname].ToString();
