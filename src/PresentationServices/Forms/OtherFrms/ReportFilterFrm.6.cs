@@ -31,11 +31,11 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms {
                 return string.Format(@"SELECT  re.[Khách hàng], re.[Mã khách hàng], 
                         re.[Hợp đồng], re.[Loại hợp đồng], 
                         sum(re.[Tổng cộng]) as [Doanh số Quảng cáo], 
-                        SUM(hd.Tien) as [Đã xuất hóa đơn],
-                        sum(re.[Tổng cộng]) - ISNULL(SUM(hd.Tien), 0) as [Chưa xuất hóa đơn],
-                        SUM(ct.Tien) as [Đã thanh toán], isnull(SUM(hd.Tien), 0)- isnull(SUM(ct.Tien), 0) as [Còn nợ]
-                        from vwRevenue re left join BangKeChungTu ct on re.[Hợp đồng] = ct.MaHopDong and ct.MaCTu not like 'DV'
-                        left join BangKeChungTu hd on re.[Hợp đồng] = hd.MaHopDong and hd.MaCTu like 'DV'
+                        MAX(hd.Tien) as [Đã xuất hóa đơn],
+                        sum(re.[Tổng cộng]) - ISNULL(MAX(hd.Tien), 0) as [Chưa xuất hóa đơn],
+                        MAX(ct.Tien) as [Đã thanh toán], isnull(MAX(hd.Tien), 0)- isnull(MAX(ct.Tien), 0) as [Còn nợ]
+                        from vwRevenue re left join (select MaHopDong, SUM(Tien) as Tien from BangKeChungTu where MaCTu not like 'DV' group by MaHopDong) ct on re.[Hợp đồng] = ct.MaHopDong
+                        left join (select MaHopDong, SUM(Tien) as Tien from BangKeChungTu where MaCTu like 'DV' group by MaHopDong) hd on re.[Hợp đồng] = hd.MaHopDong
                         where {0} and {1}
                         group by re.[Hợp đồng], re.[Loại hợp đồng], re.[Khách hàng], re.[Mã khách hàng]
                     ", Paramenterized("re.[Ngày]", ">=", FromDate), Paramenterized("re.[Ngày]", "<=", ToDate));
@@ -55,15 +55,15 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms {
 	                    ct.SoCTu as [HoaDon], ct.NgayCTu as [Date],
 	                    ct.Tien as DaXuatHoaDon,
                         case when ct.Tien is null then sum(rev.[Tổng cộng]) else NULL end as [ChuaXuatHoaDon],
-	                    sum(rev.[Tổng cộng]) - sum(ISNULL(tt.Tien, 0)) as [ConNo],
+	                    sum(rev.[Tổng cộng]) - ISNULL(tt.Tien, 0) as [ConNo],
 	                    rev.[Năm] as [Kỳ],
 	                   --dk.[Còn nợ] as [Nợ kỳ trước], 
-	                   sum(ISNULL(tt.Tien, 0)) as [DaThanhToan], CONVERT(Datetime, {2}) as [DenNgay]
+	                   ISNULL(tt.Tien, 0) as [DaThanhToan], CONVERT(Datetime, {2}) as [DenNgay]
                     from vwRevenue rev 
                         --left join Receipt rec on rec.ContractID = rev.C_ID
                         --left join (select ReceiptID, sum(Paid) SUMPaid from PaidForReceipt group by ReceiptID) pr  on rec.ID = pr.ReceiptID
                         left join BangKeChungTu ct on ct.MaHopDong = rev.[Hợp đồng] and ct.MaCTu like 'DV'
-                        left join BangKeChungTu tt on tt.MaHopDong = rev.[Hợp đồng] and tt.MaCTu not like 'DV'
+                        left join (select MaHopDong, SUM(Tien) as Tien from BangKeChungTu where MaCTu not like 'DV' group by MaHopDong) tt on tt.MaHopDong = rev.[Hợp đồng]
 	                    --left join (select rev1.[Tên khách hàng], 
 			                  --  sum(rev1.[Tổng cộng]) - sum(ISNULL(rec1.Amount, 0)) as [Còn nợ] 
 			                  --  from vwRevenue rev1 left join Receipt rec1 on rec1.ContractID = rev1.C_ID
