@@ -226,7 +226,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
         }
         /// <summary>
         /// Block time filters apply only while checkEdit_Block is on. FromBlock may be null or an
-        /// unknown code; dto.StartTime is read with no null check on dto.
+        /// unknown code; then no start-time filter is applied.
         /// </summary>
         public DateTime FromBlockTime
         {
@@ -235,7 +235,10 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 if(checkEdit_Block.Checked)
                 {
                     BlockDTO dto = ELVELIA.BusinessServices.BusinessRuleServices.Block.GetBlockByCode(this.FromBlock);
-                    return dto.StartTime;
+                    if (dto != null)
+                    {
+                        return dto.StartTime;
+                    }
                 }
                 return DateTime.MinValue;
             }
@@ -262,7 +265,10 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 if (checkEdit_Block.Checked)
                 {
                     BlockDTO dto = ELVELIA.BusinessServices.BusinessRuleServices.Block.GetBlockByCode(this.ToBlock);
-                    return dto.EndTime;
+                    if (dto != null)
+                    {
+                        return dto.EndTime;
+                    }
                 }
                 return DateTime.MinValue;
             }
@@ -587,8 +593,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
             get
             {
                 // The placeholders used are {0} to {3}, {5} and {6}; {4}, the user id, is passed
-                // but never appears in the text. {3} refers to b.BS_Code, but b is not in this
-                // FROM clause, so picking a booking schedule would produce invalid SQL.
+                // but never appears in the text. {3} checks b.BS_Code through a subquery on
+                // vwBooking, since b is not in this FROM clause.
                 string sql = string.Format(@"select c.C_Code, 
                             c.cs_SignDate,
                             pt.PaymentDate,
@@ -618,7 +624,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     GetCustomersPara(ChooseType.Customer, "c.Cus_Code"),
                     Paramenterized("c.C_Code", "=", this.Contract),
                     Paramenterized("c.CS_Code", "=", this.ContractSection),
-                    Paramenterized("b.BS_Code", "=", this.BookSchedule),
+                    string.IsNullOrEmpty(this.BookSchedule) ? "(1 = 1)" : "exists (select 1 from vwBooking b where b.BS_ContractSectionID = c.CS_ID and " + Paramenterized("b.BS_Code", "=", this.BookSchedule) + ")",
                     this.UserID,
                     Paramenterized("c.C_ValidFrom", ">=", this.FromDate),
                     Paramenterized("c.C_ValidTo", "<=", this.ToDate)
