@@ -456,7 +456,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 IList<ELVELIA.DataTranslationServices.DataTranslationObjects.SlotDTO> slots = Slot.GetSlotByPrice(price.ID);
                 this.UpdateBySlot(slots);
             }
-            else if (!string.IsNullOrEmpty(this.buttonEditUserCtrl_Block.EditButtonText))
+            else if (this.radioButton_Block.Checked && !string.IsNullOrEmpty(this.buttonEditUserCtrl_Block.EditButtonText))
             {
                 BlockDTO block = Block.GetBlockByCode(this.buttonEditUserCtrl_Block.Code);
                 IList<ELVELIA.DataTranslationServices.DataTranslationObjects.SubBlockDTO> sbs = SubBlock.GetSubBlockByBlockID(block.ID);
