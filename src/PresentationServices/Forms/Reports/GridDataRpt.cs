@@ -301,8 +301,8 @@ namespace ELVELIA.PresentationServices.Forms.Reports
         /// <summary>
         /// This overload returns early when the DataSet is null or holds no tables. It builds a
         /// shorter header with no counter, adds no pivot cell selection and no chartControl2
-        /// binding, and has no catch around the layout restore, so a corrupt layout file throws to
-        /// the caller. It also calls Show() itself instead of AddChildFrm.
+        /// binding, and when a layout restore fails it offers to delete the saved layout files. It
+        /// also calls Show() itself instead of AddChildFrm.
         /// </summary>
         public void Execute(OtherFrms.AdminReportFrm frm, DataSet ds)
         {
@@ -355,30 +355,51 @@ namespace ELVELIA.PresentationServices.Forms.Reports
             pivotGridControl1.DataSource = _tb;
             chartControl1.DataSource = _tb;
 
-            if (File.Exists(_pivotLayoutPath))
+            try
             {
-                pivotGridControl1.RestoreLayoutFromXml(_pivotLayoutPath, DevExpress.Utils.OptionsLayoutBase.FullLayout);
-            }
-            else
-            {
-                pivotGridControl1.RetrieveFields();
-            }
-            if (File.Exists(_gridLayoutPath))
-            {
-                gridView1.RestoreLayoutFromXml(_gridLayoutPath);
-            }
-            else
-            {
-                gridView1.OptionsView.ShowFooter = true;
-            }
-            if (File.Exists(_chartLayoutPath))
-            {
-                chartControl1.LoadFromFile(_chartLayoutPath);
-                chartControl1.RefreshData();
-                chartControl1.Refresh();
-                for (int i = 0; i < chartControl1.Series.Count; i++)
+                if (File.Exists(_pivotLayoutPath))
                 {
-                    chartControl1.Series[i].DataSource = _tb;
+                    pivotGridControl1.RestoreLayoutFromXml(_pivotLayoutPath, DevExpress.Utils.OptionsLayoutBase.FullLayout);
+                }
+                else
+                {
+                    pivotGridControl1.RetrieveFields();
+                }
+                if (File.Exists(_gridLayoutPath))
+                {
+                    gridView1.RestoreLayoutFromXml(_gridLayoutPath);
+                }
+                else
+                {
+                    gridView1.OptionsView.ShowFooter = true;
+                }
+                if (File.Exists(_chartLayoutPath))
+                {
+                    chartControl1.LoadFromFile(_chartLayoutPath);
+                    chartControl1.RefreshData();
+                    chartControl1.Refresh();
+                    for (int i = 0; i < chartControl1.Series.Count; i++)
+                    {
+                        chartControl1.Series[i].DataSource = _tb;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                if (XtraMessageBox.Show("Không thể phục hồi layout đã được lưu trước đó, bạn có muốn phục hồi lại layout mặc định",
+                    "Lỗi khi phục hồi layout", MessageBoxButtons.OKCancel, MessageBoxIcon.Error) == DialogResult.OK)
+                {
+                    try
+                    {
+                        File.Delete(_pivotLayoutPath);
+                        File.Delete(_gridLayoutPath);
+                        File.Delete(_chartLayoutPath);
+                    }
+                    catch (Exception)
+                    {
+                        XtraMessageBox.Show("Không thể phục hồi layout mặc định",
+                            "Lỗi khi phục hồi layout mặc đinh", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
             _resetLayout = false;
@@ -838,11 +859,21 @@ namespace ELVELIA.PresentationServices.Forms.Reports
             {
                 Point index = pivotGridControl1.Cells.FocusedCell;
                 PivotCellEventArgs info = pivotGridControl1.Cells.GetCellInfo(index.X, index.Y);
+                if (info == null || info.RowField == null) return;
                 var identity = info.GetFieldValue(info.RowField);
+                if (identity == null) return;
+                var schedule = BookScheduler.GetBookSchedulerByCode(identity.ToString());
+                if (schedule == null) return;
                 ELVELIAContext.GRP = new PresentationServices.ViewObjects.GRPModel();
-                BookingFrms.DetailBookingFrm frm = new BookingFrms.DetailBookingFrm();
-                frm.Display(BookScheduler.GetBookSchedulerByCode(identity.ToString()).ID);
-                ELVELIAContext.GRP = null;
+                try
+                {
+                    BookingFrms.DetailBookingFrm frm = new BookingFrms.DetailBookingFrm();
+                    frm.Display(schedule.ID);
+                }
+                finally
+                {
+                    ELVELIAContext.GRP = null;
+                }
 
             }
         }
