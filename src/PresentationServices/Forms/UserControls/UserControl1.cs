@@ -58,6 +58,30 @@ namespace ELVELIA.PresentationServices.Forms.UserControls
 
         public string BusinessObject { get; set; }
 
+        private ParentHook parentHook;
+
+        // Passes the parent form's system commands for the added menu ids to this control.
+        private sealed class ParentHook : NativeWindow
+        {
+            private readonly UserControl1 owner;
+
+            public ParentHook(UserControl1 owner, IntPtr handle)
+            {
+                this.owner = owner;
+                AssignHandle(handle);
+            }
+
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg == WM_SYSCOMMAND && ((int)m.WParam == MYMENU1 || (int)m.WParam == MUMENU2))
+                {
+                    owner.WndProc(ref m);
+                    return;
+                }
+                base.WndProc(ref m);
+            }
+        }
+
         private void UserControl1_ControlAdded(object sender, ControlEventArgs e)
         {
 
@@ -75,6 +99,10 @@ namespace ELVELIA.PresentationServices.Forms.UserControls
                 // Passing false returns the window's own menu copy for changing, instead of
                 // resetting it to the default.
                 IntPtr HWND = GetSystemMenu(this.ParentForm.Handle, false);
+                if (parentHook == null || parentHook.Handle != this.ParentForm.Handle)
+                {
+                    parentHook = new ParentHook(this, this.ParentForm.Handle);
+                }
                 // Places the entry at position 5. Its id must match the case in WndProc. Each call
                 // adds another entry. Nothing happens until the control sits on a form.
                 InsertMenu(HWND, 5, MF_BYPOSITION, MYMENU1, string.Format("Phân quyền cho form {0}", this.ParentForm.Text));
