@@ -1,6 +1,7 @@
 using System;
 
 using System.Data;
+using System.Globalization;
 using DataAccessServices;
 using System.Windows.Forms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
@@ -44,9 +45,9 @@ namespace ELVELIA.PresentationServices.ReportController
         {
             if (value == DateTime.MinValue)
                 return "(1 = 1)";
-            // The date is written using the current culture's format, so the database must be able
-            // to read that format.
-            return String.Format("{0} {1} '{2}'", field, op, value);
+            // The date is written in the sortable ISO 8601 format, which the database reads the same
+            // way regardless of culture.
+            return String.Format("{0} {1} '{2}'", field, op, value.ToString("s", CultureInfo.InvariantCulture));
         }
 
         #region Report 3
