@@ -48,6 +48,11 @@ namespace ELVELIA.PresentationServices.UIController
                         _objModel = Mapper.FromDTO(objDTO);
                         _objID = _objModel.GetID();
                     }
+                    else
+                    {
+                        _objModel = Mapper.CreateObjectModel(_uCCtrl.GetDTOType());
+                        _objID = Guid.Empty;
+                    }
                 }
                 else
                 {

@@ -376,9 +376,8 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
                 try
                 {
                     _uIDetailCtrl.Mode = UIDetailCtrl.UIDetailMode.Code;
-                    _uIDetailCtrl.ObjModel = null;
                     _uIDetailCtrl.ObjCode = code;
-                    if (_uIDetailCtrl.ObjModel == null)
+                    if (_uIDetailCtrl.ObjID == Guid.Empty)
                     {
                         _uIDetailCtrl.Mode = UIDetailCtrl.UIDetailMode.ID;
                         XtraMessageBox.Show("Không tìm thấy " + Info + " có mã " + code + ".", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Information);
