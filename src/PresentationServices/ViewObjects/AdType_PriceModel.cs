@@ -107,9 +107,9 @@ namespace ELVELIA.PresentationServices.ViewObjects
                 dto.PriceID = price.ID;
             }
             dto.Description = model.Description;
-            // This overwrites the ID found from PriceCode, so a price changed only through
-            // PriceCode does not reach the DTO.
-            dto.PriceID = model.PriceID;
+            // The stored ID is used only when PriceCode does not name a known price.
+            if (price == null)
+                dto.PriceID = model.PriceID;
             return dto;
         }
 
