@@ -53,12 +53,13 @@ namespace ELVELIA.PresentationServices.ViewObjects
         #region methods      
 
         /// <summary>
-        /// Adds the sub-blocks read for the current ID to the instance list and returns that same
-        /// list.
+        /// Refills the instance list with the sub-blocks read for the current ID and returns that
+        /// same list.
         /// </summary>
         public IList<SubBlockModel> GetSubBlocks()
         {
             IList<SubBlockDTO> dtos = SubBlock.GetSubBlockByBlockID(ID);
+            _subBlocks.Clear();
             for (int i = 0; i < dtos.Count; i++)
             {
                 _subBlocks.Add(SubBlockModel.FromDTO(dtos[i]));
@@ -68,11 +69,12 @@ namespace ELVELIA.PresentationServices.ViewObjects
         }
 
         /// <summary>
-        /// Adds the names read for the current ID to the instance list and returns that same list.
+        /// Refills the instance list with the names read for the current ID and returns that same list.
         /// </summary>
         internal IList<BlockNamesModel> GetBlockNames()
         {
             IList<BlockNamesDTO> dtos = BlockNames.GetBlockNamesByBlockID(ID);
+            _names.Clear();
             for (int i = 0; i < dtos.Count; i++)
             {
                 _names.Add(BlockNamesModel.FromDTO(dtos[i]));
