@@ -52,13 +52,14 @@ namespace ELVELIA.PresentationServices.ViewObjects
 
         #region GetChilder
         /// <summary>
-        /// Adds the sections read for the current ID to the instance list and returns that same
-        /// list.
+        /// Refills the instance list with the sections read for the current ID and returns that
+        /// same list.
         /// </summary>
         public IList<ContractSectionModel> GetContractSections()
         {
 
             IList<ContractSectionDTO> dtos = ContractSection.GetContractSectionByContractID(ID);
+            _contractSections.Clear();
             for (int i = 0; i < dtos.Count; i++)
             {
                 _contractSections.Add((ContractSectionModel)Mapper.FromDTO(dtos[i]));
@@ -99,7 +100,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
             ContractModel model = new ContractModel();
 
             model.ID = dto.ID;
-            model.Name = dto.Code;
+            model.Name = dto.Name;
             model.Code = dto.Code;
 
             CustomerDTO cus = Customer.GetCustomerByID(dto.CustomerID);
@@ -168,7 +169,7 @@ namespace ELVELIA.PresentationServices.ViewObjects
 
             dto.ID = model.ID;
             dto.Code = Util.StandardString(model.Code);
-            dto.Name = model.Code;
+            dto.Name = model.Name;
 
             // References are resolved by code. When a lookup returns null, the matching ID keeps
             // whatever value a new ContractDTO holds.
