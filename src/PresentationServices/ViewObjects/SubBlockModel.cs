@@ -126,10 +126,11 @@ namespace ELVELIA.PresentationServices.ViewObjects
 
             // Null or empty returns an empty list. The block is looked up by code before its
             // sub-blocks are loaded.
-            if (!String.IsNullOrEmpty(Code))
+            var block = String.IsNullOrEmpty(Code) ? null : Block.GetBlockByCode(Code);
+            if (block != null)
             {
 
-                IList<SubBlockDTO> subBlockList = SubBlock.GetSubBlockByBlockID(Block.GetBlockByCode(Code).ID);
+                IList<SubBlockDTO> subBlockList = SubBlock.GetSubBlockByBlockID(block.ID);
                 for (int i = 0; i < subBlockList.Count; i++)
                 {
                     ret.Add((SubBlockModel)Mapper.FromDTO(subBlockList[i]));
