@@ -314,14 +314,18 @@ namespace ELVELIA.Security
         public static Permission GetPermission(String BusinessObject)
         {
             
-            // The result of this call is discarded.
-            GetPermissionchannel();
             String currentUsername = ELVELIAContext.GetCurrentUsername();
+            bool knownUser = !String.IsNullOrEmpty(currentUsername) && AppUser.GetUserByUserName(currentUsername) != null;
+            // The result of this call is discarded.
+            if (knownUser)
+                GetPermissionchannel();
             if (String.IsNullOrEmpty(currentUsername) || String.IsNullOrEmpty(BusinessObject))
             {
                 return new Permission(false, false, false, false, false);
             }else if (currentUsername == "Administrator")
                 return new Permission(true, true, true, true, true);
+            else if (!knownUser)
+                return new Permission(false, false, false, false, false);
 
 
             Guid appUser = ((AppUserDTO)AppUser.GetUserByUserName(currentUsername)).ID;
@@ -392,7 +396,10 @@ namespace ELVELIA.Security
             if (String.IsNullOrEmpty(currentUsername) || String.IsNullOrEmpty(businessObj))
                 return false;
 
-            Guid appUser = ((AppUserDTO)AppUser.GetUserByUserName(currentUsername)).ID;
+            AppUserDTO user = (AppUserDTO)AppUser.GetUserByUserName(currentUsername);
+            if (user == null)
+                return false;
+            Guid appUser = user.ID;
             ResourceDTO res = Resource.GetResourceByCode(businessObj);
             if (res == null)
                 return false;
