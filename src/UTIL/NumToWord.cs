@@ -105,12 +105,12 @@ namespace ELVELIA.UTIL
             }
             // Drops a trailing comma that is left when the final group reads as a non-empty word
             // list followed by nothing.
-            if (strSo.Substring(strSo.Length - 1, 1) == ",")
+            if (strSo.EndsWith(","))
             {
                 strSo = strSo.Substring(0, strSo.Length - 1);
             }
             strSo = strSo.Trim() + strTail;
-            return strSo.Substring(0, 1).ToUpper() + strSo.Substring(1);
+            return strSo.Length == 0 ? strSo : strSo.Substring(0, 1).ToUpper() + strSo.Substring(1);
         }
 
         /// <summary>
