@@ -43,9 +43,10 @@ namespace ELVELIA.UTIL
         public static Image ResizeImage(string filePath, Size size)
         {
             // The source bitmap keeps filePath locked while it is alive.
-            Image imgToResize = new Bitmap(filePath);
-
-            return ResizeImage(imgToResize, size);
+            using (Image imgToResize = new Bitmap(filePath))
+            {
+                return ResizeImage(imgToResize, size);
+            }
         }
 
         public static string ToMoneyFormat(int money)
@@ -81,13 +82,11 @@ namespace ELVELIA.UTIL
         {
             Image image;
 
-            using (System.IO.MemoryStream memoryStreamEx = new System.IO.MemoryStream(data, 0, data.Length))
-            {
-                memoryStreamEx.Write(data, 0, data.Length);
+            // The stream must stay open for the lifetime of the returned image.
+            System.IO.MemoryStream memoryStreamEx = new System.IO.MemoryStream(data, 0, data.Length);
+            memoryStreamEx.Write(data, 0, data.Length);
 
-                image = Image.FromStream(memoryStreamEx, true);
-
-            }
+            image = Image.FromStream(memoryStreamEx, true);
             return image;
         }
 
