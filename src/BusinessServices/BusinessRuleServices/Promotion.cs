@@ -33,9 +33,9 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
             //R02: Tên không được rỗng
             AddRule(new ValidateRequired("Name", "Tên"));
             //R03: Mã không được tồn tại trùng hiện có
-            AddRule(new ValidateCode("Code", "ID", "Mã", GetAPromotionByCol(PromotionColumns.Code, _obj.Code)));
+            AddRule(new ValidateCode("Code", "ID", "Mã", _obj.Code == null ? null : GetAPromotionByCol(PromotionColumns.Code, _obj.Code)));
             //R04: Tên không được tồn tại trùng hiện có
-            AddRule(new ValidateCode("Name", "ID", "Tên", GetAPromotionByCol(PromotionColumns.Name, _obj.Name)));
+            AddRule(new ValidateCode("Name", "ID", "Tên", _obj.Name == null ? null : GetAPromotionByCol(PromotionColumns.Name, _obj.Name)));
             //R05: Promotion.Discount [0,100]
             AddRule(new ValidateRange("Discount", "Chiết khấu", 0, 100, ValidationOperator.LessThanEqual, ValidationDataType.Decimal));
             //R06: Promotion.PriorityDiscount [0,100]
