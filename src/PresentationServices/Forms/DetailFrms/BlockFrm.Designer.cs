@@ -280,7 +280,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             this.textEdit_BroadcastTime.Location = new System.Drawing.Point(524, 353);
             this.textEdit_BroadcastTime.Name = "textEdit_BroadcastTime";
             this.textEdit_BroadcastTime.Properties.Mask.AutoComplete = DevExpress.XtraEditors.Mask.AutoCompleteType.Optimistic;
-            this.textEdit_BroadcastTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-6][0-9] - [0-2][0-9]:[0-6][0-9]";
+            this.textEdit_BroadcastTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-5][0-9] - [0-2][0-9]:[0-5][0-9]";
             this.textEdit_BroadcastTime.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.textEdit_BroadcastTime.Size = new System.Drawing.Size(160, 20);
             this.textEdit_BroadcastTime.TabIndex = 7;

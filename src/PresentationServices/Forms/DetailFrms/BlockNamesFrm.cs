@@ -183,7 +183,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             textEdit_BroadcastTime.Location = new System.Drawing.Point(84, 141);
             textEdit_BroadcastTime.Name = "textEdit_BroadcastTime";
             textEdit_BroadcastTime.Properties.Mask.AutoComplete = DevExpress.XtraEditors.Mask.AutoCompleteType.Optimistic;
-            textEdit_BroadcastTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-6][0-9] - [0-2][0-9]:[0-6][0-9]";
+            textEdit_BroadcastTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-5][0-9] - [0-2][0-9]:[0-5][0-9]";
             textEdit_BroadcastTime.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             textEdit_BroadcastTime.Size = new System.Drawing.Size(91, 20);
             textEdit_BroadcastTime.TabIndex = 3;

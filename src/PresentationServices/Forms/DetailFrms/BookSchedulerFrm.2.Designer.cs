@@ -432,7 +432,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             this.textEdit_BroadcastTime.Location = new System.Drawing.Point(1026, 7);
             this.textEdit_BroadcastTime.Name = "textEdit_BroadcastTime";
             this.textEdit_BroadcastTime.Properties.Mask.AutoComplete = DevExpress.XtraEditors.Mask.AutoCompleteType.Strong;
-            this.textEdit_BroadcastTime.Properties.Mask.EditMask = "[0-1][0-9]:[0-6][0-9]:[0-6][0-9]";
+            this.textEdit_BroadcastTime.Properties.Mask.EditMask = "([0-1][0-9]|2[0-3]):[0-5][0-9]:[0-5][0-9]";
             this.textEdit_BroadcastTime.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.textEdit_BroadcastTime.Size = new System.Drawing.Size(73, 20);
             this.textEdit_BroadcastTime.TabIndex = 0;

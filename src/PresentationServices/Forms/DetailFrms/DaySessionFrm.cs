@@ -133,7 +133,7 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             this.textEdit_DayTime.Location = new System.Drawing.Point(106, 129);
             this.textEdit_DayTime.Name = "textEdit_DayTime";
             this.textEdit_DayTime.Properties.Mask.AutoComplete = DevExpress.XtraEditors.Mask.AutoCompleteType.Optimistic;
-            this.textEdit_DayTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-6][0-9] - [0-2][0-9]:[0-6][0-9]";
+            this.textEdit_DayTime.Properties.Mask.EditMask = "[0-2][0-9]:[0-5][0-9] - [0-2][0-9]:[0-5][0-9]";
             this.textEdit_DayTime.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.textEdit_DayTime.Size = new System.Drawing.Size(189, 20);
             this.textEdit_DayTime.TabIndex = 2;
