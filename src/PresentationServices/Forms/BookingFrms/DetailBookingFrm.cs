@@ -1007,6 +1007,8 @@ namespace ELVELIA.PresentationServices.Forms.BookingFrms
 
             for (int i = 0; i < cells.Length; i++)
             {
+                // A selected cell outside a date column is skipped.
+                if (!(cells[i].Column.Tag is DateTime)) continue;
                 // Phải có book ở cell này mới update
                 if (gridView_Spot.GetRowCellValue(cells[i].RowHandle, cells[i].Column.FieldName) != (object)"")
                 {
