@@ -621,8 +621,11 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
 
         public override void Print()
         {
-            // Same logic as PrintDailySch but without the permission check, so it prints for any
-            // user who reaches Print.
+            if (!Permission.CanPrintReport)
+            {
+                XtraMessageBox.Show("Bạn không có quyền in lịch ngày");
+                return;
+            }
             if (ValidateLicense._channel == "ZENVODOR")
             {
                 DateTime dt = (DateTime)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "Date");
