@@ -90,6 +90,7 @@ namespace ELVELIA.Tests
 
                 Row("BangKeChungTu", "MaHopDong, MaCTu, SoCTu, NgayCTu, Tien", Codes["Contract"], "DV", Code("Invoice"), Day(15), 2000000m);
                 Row("BangKeChungTu", "MaHopDong, MaCTu, SoCTu, NgayCTu, Tien", Codes["Contract"], "PT", Code("Voucher"), Day(20), 1500000m);
+                Row("BangKeChungTu", "MaHopDong, MaCTu, SoCTu, NgayCTu, Tien", Codes["Contract"], "PT", Code("Voucher2"), Day(25), 500000m);
                 Guid receipt = Row("Receipt", "ContractID, Code, Date, Amount", contract, Code("Receipt"), Day(15), 2000000m);
                 Row("PaidForReceipt", "ReceiptID, Paid, PaidDate", receipt, 1500000m, Day(20));
                 Row("Audit", "Time, AccessedObject, Action, UserID", Day(2), Code("Audit"), 1, admin);

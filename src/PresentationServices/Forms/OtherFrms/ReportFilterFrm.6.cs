@@ -88,16 +88,16 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms {
 	                    ct.SoCTu as [HoaDon], ct.NgayCTu as [Date],
 	                    ct.Tien as DaXuatHoaDon,
                         case when ct.Tien is null then sum(rev.[Tổng cộng]) else NULL end as [ChuaXuatHoaDon],
-	                    sum(rev.[Tổng cộng]) - sum(ISNULL(tt.Tien, 0)) as [ConNo],
+	                    sum(rev.[Tổng cộng]) - ISNULL(tt.Tien, 0) as [ConNo],
 	                    rev.[Năm] as [Kỳ],
 	                   --dk.[Còn nợ] as [Nợ kỳ trước], 
-	                   sum(ISNULL(tt.Tien, 0)) as [DaThu], CONVERT(Datetime, {2}) as [TuNgay], CONVERT(Datetime, {3}) as [DenNgay]
+	                   ISNULL(tt.Tien, 0) as [DaThu], CONVERT(Datetime, {2}) as [TuNgay], CONVERT(Datetime, {3}) as [DenNgay]
                         , rev.[Năm] as [YearSP_BookDate]
                     from vwRevenue rev 
                         --left join Receipt rec on rec.ContractID = rev.C_ID
                         --left join (select ReceiptID, sum(Paid) SUMPaid from PaidForReceipt group by ReceiptID) pr  on rec.ID = pr.ReceiptID
                         left join BangKeChungTu ct on ct.MaHopDong = rev.[Hợp đồng] and ct.MaCTu like 'DV'
-                        left join BangKeChungTu tt on tt.MaHopDong = rev.[Hợp đồng] and tt.MaCTu not like 'DV'
+                        left join (select MaHopDong, SUM(Tien) as Tien from BangKeChungTu where MaCTu not like 'DV' group by MaHopDong) tt on tt.MaHopDong = rev.[Hợp đồng]
 	                    left join (select rev1.[Tên khách hàng], 
 			                    sum(rev1.[Tổng cộng]) - sum(ISNULL(rec1.Amount, 0)) as [Còn nợ] 
 			                    from vwRevenue rev1 left join Receipt rec1 on rec1.ContractID = rev1.C_ID
