@@ -104,12 +104,12 @@ namespace ELVELIA.UTIL
 
         #region SQL
         /// <summary>
-        /// The date as SQL text in the invariant form DBVar writes ("MM/dd/yyyy HH:mm:ss"), without
-        /// quotes: the caller (ReportFilterFrm.Paramenterized) adds them.
+        /// The date as SQL text in the ISO 8601 form DBVar writes ("yyyy-MM-ddTHH:mm:ss.fff"),
+        /// without quotes: the caller (ReportFilterFrm.Paramenterized) adds them.
         /// </summary>
         public static string StandardizeDateTime(DateTime value)
         {
-            return value.ToString(CultureInfo.InvariantCulture);
+            return value.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
         #endregion
     }

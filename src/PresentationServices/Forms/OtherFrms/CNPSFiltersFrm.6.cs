@@ -154,7 +154,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
             return string.Format("{0} {1} {2}", field, op, DBVar.EscByVarType(ObjectModel.GetCodeFrom(value), DBVar.Type.DBString));
         }
 
-        /// <summary>"(1 = 1)" for a date before 1900 (none chosen), else field op 'MM/dd/yyyy HH:mm:ss'.</summary>
+        /// <summary>"(1 = 1)" for a date before 1900 (none chosen), else field op 'yyyy-MM-ddTHH:mm:ss.fff'.</summary>
         private static string Paramenterized(string field, string op, DateTime value)
         {
             if (value < new DateTime(1900, 1, 1))
