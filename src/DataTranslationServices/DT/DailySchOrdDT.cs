@@ -89,7 +89,7 @@ namespace ELVELIA.DataTranslationServices.DT
             // This select list differs from GetDailySch. CUTSplit.[Order] comes before
             // CUTSplit.ID. The AirTime expression has no alias and is followed by Cus_Code. [Time]
             // is always the block window, so rows sort by block and not by cut slot. CutTimeSlot
-            // is not joined. Rows with different column layouts should not be handled by shared
+            // feeds only the unaliased column. Rows with different column layouts should not be handled by shared
             // index code.
             String query =
                 String.Format(@"
