@@ -1,7 +1,6 @@
 using System;
 
 using System.Data;
-using System.Globalization;
 using DataAccessServices;
 using System.Windows.Forms;
 using ELVELIA.PresentationServices.Forms.OtherFrms;
@@ -45,9 +44,9 @@ namespace ELVELIA.PresentationServices.ReportController
         {
             if (value == DateTime.MinValue)
                 return "(1 = 1)";
-            // The date is written in the sortable ISO 8601 format, which the database reads the same
-            // way regardless of culture.
-            return String.Format("{0} {1} '{2}'", field, op, value.ToString("s", CultureInfo.InvariantCulture));
+            // The date is written in the ISO 8601 format, which the database reads the same way
+            // regardless of culture.
+            return String.Format("{0} {1} '{2}'", field, op, ELVELIA.UTIL.DateTimeUtil.StandardizeDateTime(value));
         }
 
         #region Report 3
