@@ -466,7 +466,7 @@ namespace ELVELIA.Tests
             Assert.Contains(tape.Code, found.TapeCode);
             Assert.Equal(book.Code, Assert.Single(found.GetBooks()).Code);
 
-            // The plan's form saves the section picked in its section box.
+            // The plan's form saves the section picked in its section box, with its target and market boxes left empty.
             Guid other = Guid.NewGuid();
             string otherCode = TestDb.UniqueName("DK");
             Sql("INSERT INTO [ContractSection] ([ID], [Code], [Name], [ContractID], [ValidFrom], [ValidTo], [Status]) VALUES (@p0, @p1, @p1, @p2, @p3, @p4, 1)", other, otherCode, _contract, March, MonthEnd);
@@ -478,8 +478,6 @@ namespace ELVELIA.Tests
                     var section = Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_ContractSectionCode");
                     section.EditButtonText = otherCode;
                     section.SelectedID = other.ToString();
-                    Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Target").EditButtonText = "-";
-                    Field<ButtonEditUserCtrl>(frm, "buttonEditUserCtrl_Market").EditButtonText = "-";
                     Assert.Empty(Answering(() => Call(frm, "SaveData")));
                 }
                 Assert.Equal(other, ((GRPModel)Assert.Single(CatalogueTests.Find(list, "Note", note))).ContractSectionID);

@@ -668,10 +668,9 @@ namespace ELVELIA.PresentationServices.Forms.DetailFrms
             objModel.ContractSectionCode = this.buttonEditUserCtrl_ContractSectionCode.EditButtonText;
             objModel.Target = this.buttonEditUserCtrl_Target.EditButtonText;
             objModel.Market = this.buttonEditUserCtrl_Market.EditButtonText;
-            // SelectedID must parse as a GUID here; Guid's constructor throws on any other text,
-            // so a target or market selector left without a valid ID stops the save.
-            objModel.TargetID = new Guid(this.buttonEditUserCtrl_Target.SelectedID);
-            objModel.MarketID = new Guid(this.buttonEditUserCtrl_Market.SelectedID);
+            // A target or market selector left empty reports "" and saves no target or market.
+            objModel.TargetID = string.IsNullOrEmpty(this.buttonEditUserCtrl_Target.SelectedID) ? Guid.Empty : new Guid(this.buttonEditUserCtrl_Target.SelectedID);
+            objModel.MarketID = string.IsNullOrEmpty(this.buttonEditUserCtrl_Market.SelectedID) ? Guid.Empty : new Guid(this.buttonEditUserCtrl_Market.SelectedID);
             // A parent ID handed to the form takes precedence over the section ID read in
             // DataToForm, so an entry opened under a contract section stays tied to that section.
             if (this.ParentID != Guid.Empty)
