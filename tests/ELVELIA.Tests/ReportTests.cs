@@ -195,6 +195,7 @@ namespace ELVELIA.Tests
         [InlineData("Q", "radioButton_FirstAiring", "Mã băng", "Tape", "Thứ", 1, null)]                          // E18
         [InlineData("Q", "radioButton_NotAirTape", "Mã", "IdleTape", "Thời lượng", 1, 20)]                       // E19
         [InlineData("F", "radioButton_ChiTietDoanhThuGRP", "Điều khoản", "GrpSection", "Giá trị (GRP)", 2, 1000)] // E20
+        [InlineData("F", "radioButton_PlanGRP", "Điều khoản", "GrpSection", "Số spot", 2, 2)]                   // E22
         [InlineData("F", "radioButton_TheoDoiDiscountGRP", "Điều khoản", "GrpSection", "Discount", 1, 50)]       // E23
         [InlineData("F", "radioButton1", "hopdong", "Contract", "grpthucte", 1, 5)]                             // E25
         [InlineData("F", "radioButton2", "codecontract", "Contract", "grpdatduoc_t3", 1, 5)]                    // E26

@@ -285,8 +285,8 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                         (1 - SUM(b.SP_GrossAmount)/nullif((SUM(dbo.calPriceSpot(b.SP_ID)) + SUM(dbo.calPriorityPriceSpot(b.SP_ID))),0))*100 end as [Tỷ lệ],
                      grp.RequestGRP, grp.FromDate, grp.ToDate, grp.CPRP, grp.MaxGRP, target.Name as [target], market.name as [market], t.T_Campaign as [Campaign],
                     isnull(imp.Rtg, 0) as [GRP Tạm tính], isnull(f.GPRP, 0) as [plan grp], grp.Note as [Ghi chú GRP],
-                    grp.RequestGRP/(DATEDIFF(day, '19000101', grp.ToDate ) - DATEDIFF(day, '19000101', grp.FromDate )) as [distributed],
-                    isnull(f.GPRP, 0) - (grp.RequestGRP/(DATEDIFF(day, '19000101', grp.ToDate ) - DATEDIFF(day, '19000101', grp.FromDate ))) as [plan - dis]
+                    grp.RequestGRP/nullif(DATEDIFF(day, '19000101', grp.ToDate ) - DATEDIFF(day, '19000101', grp.FromDate ), 0) as [distributed],
+                    isnull(f.GPRP, 0) - (grp.RequestGRP/nullif(DATEDIFF(day, '19000101', grp.ToDate ) - DATEDIFF(day, '19000101', grp.FromDate ), 0)) as [plan - dis]
                      
                     from 
                     GRP 
@@ -294,7 +294,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                     left join Market on market.ID = grp.MarketID
                     left join
                     (SELECT *
-					FROM dbo.ExplodeDates('20140101','20150531')) d on grp.FromDate <= d.thedate and d.thedate <= grp.ToDate
+					FROM dbo.ExplodeDates((select min(FromDate) from GRP), (select max(ToDate) from GRP))) d on grp.FromDate <= d.thedate and d.thedate <= grp.ToDate
                     left join vwBooking b on grp.ID = b.GRPID and b.SP_BookDate = d.thedate
                     --inner join vwContract c on b.BS_ContractSectionID = c.CS_ID and c.C_CType = 1
                     inner join vwContract c on b.BS_ContractSectionID = c.CS_ID and c.CS_CType = 1
@@ -423,7 +423,7 @@ FROM         dbo.vwBooking AS b INNER JOIN
                       dbo.Chanel AS cn ON cn.ID = b.BS_ChanelID INNER JOIN
                       dbo.[Tape] ON dbo.[Tape].ID = t.T_ID
                       left join Receipt rec on rec.ContractID = c.C_ID
-                      left join PaidForReceipt pr on rec.ID = pr.ReceiptID
+                      left join (select ReceiptID, sum(Paid) Paid from PaidForReceipt group by ReceiptID) pr on rec.ID = pr.ReceiptID
 where b.SP_Status in (0, 1, 4) AND {0} AND {1} AND {2} AND {3} and {4} and {5} and {6} and {7} and {8} and {9} and {10} and {11}
 GROUP BY c.CG_Code, c.C_Code, c.CS_Code, bl.BN_BroadcastTime, bl.SB_Name, bl.BN_Name, pg.Name, c.Cus_PrintedName, c.Cus_Code, c.Cus_Name, c.C_ID, 
                       c.CS_Discount, c.CS_BonusDiscount, c.CS_PriorityDiscount, b.P_Discount, b.P_PriorityDiscount, pc.Name, t.T_Name, t.T_Duration, t.P_Name, t.T_Code, 
