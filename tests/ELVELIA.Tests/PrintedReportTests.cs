@@ -342,9 +342,9 @@ namespace ELVELIA.Tests
         }
 
         [Theory]
-        [InlineData("ExportPhuLucHD", "Giá trị phát sóng của sản phẩm\nMã băng,Số lần\n,\nBA,30\nBB,15\nCộng\nTổng giá trị phụ lục hợp đồng\n,\n,\n,\nHết",
+        [InlineData("ExportPhuLucHD", "Giá trị phát sóng của sản phẩm\nMã băng,Số lần\n,\nBA,30\nBB,15\nCộng\nTổng giá trị phụ lục hợp đồng\n,\n,\n,Cộng",
             "Q4==E4 +I4 - N4;Q5==E5 +I5 - N5;Q6==SUM(Q4:S5);A10==E6;C10==N6;F10==I6;I10==A10-C10+F10")]
-        [InlineData("ExportPhuLucHDTGT", "Mã băng,,,,,,,,,,,,60\nMã giờ\nBD,,,,,,,,,,,,,,,,,,2\nBD,,,,,,,,,,,,,,,,,,1\nBE,,,,,,,,,,,,,,,,,,1\nBD,,,,,,,,,,,,,,,,,,1\nGiá trị phát sóng của chương trình\n,\n,\nBD,1000\nBE,500\nCộng\nHết",
+        [InlineData("ExportPhuLucHDTGT", "Mã băng,,,,,,,,,,,,60\nMã giờ\nBD,,,,,,,,,,,,,,,,,,2\nBD,,,,,,,,,,,,,,,,,,1\nBE,,,,,,,,,,,,,,,,,,1\nBD,,,,,,,,,,,,,,,,,,1\nGiá trị phát sóng của chương trình\n,\n,\nBD,1000\nBE,500\nCộng",
             "C10==S3*(M1/60) + S6*(M1/60);C11==S5*(M1/60);E10==B10*C10;L11==B11*C11;C12==SUM(C10:C11);I12==SUM(I10:I11)")]
         public void ContractAppendix_WritesItsFormulasIntoTheWorkbook(string export, string sheet, string formulas)
         {

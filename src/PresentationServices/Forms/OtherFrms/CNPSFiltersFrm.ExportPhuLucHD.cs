@@ -36,7 +36,7 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 Microsoft.Office.Interop.Excel.Worksheet xlWorksheet = xlWorkbook.Worksheets[(object)(1)] as Microsoft.Office.Interop.Excel.Worksheet;
                 // Each row is classified by the header checks and the state flags below, so the
                 // order of the blocks inside this loop matters.
-                for (int i = 1; i < xlWorksheet.UsedRange.Rows.Count; i++)
+                for (int i = 1; i <= xlWorksheet.UsedRange.Rows.Count; i++)
                 {
                     if (((xlWorksheet.Cells[(object)(i), (object)(1)] as Microsoft.Office.Interop.Excel.Range).Value != null) && (((xlWorksheet.Cells[(object)(i), (object)(1)] as Microsoft.Office.Interop.Excel.Range).Value.ToString() == "Giá trị phát sóng của sản phẩm")))
                     {

@@ -37,10 +37,9 @@ namespace ELVELIA.PresentationServices.Forms.OtherFrms
                 IList<int> listDongBang = new List<int>();
                 IList<string> listSophut = new List<string>();
                 IList<int> listGhiChu = new List<int>();
-                // Starts at row 1 and stops one short of the UsedRange row count, so the last used
-                // row is never examined. Each row goes through every check below in order, so one
-                // row can match more than one.
-                for (int i = 1; i < workSheet.UsedRange.Rows.Count; i++)
+                // Runs from row 1 to the last used row. Each row goes through every check below in
+                // order, so one row can match more than one.
+                for (int i = 1; i <= workSheet.UsedRange.Rows.Count; i++)
                 {
                     if ((workSheet.Cells[i, 1] as Microsoft.Office.Interop.Excel.Range).Value != null && (workSheet.Cells[i, 1] as Microsoft.Office.Interop.Excel.Range).Value.ToString().Contains("Mã băng"))
                     {
