@@ -52,10 +52,10 @@ namespace ELVELIA.Security
 				return true;
 
 		
-			// Any other name must resolve to a user, or the cast result is null and reading Kind
-			// throws. Kind 2 is treated as admin.
+			// Any other name must resolve to a user whose Kind is 2; no name, or one that matches
+			// no stored user, is not admin.
 			AppUserDTO user = ((AppUserDTO)AppUser.GetUserByUserName(currentUsername));
-			if(user.Kind == 2)
+			if(user != null && user.Kind == 2)
 				return true;
 		
 			return false;

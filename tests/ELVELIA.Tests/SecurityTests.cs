@@ -60,6 +60,10 @@ namespace ELVELIA.Tests
 
                 TestDb.SignInAs("Administrator");
                 Assert.True(SecurityManager.GetPermission(code).CanDelete);
+
+                // Signed out, nobody is an administrator.
+                ELVELIAContext.User = null;
+                Assert.False(SecurityManager.IsAdminAuthorizated());
             }
             finally
             {
