@@ -165,9 +165,8 @@ namespace ELVELIA.PresentationServices.Forms
                     case GridStringId.GridOutlookIntervals:
                         // This list is split on ";" into one caption per date interval, in a fixed
                         // order. The empty runs ";;;;;;;;" are slots left blank on purpose, and
-                        // removing them would shift the captions that follow. Commas do not
-                        // separate entries, so each comma-joined phrase shows as a single caption.
-                        return "Cu hơn; trước Tháng; Hồi đầu tháng, ba tuần trước, hai tuần trước, trước Tuần ;;;;;;;; Hôm qua, Hôm nay, ngày mai ;;;;;;;; Tiếp theo Tuần; Hai Tuần Away; Ba tuần Away\u00A0; Sau đó, tháng này, tiếp theo tháng; Ngoài Tháng sau;";
+                        // removing them would shift the captions that follow.
+                        return "Cu hơn; trước Tháng; Hồi đầu tháng; ba tuần trước; hai tuần trước; trước Tuần ;;;;;;;; Hôm qua; Hôm nay; ngày mai ;;;;;;;; Tiếp theo Tuần; Hai Tuần Away; Ba tuần Away\u00A0; Sau đó, tháng này; tiếp theo tháng; Ngoài Tháng sau;";
                     case GridStringId.GroupSummaryEditorFormCancelButton:
                         return "Huỷ";
                     case GridStringId.GroupSummaryEditorFormCaption:
@@ -191,19 +190,17 @@ namespace ELVELIA.PresentationServices.Forms
                     case GridStringId.GroupSummaryEditorSummarySum:
                         return "&Tổng";
                     case GridStringId.LayoutModifiedWarning:
-                        return "Bố trí này đã được sửa đổi.";
+                        return "Bố trí này đã được sửa đổi.\r\nBạn có muốn lưu các thay đổi?";
                     case GridStringId.LayoutViewButtonApply:
-                        return "Bạn có muốn lưu các thay đổi?";
-                    case GridStringId.LayoutViewButtonCancel:
-                        // The captions returned for these layout button ids are used as given.
-                        // Each id takes the text on its own line, whatever that text says.
                         return "Và Áp dụng";
-                    case GridStringId.LayoutViewButtonCustomizeHide:
+                    case GridStringId.LayoutViewButtonCancel:
                         return "& Huỷ";
-                    case GridStringId.LayoutViewButtonCustomizeShow:
+                    case GridStringId.LayoutViewButtonCustomizeHide:
                         return "Ẩn";
-                    case GridStringId.LayoutViewButtonLoadLayout:
+                    case GridStringId.LayoutViewButtonCustomizeShow:
                         return "&Hiển thị Tùy biến";
+                    case GridStringId.LayoutViewButtonLoadLayout:
+                        return "&Tải bố trí...";
                     case GridStringId.LayoutViewButtonOk:
                         return "Đồng &ý";
                     case GridStringId.LayoutViewButtonPreview:
