@@ -90,7 +90,7 @@ namespace ELVELIA.UTIL
             return image;
         }
 
-        public static void Swap(object obj1, object obj2)
+        public static void Swap(ref object obj1, ref object obj2)
         {
             object temp = obj1;
             obj1 = obj2;

@@ -105,20 +105,21 @@ namespace ELVELIA.DataTranslationServices.DataTranslationObjects
             this.ID = System.Guid.NewGuid();
 		}
 
-        /// <summary>
-        /// The copy leaves out the Program, Market, Target and User names and the GRP value; in the
-        /// copy they are null or 0.
-        /// </summary>
         public ForecastGRPDTO(ForecastGRPDTO obj)
         {
             this._iD = obj._iD;
             this._fromDate = obj._fromDate;
             this._toDate = obj._toDate;
             this._programID = obj._programID;
+            this._program = obj._program;
             this._marketID = obj._marketID;
+            this._market = obj._market;
             this._targetID = obj._targetID;
+            this._target = obj._target;
             this._userID = obj._userID;
+            this._user = obj._user;
             this._note = obj._note;
+            this._gRP = obj._gRP;
         }
 
         /// <summary>
