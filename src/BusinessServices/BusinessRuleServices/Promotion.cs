@@ -213,8 +213,8 @@ namespace ELVELIA.BusinessServices.BusinessRuleServices
         /// Base rules run first. Then every promotion in the same BlockID is checked for overlap in
         /// both directions: a stored range containing the new start, or the new range containing a
         /// stored start. For example, 01/03–31/03 and 15/03–15/04 clash because 15/03 falls in the
-        /// first range. The loop does not skip the promotion's own ID, so on Update the stored copy
-        /// of the same record is compared with itself. The same message is reported by both checks,
+        /// first range. The loop skips the promotion's own ID, so on Update the stored copy of the
+        /// same record is not compared with itself. The same message is reported by both checks,
         /// and the first clash stops the scan.
         /// </summary>
         public override bool Validate()

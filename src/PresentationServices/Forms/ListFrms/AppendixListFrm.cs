@@ -45,7 +45,7 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
             _uICtrl = new UIAppendixListCtrl();
             Info = "phụ lục";
             // Because DetailFrm is already set here, the block in LoadDetailFrm runs only if
-            // DetailFrm is cleared later.
+            // DetailFrm is cleared later; PrepareDetailFrm hands it BusinessObject and Info.
             DetailFrm = new AppendixFrm();
         }
 

@@ -34,8 +34,8 @@ namespace ELVELIA.PresentationServices.Forms.ListFrms
 
         public override void LoadDetailFrm()
         {
-            // Because the constructor already set DetailFrm, this branch does not run here, so
-            // BusinessObject and Info are never copied onto the detail form.
+            // Because the constructor already set DetailFrm, this branch does not run here;
+            // PrepareDetailFrm hands BusinessObject and Info to the detail form when it opens.
             if (DetailFrm == null)
             {
                 DetailFrm = new SlotFrm();
